@@ -26,7 +26,9 @@ namespace MdlSiniestro
             _ejecutaString = datos.EjecutaString;
             Text = "Siniestros - " + acceso.Nombrecia + " - " + acceso.Usuario;
             IsMdiContainer = true;
-            WindowState = FormWindowState.Maximized;
+            Size = new System.Drawing.Size(1260, 780);
+            StartPosition = FormStartPosition.Manual;
+            Location = new System.Drawing.Point(0, 0);
             MainMenuStrip = _menu;
             Controls.Add(_menu);
             var movimientos = Menu("Movimientos");
