@@ -1,0 +1,12 @@
+namespace ModeloDeDatos
+{
+    /// <summary>
+    /// Causa de siniestro por ramo. Clave (id, id_ramo).
+    /// </summary>
+    public class SOL_SEGURO_REF_SINIESTRO_CAUSA
+    {
+        public int id { get; set; }
+        public int id_ramo { get; set; }
+        public string titulo { get; set; }
+    }
+}
