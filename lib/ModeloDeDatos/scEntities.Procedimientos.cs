@@ -9,6 +9,8 @@ namespace ModeloDeDatos
     /// Procedimientos del contexto: cada método llama a la función de PostgreSQL del mismo nombre (esquema dbo)
     /// con los argumentos en orden. Los parámetros de salida (ObjectParameter) van también como entrada
     /// (parámetros INOUT de la función) y se leen de la fila que devuelve la función.
+    /// Los parámetros de cada función aceptan los tipos de C# tal como llegan: string varchar/text, long int8, int int4,
+    /// short int2, decimal numeric, double float8, bool bool, DateTime timestamp; un null llega sin tipo.
     /// </summary>
     public partial class scEntities
     {
