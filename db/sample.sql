@@ -5,9 +5,72 @@ SET search_path = dbo, public;
 -- Datos del modelo
 -- ===================================================================================================
 
+-- Sucursales de la compañía POR.
+INSERT INTO "SEGURI_METODOTRABAJO" VALUES ('POR', 1, 'MATRIZ'), ('POR', 2, 'GUAYAQUIL');
+
+-- Logotipo (vacío) de los reportes.
+INSERT INTO "IMAGEN" VALUES ('POR', ''::bytea);
+
+-- Ramos (líneas de negocio).
+INSERT INTO "SOL_SEGURO_REF_RAMOS" VALUES
+    (1, 'INCENDIO', 'IT', 'A'), (2, 'VEHICULOS', 'VI', 'A'), (3, 'ROBO', 'PR', 'A'), (4, 'FIANZAS DE CUMPLIMIENTO', 'FI', 'A'),
+    (5, 'TRANSPORTE', 'TE', 'I');
+
+-- Estados del siniestro.
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_ESTADO" VALUES
+    (1, 'ABIERTO', 'ABI', 'Siniestro abierto', 'A'), (2, 'PAGADO TOTAL', 'PTO', 'Pagado en su totalidad', 'A'),
+    (3, 'NEGADO', 'NEG', 'Siniestro negado', 'A'), (4, 'PAGADO PARCIAL', 'PPA', 'Pagado en parte', 'A'),
+    (5, 'REABIERTO', 'REA', 'Siniestro reabierto', 'A'), (6, 'EN COMITE', 'COM', 'En comité', 'A'),
+    (7, 'VISTO BUENO', 'VBU', 'Con visto bueno', 'A');
+
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_TIPOBENEFICIARIO" VALUES (1, 'ASEGURADO'), (2, 'PROVEEDOR'), (3, 'TERCERO');
+
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DEPRECIACION" VALUES (1, 'VEHICULOS', 10), (2, 'EQUIPOS', 20);
+
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_TIPOMOVIMIENTO" VALUES
+    ('IN01', 'IN', 'INDEMNIZACION DIRECTA'), ('IN02', 'IN', 'INDEMNIZACION A TERCEROS'),
+    ('HO01', 'HO', 'HONORARIOS DE AJUSTE'), ('GA01', 'GA', 'GASTOS DE INSPECCION');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_CTA_GASTOS" VALUES
+    ('POR', 'IN', 'IN01', 1, '510101001'), ('POR', 'IN', 'IN01', 2, '510101002'), ('POR', 'IN', 'IN02', 1, '510102001'),
+    ('POR', 'HO', 'HO01', 1, '510201001');
+
+-- Personas y empresas: asegurados, proveedores y reaseguradores.
+INSERT INTO "SOL_SEGURO_ENTIDAD" ("codigo", "razonSocial", "num_Id", "apellidoPaterno", "apellidoMaterno", "nombres", "tipo_Id") VALUES
+    (100, 'PEREZ LOPEZ JUAN CARLOS', '1710034065', 'PEREZ', 'LOPEZ', 'JUAN CARLOS', '163'),
+    (101, 'COMERCIAL ANDINA S.A.', '1790012345001', NULL, NULL, NULL, '164'),
+    (200, 'TALLERES EL RAPIDO CIA. LTDA.', '1791234567001', NULL, NULL, NULL, '164'),
+    (201, 'AJUSTADORES ASOCIADOS S.A.', '0990011223001', NULL, NULL, NULL, '164'),
+    (300, 'REASEGURADORA DEL SUR S.A.', '0990099887001', NULL, NULL, NULL, '164'),
+    (301, 'MUNICH CONTINENTAL RE', 'EXT-301', NULL, NULL, NULL, '164');
+
+INSERT INTO "SOL_SEGURO_REASEGURADORA" VALUES (300, '2101', 'ECUADOR'), (301, '2102', 'ALEMANIA');
+INSERT INTO "SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" VALUES (10, '2026', 300, 60), (10, '2026', 301, 40);
+
+-- Pólizas vigentes con sus ítems.
+INSERT INTO "SOL_SEGURO_POLIZAS" ("ciaId", "sucursal", "ramo", "poliza", "anexo", "tipo_documento", "fecha_emision",
+    "vigencia_desde", "vigencia_hasta", "reaseguro_codigo", "reaseguro_ejercicio", "codigo_subseccion", "codigo_asegurado",
+    "codigo_beneficiario", "suma_asegurada", "prima_neta", "tasa_SIB", "tasa_SSC", "tasa_IVA", "tipoContrato", "status", "codigo_poliza") VALUES
+    ('POR', 1, 1, 1001, '0', 1, '2026-01-01', '2026-01-01', '2027-01-01', 10, '2026', 1, 101, 101, 250000, 1250, 3.5, 0.5, 15, 53, 'A', 'POR-1-1-1001'),
+    ('POR', 1, 2, 2001, '0', 1, '2026-02-01', '2026-02-01', '2027-02-01', 10, '2026', 1, 100, 100, 30000, 900, 3.5, 0.5, 15, 53, 'A', 'POR-1-2-2001');
+
+INSERT INTO "SOL_SEGURO_ITEMS" VALUES
+    ('POR', 1, 1, 1001, '0', 1, 'BODEGA PRINCIPAL AV. AMAZONAS', 200000, 1000, 0, 0),
+    ('POR', 1, 1, 1001, '0', 2, 'OFICINAS CENTRO', 50000, 250, 0, 0),
+    ('POR', 1, 2, 2001, '0', 1, 'AUTOMOVIL TOYOTA COROLLA PBA-1234', 30000, 900, 0, 0);
+
 
 
 -- ===================================================================================================
 -- Datos de procedimientos
 -- ===================================================================================================
+
+-- Días de complementación de un siniestro (tabla 26, código 1).
+INSERT INTO "SOL_SEGURO_PARAMETROS_GENERALES" VALUES ('POR', 1, 26, 1, 'DIAS DE COMPLEMENTACION', '30', false, false, true, 'A');
+
+-- Facturas de proveedores por pagar.
+INSERT INTO "SOL_CXP_FACTURA" ("ciaId", "codigoProveedor", "numFactura", "numAutorizacion", "tipoMovimiento", "fechaEmision",
+    "fechaRecepcion", "fechaVencimiento", "totalExcento", "totalGravado", "impuestos", "totalRetencion", "observaciones") VALUES
+    ('POR', 200, '001-001-000123', '1122334455', 'IN01', '2026-03-10', '2026-03-11', '2026-04-10', 0, 1200, 180, 12, 'REPARACION VEHICULO'),
+    ('POR', 201, '001-002-000045', '5544332211', 'HO01', '2026-03-15', '2026-03-15', '2026-04-15', 0, 300, 45, 3, 'HONORARIOS AJUSTE');
 

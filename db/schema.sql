@@ -842,6 +842,82 @@ RETURNS TABLE("codigo" int, "razonSocial" text) LANGUAGE sql AS $$
     JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = p."codigo_asegurado"
     WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal ORDER BY e."razonSocial" $$;
 
+-- Provisión de reserva por reaseguradora: la reserva pendiente (líneas R) de los siniestros ocurridos entre las fechas,
+-- repartida según la participación de cada reaseguradora en el contrato de la póliza; la última tabla es el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_PROVISION_REASEGURADORA_RPT"(p_desde timestamp, p_hasta timestamp, p_cia text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE detalle refcursor; imagen refcursor;
+BEGIN
+    OPEN detalle FOR
+        SELECT s."num_reclamo", e."razonSocial" AS "reasegurador", c."participacion"::float8 AS "participacion",
+            sum(d."valor") AS "reserva", round((sum(d."valor") * c."participacion" / 100)::numeric, 2)::float8 AS "provision"
+        FROM dbo."SOL_SEGURO_SINIESTRO" s
+        JOIN dbo."SOL_SEGURO_POLIZAS" p ON p."ciaId" = s."ciaId" AND p."sucursal" = s."sucursal" AND p."ramo" = s."ramoFK"
+            AND p."poliza" = s."polizaFK" AND p."anexo" = s."anexoFK"
+        JOIN dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" c ON c."id_reaseguro_cedidoFK" = p."reaseguro_codigo"
+            AND c."ejercicioFK" = p."reaseguro_ejercicio"
+        JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = c."id_security"
+        JOIN dbo."SOL_SEGURO_SINIESTRO_RESERVA" r ON r."num_reclamoFK" = s."num_reclamo" AND r."ciaIdFK" = s."ciaId"
+            AND r."sucursalFK" = s."sucursal" AND r."ramoFK" = s."ramoFK" AND r."ejercicioFK" = s."ejercicio"
+        JOIN dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d ON d."id_reservaFK" = r."id_reserva" AND trim(d."estadoReserva") = 'R'
+        WHERE s."ciaId" = p_cia AND s."fecha_siniestro" BETWEEN p_desde AND p_hasta
+        GROUP BY s."num_reclamo", e."razonSocial", c."participacion" ORDER BY s."num_reclamo", e."razonSocial";
+    RETURN NEXT detalle;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT imagen;
+END $$;
+
+-- Facturas de siniestros recibidas entre las fechas, de un proveedor o de todos (0); la segunda tabla es el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_LISTADO_FACTURA"(p_desde timestamp, p_hasta timestamp, p_proveedor int, p_cia text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE facturas refcursor; imagen refcursor;
+BEGIN
+    OPEN facturas FOR
+        SELECT f."numFactura", f."numAutorizacion", e."num_Id" AS "ruc", e."razonSocial" AS "proveedor", f."fechaEmision",
+            f."fechaRecepcion", f."totalExcento", f."totalGravado", f."impuestos", f."totalRetencion",
+            f."totalExcento" + f."totalGravado" + f."impuestos" - f."totalRetencion" AS "total", f."orden_pago",
+            CASE f."estado" WHEN 'A' THEN 'ACTIVA' ELSE 'ANULADA' END AS "estado", f."observaciones"
+        FROM dbo."SOL_CXP_FACTURA" f JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = f."codigoProveedor"
+        WHERE f."ciaId" = p_cia AND f."fechaRecepcion" BETWEEN p_desde AND p_hasta
+          AND (p_proveedor = 0 OR f."codigoProveedor" = p_proveedor)
+        ORDER BY e."razonSocial", f."fechaRecepcion";
+    RETURN NEXT facturas;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT imagen;
+END $$;
+
+-- Facturas emitidas entre las fechas que todavía no se aplican a una orden de pago.
+CREATE FUNCTION dbo."SOL_SEGURO_SINEISTRO_FACTURAS_SINAPLICAR"(p_desde timestamp, p_hasta timestamp)
+RETURNS TABLE("numFactura" text, "proveedor" text, "fechaEmision" timestamp, "fechaVencimiento" timestamp, "total" numeric,
+    "observaciones" text) LANGUAGE sql AS $$
+    SELECT f."numFactura", e."razonSocial", f."fechaEmision", f."fechaVencimiento",
+        f."totalExcento" + f."totalGravado" + f."impuestos" - f."totalRetencion", f."observaciones"
+    FROM dbo."SOL_CXP_FACTURA" f JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = f."codigoProveedor"
+    WHERE f."estado" = 'A' AND f."orden_pago" IS NULL AND f."fechaEmision" BETWEEN p_desde AND p_hasta
+    ORDER BY f."fechaEmision" $$;
+
+-- Flujo de cada siniestro ocurrido hasta la fecha de corte: lo reservado, lo pagado, lo recuperado y el saldo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_FLUJOSINIESTRO"(p_corte timestamp)
+RETURNS TABLE("num_reclamo" text, "ramo" text, "asegurado" text, "fecha_siniestro" timestamp, "reservado" float8,
+    "pagado" float8, "recuperado" float8, "saldo" float8) LANGUAGE sql AS $$
+    SELECT s."num_reclamo", ra."titulo", e."razonSocial", s."fecha_siniestro", x.reservado, x.pagado, x.recuperado,
+        x.reservado - x.pagado
+    FROM dbo."SOL_SEGURO_SINIESTRO" s
+    JOIN dbo."SOL_SEGURO_REF_RAMOS" ra ON ra."id" = s."ramoFK"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."asegurado"
+    CROSS JOIN LATERAL (SELECT
+        coalesce((SELECT sum(d."valor") FROM dbo."SOL_SEGURO_SINIESTRO_RESERVA" r
+            JOIN dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d ON d."id_reservaFK" = r."id_reserva"
+            WHERE r."num_reclamoFK" = s."num_reclamo" AND r."ciaIdFK" = s."ciaId" AND r."sucursalFK" = s."sucursal"
+              AND r."ramoFK" = s."ramoFK" AND r."ejercicioFK" = s."ejercicio" AND d."fecha_movimiento" <= p_corte), 0) AS reservado,
+        coalesce((SELECT sum(o."neto_pagar")::float8 FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
+            WHERE o."num_reclamoFK" = s."num_reclamo" AND o."ciaIdFK" = s."ciaId" AND o."sucursalFK" = s."sucursal"
+              AND o."ramoFK" = s."ramoFK" AND o."ejercicioFK" = s."ejercicio" AND o."fecha_emision" <= p_corte), 0) AS pagado,
+        coalesce((SELECT sum(c."valor_recupero")::float8 FROM dbo."SOL_SEGURO_SINIESTRO_RECUPERO" c
+            WHERE c."num_reclamo" = s."num_reclamo" AND c."ciaId" = s."ciaId" AND c."sucursal" = s."sucursal"
+              AND c."ramoFK" = s."ramoFK" AND c."ejercicio" = s."ejercicio" AND c."fecha_recupero" <= p_corte), 0) AS recuperado) x
+    WHERE s."fecha_siniestro" <= p_corte ORDER BY s."num_reclamo" $$;
+
 -- ---------------------------------------------------------------------------------------------------
 -- Parámetros generales (frmOpciones)
 -- ---------------------------------------------------------------------------------------------------
@@ -856,6 +932,7 @@ CREATE FUNCTION dbo."SOL_SEGURO_PARAMETROS_GENERALES_AME"(p_cia text, p_sucursal
     p_descripcion text, p_valor text, p_eliminable bool, p_desc_editable bool, p_valor_editable bool, p_estado text,
     p_accion text)
 RETURNS TABLE("codigo" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
 BEGIN
     IF upper(p_accion) = 'DELETED' THEN
         DELETE FROM dbo."SOL_SEGURO_PARAMETROS_GENERALES"

@@ -8,7 +8,7 @@ PAQUETES=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //'
 export MONO_IOMAP=all
 set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$PAQUETES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-    tests/bin/Debug/net48/Tests.dll -noappdomain -parallel none "$@" | tee /tmp/pruebas.log
+    tests/bin/Debug/net48/Tests.dll -parallel none "$@" | tee /tmp/pruebas.log
 estado=${PIPESTATUS[0]}
 set -e
 linea=$(grep -E "Total: [0-9]+" /tmp/pruebas.log | tail -1)
