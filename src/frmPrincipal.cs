@@ -35,6 +35,24 @@ namespace MdlSiniestro
             var parametros = Menu("Parámetros");
             var reportes = Menu("Reportes");
             var dialogos = Menu("Diálogos");
+            // Proveedores y búsqueda de siniestros
+
+            // Diálogos de cálculo
+
+            // Siniestros
+
+            // Reservas
+
+            // Órdenes de pago y actas de finiquito
+
+            // Recuperos y salvamentos
+
+            // Control de documentos y cierre de órdenes
+
+            // Parámetros
+
+            // Reportes
+
             Menu("Salir").Click += (s, e) => Close();
         }
 

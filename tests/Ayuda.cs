@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -6,15 +11,88 @@ namespace Tests
 {
     /// <summary>
     /// Inicia la sesión como el programa (App.config) antes de cada prueba; la base la carga db/setup.sh.
+    /// Abre los formularios desde el menú de la ventana principal y cierra los mensajes modales anotando su texto.
     /// </summary>
-    public abstract class Prueba
+    public abstract class Prueba : IDisposable
     {
+        private readonly Timer _vigilante = new Timer { Interval = 50 };
+        private readonly List<Action<Form>> _alAbrirse = new List<Action<Form>>();
+
+        /// <summary>Textos de los MessageBox que se mostraron, en orden.</summary>
+        protected readonly List<string> Mensajes = new List<string>();
+
+        /// <summary>Lo que responden los MessageBox al cerrarse (Sí, salvo que la prueba diga otra cosa).</summary>
+        protected DialogResult Respuesta = DialogResult.Yes;
+
+        /// <summary>La ventana principal, creada al abrir el primer formulario.</summary>
+        protected MdlSiniestro.frmPrincipal Principal;
+
         protected Prueba()
         {
             MdlSiniestro.Program.Iniciar();
+            _vigilante.Tick += Vigilar;
+            _vigilante.Start();
         }
 
         protected static Common.AccesoDatos Datos => MdlSiniestro.Program.Datos;
         protected static Utilidad_Vo.Acceso Acceso => MdlSiniestro.Program.Acceso;
+
+        /// <summary>
+        /// Hace clic en la entrada del menú principal y devuelve el formulario que abrió.
+        /// </summary>
+        protected T Abrir<T>(string menu, string entrada) where T : Form
+        {
+            if (Principal == null)
+            {
+                Principal = new MdlSiniestro.frmPrincipal(Acceso, Datos);
+                Principal.Show();
+            }
+            var item = Principal.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(i => i.Text == menu)
+                .DropDownItems.Cast<ToolStripItem>().First(i => i.Text == entrada);
+            item.PerformClick();
+            Application.DoEvents();
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>
+        /// Cuando se abra un formulario modal del tipo T, ejecuta la acción sobre él (una vez).
+        /// </summary>
+        protected void AlAbrirse<T>(Action<T> accion) where T : Form
+        {
+            Action<Form> una = null;
+            una = f =>
+            {
+                if (f is T t && f.Visible)
+                {
+                    _alAbrirse.Remove(una);
+                    accion(t);
+                }
+            };
+            _alAbrirse.Add(una);
+        }
+
+        private void Vigilar(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
+                    Mensajes.Add(Convert.ToString(texto));
+                    f.DialogResult = Respuesta;
+                    f.Close();
+                    continue;
+                }
+                foreach (var accion in _alAbrirse.ToList())
+                    accion(f);
+            }
+        }
+
+        public virtual void Dispose()
+        {
+            _vigilante.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+        }
     }
 }
