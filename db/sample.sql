@@ -91,6 +91,59 @@ INSERT INTO "SOL_CXP_FACTURA" ("ciaId", "codigoProveedor", "numFactura", "numAut
 -- Siniestros
 -- ---------------------------------------------------------------------------------------------------
 
+-- Objetos, coberturas y deducibles del catálogo.
+INSERT INTO "SOL_SEGURO_REF_OBJETOS" VALUES (1, 'EDIFICIO'), (2, 'CONTENIDOS'), (3, 'MAQUINARIA'), (4, 'VEHICULO')
+    ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_COBERTURAS" VALUES (1, 'INCENDIO Y LINEAS ALIADAS'), (2, 'TERREMOTO'), (3, 'ROBO'),
+    (10, 'TODO RIESGO VEHICULO'), (11, 'RESPONSABILIDAD CIVIL') ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_DEDUCIBLES" VALUES (1, 'DEDUCIBLE INCENDIO'), (2, 'DEDUCIBLE TERREMOTO'),
+    (3, 'DEDUCIBLE VEHICULOS') ON CONFLICT DO NOTHING;
+
+-- Objetos asegurados de los ítems (los contenidos de la bodega tienen dos subrubros).
+INSERT INTO "SOL_SEGURO_ITEMS_OBJETOS" VALUES
+    ('POR', 1, 1, 1001, '0', 1, 1, 'EDIFICIO DE LA BODEGA', 0.5, 150000),
+    ('POR', 1, 1, 1001, '0', 1, 2, 'MERCADERIA Y MUEBLES', 0.5, 50000),
+    ('POR', 1, 1, 1001, '0', 2, 1, NULL, 0.5, 50000),
+    ('POR', 1, 2, 2001, '0', 1, 4, 'TOYOTA COROLLA 2024', 3, 30000);
+INSERT INTO "SOL_SEGURO_ITEMS_OBJETOS_SUBRUBROS" VALUES
+    ('POR', 1, 1, 1001, '0', 1, 2, 1, 30000), ('POR', 1, 1, 1001, '0', 1, 2, 2, 20000);
+
+-- Coberturas de las pólizas: la básica sin monto máximo y un amparo adicional con monto máximo.
+INSERT INTO "SOL_SEGURO_POLIZAS_COBERTURA" VALUES
+    ('POR', 1, 1, 1001, '0', 1, true, 0), ('POR', 1, 1, 1001, '0', 2, false, 40000),
+    ('POR', 1, 2, 2001, '0', 10, true, 0), ('POR', 1, 2, 2001, '0', 11, false, 5000);
+INSERT INTO "SOL_SEGURO_POLIZAS_DEDUCIBLES" VALUES
+    ('POR', 1, 1, 1001, '0', 1, 10, 1, 500, 'S', 'V'), ('POR', 1, 1, 1001, '0', 2, 2, 0, 1000, 'V', 'C'),
+    ('POR', 1, 2, 2001, '0', 3, 10, 1, 250, 'S', 'V');
+
+-- Causas y efectos por ramo.
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_CAUSA" VALUES (1, 1, 'CORTO CIRCUITO'), (2, 1, 'RAYO'), (1, 2, 'CHOQUE'),
+    (2, 2, 'ROBO TOTAL') ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_EFECTO" VALUES (1, 1, 'DAÑO PARCIAL'), (2, 1, 'DESTRUCCION TOTAL'),
+    (1, 2, 'DAÑOS MATERIALES'), (2, 2, 'PERDIDA TOTAL') ON CONFLICT DO NOTHING;
+
+-- Documentos que se piden en cada ramo.
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" VALUES (1, 'CARTA DE RECLAMO'), (2, 'INFORME DE BOMBEROS'),
+    (3, 'DENUNCIA POLICIAL'), (4, 'COPIA DE LA MATRICULA') ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (2, 1), (2, 3), (2, 4) ON CONFLICT DO NOTHING;
+
+-- Tipos de actor de los terceros y tipos de identificación (genéricas tipo 10).
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_TIPOACTOR" VALUES (1, 'CONDUCTOR', 'A'), (2, 'TESTIGO', 'A'), (3, 'AFECTADO', 'A')
+    ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_GENERICAS" VALUES (10, 1, 'CEDULA', 'C'), (10, 2, 'RUC', 'R'), (10, 3, 'PASAPORTE', 'P')
+    ON CONFLICT DO NOTHING;
+
+-- Reserva mínima por ramo.
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_RESERVARAMO" ("idRamo", "reservaMinima") VALUES (1, 1000), (2, 500), (3, 300), (4, 2000)
+    ON CONFLICT DO NOTHING;
+
+-- Avisos de correo del grupo SINIESTRO OP, por el servidor de correo local.
+INSERT INTO "SOL_SEGURI_USUARIO" ("seguri_codigo", "seguri_apellidop", "seguri_nombre1", "seguri_email") VALUES
+    ('ADMIN', 'ADMINISTRADOR', 'SISTEMA', 'siniestros@localhost')
+    ON CONFLICT ("seguri_codigo") DO UPDATE SET "seguri_email" = EXCLUDED."seguri_email";
+INSERT INTO "SEGURI_CORREOS_GRUPO" VALUES ('POR', 'SINIESTRO OP', 'ADMIN');
+INSERT INTO "SEGURI_CORREOS_SERVIDOR" VALUES ('POR', 'localhost', 25, NULL, NULL, 'alertas@localhost', false);
+
 
 
 -- ---------------------------------------------------------------------------------------------------

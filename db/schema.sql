@@ -45,6 +45,8 @@ CREATE TABLE dbo."SOL_SEGURI_USUARIO" (
     "seguri_apellidom" varchar,
     "seguri_nombre1" varchar,
     "seguri_nombre2" varchar,
+    -- Correo del usuario: solo lo lee SEGURI_SEND_CORREOS_GRUPO.
+    "seguri_email" varchar,
     PRIMARY KEY ("seguri_codigo")
 );
 
@@ -960,6 +962,155 @@ END $$;
 -- ---------------------------------------------------------------------------------------------------
 -- Siniestros
 -- ---------------------------------------------------------------------------------------------------
+
+-- Usuarios que reciben los avisos de correo de cada grupo (SEGURI_SEND_CORREOS_GRUPO).
+CREATE TABLE dbo."SEGURI_CORREOS_GRUPO" (
+    "ciaId" varchar NOT NULL,
+    "grupo" varchar NOT NULL,
+    "seguri_codigo" varchar NOT NULL,
+    PRIMARY KEY ("ciaId", "grupo", "seguri_codigo")
+);
+
+-- Servidor de correo de cada compañía (columnas que lee MdlSiniestro.Utilidad.EnvioAlertas).
+CREATE TABLE dbo."SEGURI_CORREOS_SERVIDOR" (
+    "ciaId" varchar NOT NULL,
+    "server" varchar NOT NULL,
+    "port" int4,
+    "user" varchar,
+    "password" varchar,
+    "sender" varchar,
+    "ssl" bool,
+    PRIMARY KEY ("ciaId")
+);
+
+-- Anexos de la póliza en que el ítem existe y que están vigentes a la fecha del siniestro; el último anexo primero.
+CREATE FUNCTION dbo."SOL_SEGURO_ITEM_MOVIMIENTOS"(p_cia text, p_sucursal bigint, p_ramo int, p_poliza int,
+    p_secuencia int, p_fecha timestamp)
+RETURNS TABLE("anexo" text) LANGUAGE sql AS $$
+    SELECT p."anexo" FROM dbo."SOL_SEGURO_POLIZAS" p
+    JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = p."ciaId" AND i."sucursal" = p."sucursal" AND i."ramo" = p."ramo"
+        AND i."poliza" = p."poliza" AND i."anexo" = p."anexo" AND i."secuencia" = p_secuencia
+    WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo AND p."poliza" = p_poliza
+        AND p_fecha BETWEEN p."vigencia_desde" AND p."vigencia_hasta"
+    ORDER BY p."fecha_emision" DESC, p."anexo" DESC $$;
+
+-- Valor y primas del ítem sumados sobre los anexos de la póliza hasta el anexo dado; con objeto, el valor es el
+-- valor asegurado acumulado de ese objeto del ítem.
+CREATE FUNCTION dbo."SOL_SEGURO_POLIZAS_VALOR_ITEM_ACUMULADO"(p_cia text, p_sucursal bigint, p_ramo int, p_poliza int,
+    p_anexo text, p_secuencia_item int, p_objeto int)
+RETURNS TABLE("valor" numeric, "prima" numeric, "prima1" numeric, "prima_cobertura" numeric) LANGUAGE sql AS $$
+    SELECT CASE WHEN p_objeto IS NULL THEN sum(i."valor") ELSE
+               (SELECT sum(o."valorAsegurado") FROM dbo."SOL_SEGURO_ITEMS_OBJETOS" o
+                WHERE o."ciaId" = p_cia AND o."sucursal" = p_sucursal AND o."ramo" = p_ramo AND o."poliza" = p_poliza
+                    AND o."anexo" <= p_anexo AND o."secuenciaItem" = p_secuencia_item AND o."objetoId" = p_objeto) END,
+           coalesce(sum(i."prima"), 0), coalesce(sum(i."prima1"), 0), coalesce(sum(i."prima_cobertura_clausula"), 0)
+    FROM dbo."SOL_SEGURO_ITEMS" i
+    WHERE i."ciaId" = p_cia AND i."sucursal" = p_sucursal AND i."ramo" = p_ramo AND i."poliza" = p_poliza
+        AND i."anexo" <= p_anexo AND i."secuencia" = p_secuencia_item $$;
+
+-- Valor de un subrubro de objeto sumado sobre los anexos hasta el dado (nulo si el subrubro no tiene valor).
+CREATE FUNCTION dbo."SOL_SEGURO_POLIZAS_VALOR_ITEM_OBJETODETALLE_ACUMULADO"(p_cia text, p_sucursal bigint, p_ramo int,
+    p_poliza int, p_anexo text, p_secuencia_item int, p_objeto int, p_secuencia_detalle int)
+RETURNS TABLE("valor" numeric) LANGUAGE sql AS $$
+    SELECT sum(s."valor") FROM dbo."SOL_SEGURO_ITEMS_OBJETOS_SUBRUBROS" s
+    WHERE s."ciaId" = p_cia AND s."sucursal" = p_sucursal AND s."ramo" = p_ramo AND s."poliza" = p_poliza
+        AND s."anexo" <= p_anexo AND s."secuenciaItem" = p_secuencia_item AND s."objetoId" = p_objeto
+        AND s."secuencia" = p_secuencia_detalle $$;
+
+-- Asiento de reserva de una línea de reserva pendiente (R, sin asiento): guarda el código del asiento en la línea.
+-- Devuelve 1, o 0 si la línea no existe o ya tiene asiento.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA"(id_reserva int, id_detalle int)
+RETURNS TABLE("resultado" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE
+    filas int;
+BEGIN
+    UPDATE dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_reserva" = 'RES-' || lpad(d."id_detalle"::text, 6, '0')
+    WHERE d."id_reservaFK" = id_reserva AND d."id_detalle" = id_detalle AND d."estadoReserva" = 'R'
+        AND d."asiento_reserva" IS NULL;
+    GET DIAGNOSTICS filas = ROW_COUNT;
+    RETURN QUERY SELECT filas;
+END $$;
+
+-- Asiento de liberación de una línea de reserva que no lo tiene: guarda su código y deja la línea liberada (L).
+-- Devuelve 1, o 0 si la línea no existe o ya fue liberada.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA_LIBERACION"(id_reserva int, id_detalle int)
+RETURNS TABLE("resultado" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE
+    filas int;
+BEGIN
+    UPDATE dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_liberacion" = 'LIB-' || lpad(d."id_detalle"::text, 6, '0'),
+        "estadoReserva" = 'L'
+    WHERE d."id_reservaFK" = id_reserva AND d."id_detalle" = id_detalle AND d."asiento_liberacion" IS NULL;
+    GET DIAGNOSTICS filas = ROW_COUNT;
+    RETURN QUERY SELECT filas;
+END $$;
+
+-- Correos de un grupo: tabla 0 los destinatarios (seguri_email), tabla 1 el servidor de correo de la compañía.
+CREATE FUNCTION dbo."SEGURI_SEND_CORREOS_GRUPO"(p_cia text, p_grupo text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    destinatarios refcursor;
+    servidor refcursor;
+BEGIN
+    OPEN destinatarios FOR
+        SELECT u."seguri_email" FROM dbo."SEGURI_CORREOS_GRUPO" g
+        JOIN dbo."SOL_SEGURI_USUARIO" u ON u."seguri_codigo" = g."seguri_codigo"
+        WHERE g."ciaId" = p_cia AND g."grupo" = p_grupo AND coalesce(u."seguri_email", '') <> '';
+    RETURN NEXT destinatarios;
+    OPEN servidor FOR
+        SELECT s."server", s."port", s."user", s."password", s."sender", s."ssl"
+        FROM dbo."SEGURI_CORREOS_SERVIDOR" s WHERE s."ciaId" = p_cia;
+    RETURN NEXT servidor;
+END $$;
+
+-- Ítems de las pólizas del ramo vigentes a la fecha del siniestro (frmBusquedaItem); póliza y anexo son opcionales.
+CREATE FUNCTION dbo."SOL_SEGURO_ITEMS_SINIESTROS"(p_cia text, p_sucursal int, p_ramo int, p_poliza int, p_anexo text,
+    p_fecha timestamp)
+RETURNS TABLE("sucursal" bigint, "ramo" int, "poliza" int, "anexo" text, "secuencia" int, "codigo_poliza" text,
+    "descripcion" text, "fecha_emision" timestamp, "vigencia_desde" timestamp, "vigencia_hasta" timestamp, "status" text)
+LANGUAGE sql AS $$
+    SELECT p."sucursal", p."ramo", p."poliza", p."anexo", i."secuencia", p."codigo_poliza", i."descripcion",
+           p."fecha_emision", p."vigencia_desde", p."vigencia_hasta", p."status"
+    FROM dbo."SOL_SEGURO_POLIZAS" p
+    JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = p."ciaId" AND i."sucursal" = p."sucursal" AND i."ramo" = p."ramo"
+        AND i."poliza" = p."poliza" AND i."anexo" = p."anexo"
+    WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo
+        AND (p_poliza IS NULL OR p."poliza" = p_poliza) AND (p_anexo IS NULL OR p."anexo" = p_anexo)
+        AND (p_fecha IS NULL OR p_fecha BETWEEN p."vigencia_desde" AND p."vigencia_hasta")
+    ORDER BY p."poliza", p."anexo", i."secuencia" $$;
+
+-- Búsqueda de ítems por criterios (BusquedaItem.frmBusquedaItem, tabla SOL_SEGURO_ITEMS_CA): filtra por compañía,
+-- sucursal, ramo, póliza, anexo, asegurado y descripción del ítem. Los criterios de ubicación y de vehículo no tienen
+-- tablas en el modelo y no filtran; la placa sale vacía.
+CREATE FUNCTION dbo."SOL_SEGURO_ITEMS_CA"(p_cia text, p_sucursal int, p_ramo int, p_poliza int, p_anexo int,
+    p_descripcion text, p_nombre_fidelidad text, p_aplicacion_transporte text, p_asegurado text, p_provincia int,
+    p_ciudad int, p_parroquia int, p_sector int, p_catastro text, p_calle_principal text, p_interseccion1 text,
+    p_interseccion2 text, p_edificio text, p_piso int, p_oficina int, p_ciudadela text, p_manzana text, p_villa int,
+    p_marca int, p_modelo int, p_chasis text, p_motor text, p_carroceria int, p_color int, p_asistencia int,
+    p_servicio int, p_clase int, p_ocupantes int, p_conductor_nombre text, p_conductor_identificacion text, p_ano int,
+    p_placa text)
+RETURNS TABLE("sucursal" bigint, "ramo" int, "poliza" int, "anexo" text, "titulo" text, "codigo_poliza" text,
+    "secuencia" int, "fecha_emision" timestamp, "vigencia_desde" timestamp, "vigencia_hasta" timestamp,
+    "descripcion" text, "razonSocial" text, "status" text, "valor" float8, "prima_cobertura_clausula" float8,
+    "prima" float8, "prima1" float8, "placa" text)
+LANGUAGE sql AS $$
+    SELECT p."sucursal", p."ramo", p."poliza", p."anexo", r."titulo", p."codigo_poliza", i."secuencia",
+           p."fecha_emision", p."vigencia_desde", p."vigencia_hasta", i."descripcion", e."razonSocial", p."status",
+           i."valor"::float8, i."prima_cobertura_clausula"::float8, i."prima"::float8, i."prima1"::float8, NULL::text
+    FROM dbo."SOL_SEGURO_POLIZAS" p
+    JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = p."ciaId" AND i."sucursal" = p."sucursal" AND i."ramo" = p."ramo"
+        AND i."poliza" = p."poliza" AND i."anexo" = p."anexo"
+    JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = p."ramo"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = p."codigo_asegurado"
+    WHERE p."ciaId" = p_cia AND (p_sucursal IS NULL OR p_sucursal = 0 OR p."sucursal" = p_sucursal)
+        AND (p_ramo IS NULL OR p."ramo" = p_ramo) AND (p_poliza IS NULL OR p."poliza" = p_poliza)
+        AND (p_anexo IS NULL OR p."anexo" = p_anexo::text)
+        AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || p_asegurado || '%')
+        AND (coalesce(p_descripcion, '') = '' OR i."descripcion" ILIKE '%' || p_descripcion || '%')
+    ORDER BY p."poliza", p."anexo", i."secuencia" $$;
 
 
 
