@@ -553,7 +553,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (c.ColumnEdit is RepositoryItemButtonEdit || string.IsNullOrEmpty(c.FieldName)) return null;
             var v = Campos.Leer(elemento, c.FieldName);
             if (v is DBNull) v = null;
-            if (c.ColumnEdit is RepositoryItemLookUpEdit lk) return lk.TextoDe(v);
+            if (c.ColumnEdit is RepositoryItemLookUpEdit lk)
+            {
+                var texto = lk.TextoDe(v);
+                if (texto.Length == 0) return null;
+                if (dc is DataGridViewComboBoxColumn cb && !cb.Items.Contains(texto)) cb.Items.Add(texto);
+                return texto;
+            }
             if (dc is DataGridViewCheckBoxColumn) return v != null && Convert.ToBoolean(v);
             if (v != null && dc.ValueType == typeof(string) && !(v is string)) return v.ToString();
             return v;
