@@ -193,8 +193,6 @@ namespace DevExpress.XtraReports.UI
         /// <summary>Muestra la vista previa (no modal).</summary>
         public void ShowPreview() => new ReportPrintTool(this).ShowPreview();
 
-        /// <summary>Muestra la vista previa (modal).</summary>
-        public void ShowPreviewDialog() => new ReportPrintTool(this).ShowPreviewDialog();
     }
 
     /// <summary>Herramienta de impresión: abre la vista previa del informe.</summary>
