@@ -36,6 +36,7 @@ namespace EntityFramework6.Npgsql
     </Type>
     <Type Name=""text"" PrimitiveTypeKind=""String"">
       <FacetDescriptions>
+        <MaxLength DefaultValue=""1073741823"" Constant=""true"" />
         <Unicode DefaultValue=""true"" Constant=""true"" />
         <FixedLength DefaultValue=""false"" Constant=""true"" />
       </FacetDescriptions>
