@@ -432,9 +432,7 @@ namespace MdlSiniestro.Movimientos
         /// </summary>
         public string MetNumeroConCeros(string numero, int caracteres)
         {
-            var ceros = caracteres - (numero.Length);
-            if (ceros < 0) ceros = 0;
-            return new string('0', ceros) + numero;
+            return Datos.NumeroConCeros(numero, caracteres);
         }
 
 
