@@ -385,14 +385,15 @@ namespace Infragistics.Win.UltraWinEditors
             int x = ItemOrigin.X;
             for (int i = 0; i < _items.Count; i++)
             {
-                var rb = new RadioButton { Text = _items[i].DisplayText, AutoSize = true, Tag = i, Location = new Point(x, ItemOrigin.Y) };
+                int w = TextRenderer.MeasureText(_items[i].DisplayText ?? "", Font).Width + 24;
+                var rb = new RadioButton { Text = _items[i].DisplayText, AutoSize = false, Tag = i, Location = new Point(x, ItemOrigin.Y), Size = new Size(w, 20) };
                 rb.CheckedChanged += (s, e) =>
                 {
                     var r = (RadioButton)s;
                     if (!_building && r.Checked) CheckedIndex = (int)r.Tag;
                 };
                 Controls.Add(rb);
-                x += rb.PreferredSize.Width + ItemSpacingHorizontal;
+                x += w + ItemSpacingHorizontal;
             }
             ResumeLayout();
             _building = false;

@@ -32,6 +32,7 @@ namespace Infragistics.Win.UltraWinGrid
             _rows = new RowsCollection(_bound, _layout);
             AutoGenerateColumns = false;
             AllowUserToAddRows = false;
+            BackgroundColor = SystemColors.Window;
             _bound.ListChanged += (s, e) => RefreshSummaries(true);
         }
 
@@ -435,8 +436,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (_footer == null)
             {
-                _footer = new Label { Dock = DockStyle.Bottom, Height = 20, TextAlign = ContentAlignment.MiddleRight, BackColor = SystemColors.Control };
+                _footer = new Label { TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.Control };
                 Controls.Add(_footer);
+                PlaceFooter();
             }
             _footer.Text = (_layout.Bands[0].SummaryFooterCaption ?? "Total") + ":  " + string.Join("   ", parts);
             _footer.Visible = true;
@@ -456,7 +458,7 @@ namespace Infragistics.Win.UltraWinGrid
             _filterBoxes.Clear();
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             ColumnHeadersHeight = 46;
-            ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.TopLeft;
+
             foreach (var c in _layout.Bands[0].Columns)
             {
                 var column = c;
@@ -492,8 +494,41 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!base.Columns.Contains(key) || !base.Columns[key].Visible) { box.Visible = false; continue; }
                 var r = GetCellDisplayRectangle(base.Columns[key].Index, -1, false);
                 if (r.Width <= 0) { box.Visible = false; continue; }
-                box.SetBounds(r.X + 1, r.Y + r.Height / 2, r.Width - 2, r.Height / 2 - 1);
+                box.SetBounds(r.X + 1, r.Bottom - 22, r.Width - 2, 21);
                 box.Visible = true;
+            }
+        }
+
+        private void PlaceFooter()
+        {
+            if (_footer != null) _footer.SetBounds(0, Math.Max(0, ClientSize.Height - 20), ClientSize.Width, 20);
+        }
+
+        /// <summary>Con fila de filtro, el título va en la mitad de arriba del encabezado.</summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex != -1 || e.ColumnIndex < 0 || _filterBoxes.Count == 0) return;
+            e.PaintBackground(e.ClipBounds, false);
+            var r = new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 4, e.CellBounds.Height - 22);
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(e.Value), e.CellStyle.Font ?? Font, r, e.CellStyle.ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+            e.Handled = true;
+        }
+
+        /// <summary>Muestra el texto de la celda de un combo (el DisplayMember) en lugar de su valor.</summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            if (e.ColumnIndex < 0 || e.RowIndex < 0 || e.Value == null || e.Value is DBNull) return;
+            var key = base.Columns[e.ColumnIndex].Name;
+            if (!_layout.Bands[0].Columns.Exists(key)) return;
+            var combo = _layout.Bands[0].Columns[key].EditorControl as ListComboBase;
+            var entry = combo == null ? null : combo.FindEntry(e.Value);
+            if (entry != null && base.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn && !(e.Value is string && (string)e.Value == entry.DisplayText))
+            {
+                e.Value = entry.DisplayText;
+                e.FormattingApplied = true;
             }
         }
 
@@ -624,6 +659,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnSizeChanged(e);
             PlaceFilterBoxes();
+            PlaceFooter();
         }
 
         /// <summary>Inicio de la carga del diseñador.</summary>
