@@ -573,10 +573,10 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Las casillas se guardan al marcar y lanzan CellChange.</summary>
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell)
+            base.OnCellContentClick(e);
+            if (CurrentCell is DataGridViewCheckBoxCell && CurrentCell.RowIndex == e.RowIndex && IsCurrentCellInEditMode)
             {
                 CommitEdit(DataGridViewDataErrorContexts.Commit);
                 RaiseCellChange();
