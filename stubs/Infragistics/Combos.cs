@@ -4,6 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -320,6 +322,64 @@ namespace Infragistics.Win.UltraWinGrid
             _rows = new RowsCollection(Bound, _layout);
             Appearance = new Appearance();
             ButtonAppearance = new Appearance();
+            DrawMode = DrawMode.OwnerDrawFixed;
+        }
+
+        private List<UltraGridColumn> VisibleColumns()
+        {
+            var list = new List<UltraGridColumn>();
+            foreach (var c in _layout.Bands[0].Columns)
+                if (!c.Hidden) list.Add(c);
+            return list;
+        }
+
+        private static int ColumnWidth(UltraGridColumn c)
+        {
+            return c.Width > 0 ? c.Width : 100;
+        }
+
+        /// <summary>La lista desplegada muestra las columnas visibles de cada fila.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0 && e.Index < Entries.Count)
+            {
+                var columns = VisibleColumns();
+                var color = (e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : ForeColor;
+                if ((e.State & DrawItemState.ComboBoxEdit) == 0 && columns.Count > 1 && e.Index < Bound.Count)
+                {
+                    var row = Bound.RowAt(e.Index, _layout.Bands[0]);
+                    int x = e.Bounds.X;
+                    foreach (var c in columns)
+                    {
+                        int w = ColumnWidth(c);
+                        TextRenderer.DrawText(e.Graphics, row.Cells[c.Key].Text, Font, new Rectangle(x + 2, e.Bounds.Y, w - 4, e.Bounds.Height),
+                            color, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                        x += w;
+                    }
+                }
+                else
+                {
+                    TextRenderer.DrawText(e.Graphics, Entries[e.Index].DisplayText, Font, e.Bounds, color,
+                        TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                }
+            }
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
+
+        /// <summary>Ensancha la lista para que quepan las columnas visibles.</summary>
+        protected override void OnDropDown(EventArgs e)
+        {
+            UpdateDropDownWidth();
+            base.OnDropDown(e);
+        }
+
+        private void UpdateDropDownWidth()
+        {
+            var columns = VisibleColumns();
+            int width = columns.Count > 1 ? columns.Sum(c => ColumnWidth(c)) + SystemInformation.VerticalScrollBarWidth : Width;
+            DropDownWidth = Math.Max(Width, width);
         }
 
         /// <summary>Diseño: bandas y columnas de la lista.</summary>
@@ -366,10 +426,12 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnBound()
         {
             _layout.Bands[0].SyncColumns(Bound.Props);
+            UpdateDropDownWidth();
         }
 
         void ILayoutOwner.ApplyColumn(UltraGridColumn column)
         {
+            UpdateDropDownWidth();
         }
 
         void ILayoutOwner.ApplyOverride()
