@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Common;
+using ModeloDeDatos;
 using Utilidad_Vo;
 
 namespace MdlSiniestro
@@ -40,6 +44,10 @@ namespace MdlSiniestro
             // Diálogos de cálculo
 
             // Siniestros
+            Entrada(movimientos, "Siniestros", () => new Movimientos.frmSiniestrosV2(_acceso, _traerFiltrado, _transaction, _ejecutaString));
+            Entrada(movimientos, "Búsqueda de Ítems", BusquedaItems);
+            Entrada(dialogos, "Cálculo de Deducible", () => ConSiniestro(CalculoDeducible));
+            Entrada(dialogos, "Información de Reaseguro", () => ConSiniestro(InfoReaseguro));
 
             // Reservas
 
@@ -69,6 +77,96 @@ namespace MdlSiniestro
         private void Entrada(ToolStripMenuItem menu, string texto, Func<Form> crear)
         {
             menu.DropDownItems.Add(texto, null, (s, e) => Abrir(crear(), texto));
+        }
+
+        /// <summary>
+        /// Búsqueda de ítems por criterios: llena sus listas y envía los criterios (SOL_SEGURO_ITEMS_CA) al buscar.
+        /// </summary>
+        private Form BusquedaItems()
+        {
+            DataTable Tabla(string nombre, params string[] columnas)
+            {
+                var tabla = new DataTable(nombre);
+                foreach (var columna in columnas) tabla.Columns.Add(columna);
+                return tabla;
+            }
+            var ubicacion = new DataSet();
+            ubicacion.Tables.AddRange(new[] { Tabla("Provincias", "codigo", "descripcion"), Tabla("Canton", "codigo", "descripcion", "codigoProvincia"),
+                Tabla("Parroquia", "codigo", "descripcion", "codigoProvincia", "codigoCiudad"), Tabla("Sector", "codigo", "descripcion", "codigoProvincia", "codigoCiudad") });
+            var vehiculos = new DataSet();
+            vehiculos.Tables.AddRange(new[] { Tabla("Marca", "id", "marca"), Tabla("Modelo", "id", "marcaId", "modelo", "claseId", "carroceriaId"), Tabla("Clase", "id", "descripcion"),
+                Tabla("Carroceria", "id", "carroceria"), Tabla("Asistencia", "id", "nombre"), Tabla("Colores", "id", "titulo"), Tabla("Servicio", "id", "Servicio") });
+            var busqueda = new Movimientos.BusquedaItem.frmBusquedaItem
+            {
+                proCia = _acceso.Empresa.ToString(),
+                proSucursal = Convert.ToInt32(_acceso.SucursalMatriz),
+                proRamos = _traerFiltrado("SOL_SEGURO_RAMOS_DETALLE_C", _acceso.Empresa, null, null, null, null, null, "A").Tables[0],
+                proUbicacion = ubicacion,
+                proVehiculos = vehiculos
+            };
+            busqueda.btnBuscarAhora.Click += (s, e) => busqueda.uwgResultado.DataSource = _transaction(busqueda.metObtenerCriterios()).Tables[0];
+            return busqueda;
+        }
+
+        /// <summary>
+        /// Abre la búsqueda de siniestros y, con el siniestro escogido, ejecuta la acción (que abre un diálogo).
+        /// </summary>
+        private Form ConSiniestro(Action<scEntities, SOL_SEGURO_SINIESTRO> accion)
+        {
+            var busqueda = new Movimientos.BusquedaSiniestro.FrmBusquedaSiniestro(_acceso, null, _traerFiltrado);
+            busqueda.Exportar += ds =>
+            {
+                var numero = ds.Tables[0].Rows[0]["RECLAMO #"].ToString();
+                using (var contexto = new scEntities(global::Utilidad.VariablesGlobales.BaseEntities + global::Utilidad.VariablesGlobales.ModoConexion))
+                    accion(contexto, contexto.SOL_SEGURO_SINIESTRO.First(c => c.num_reclamo == numero));
+            };
+            return busqueda;
+        }
+
+        /// <summary>
+        /// Deducibles de la póliza y del siniestro, valor asegurado del ítem e indemnización reservada del siniestro.
+        /// </summary>
+        private void CalculoDeducible(scEntities contexto, SOL_SEGURO_SINIESTRO siniestro)
+        {
+            DataTable Deducibles(IEnumerable<SOL_SEGURO_POLIZAS_DEDUCIBLES> deducibles)
+            {
+                var tabla = new DataTable();
+                foreach (var columna in new[] { "estado", "descripcion", "titulo", "deReferencia", "minimoDeReferencia" }) tabla.Columns.Add(columna);
+                tabla.Columns.Add("deducibleId", typeof(int));
+                foreach (var columna in new[] { "normal", "minimo", "noMenorDe" }) tabla.Columns.Add(columna, typeof(double));
+                foreach (var d in deducibles)
+                    tabla.Rows.Add("A", d.SOL_SEGURO_REF_DEDUCIBLES?.titulo, d.SOL_SEGURO_REF_DEDUCIBLES?.titulo, d.deReferencia, d.minimoDeReferencia, d.deducibleId, d.normal, d.minimo, d.noMenorDe);
+                return tabla;
+            }
+            var item = siniestro.SOL_SEGURO_POLIZAS.SOL_SEGURO_ITEMS.First(i => i.secuencia == siniestro.secuenciaFK);
+            using (var dialogo = new Dialogo.frmCalculoDeducible
+            {
+                ProTablaDeduciblePoliza = Deducibles(siniestro.SOL_SEGURO_POLIZAS.SOL_SEGURO_POLIZAS_DEDUCIBLES),
+                ProTablaDeducibleItem = Deducibles(siniestro.SOL_SEGURO_SINIESTRO_DEDUCIBLES.Select(d => d.SOL_SEGURO_POLIZAS_DEDUCIBLES)),
+                ProValorAsegurado = (double)item.valor.GetValueOrDefault(),
+                ProValorIndemnizacion = Indemnizacion(siniestro)
+            })
+                dialogo.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Indemnización reservada del siniestro y la parte cedida a las reaseguradoras del contrato de su póliza.
+        /// </summary>
+        private void InfoReaseguro(scEntities contexto, SOL_SEGURO_SINIESTRO siniestro)
+        {
+            var poliza = siniestro.SOL_SEGURO_POLIZAS;
+            var participacion = contexto.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY
+                .Where(c => c.id_reaseguro_cedidoFK == poliza.reaseguro_codigo && c.ejercicioFK == poliza.reaseguro_ejercicio)
+                .Sum(c => c.participacion) ?? 0;
+            var valor = Indemnizacion(siniestro);
+            using (var dialogo = new Dialogo.DlgInfoReaseguro { proValor = valor, proCesion = valor * (double)participacion / 100 })
+                dialogo.ShowDialog(this);
+        }
+
+        private static double Indemnizacion(SOL_SEGURO_SINIESTRO siniestro)
+        {
+            return siniestro.SOL_SEGURO_SINIESTRO_RESERVA.SelectMany(r => r.SOL_SEGURO_SINIESTRO_RESERVA_DETALLE)
+                .Where(d => d.tipo_movimiento == "INDEMNIZACION" && d.estadoReserva == "R").Sum(d => d.valor);
         }
 
         /// <summary>

@@ -243,10 +243,10 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>Sólo lectura: el usuario no puede cambiar la fecha.</summary>
         public bool ReadOnly { get; set; }
 
-        /// <summary>Valor: un DateTime, o null cuando está vacío.</summary>
-        public new object Value
+        /// <summary>Valor: un DateTime, o null cuando está vacío (DateTime? para que el código pueda comparar fechas).</summary>
+        public new DateTime? Value
         {
-            get { return _isNull ? null : (object)base.Value; }
+            get { return _isNull ? (DateTime?)null : base.Value; }
             set
             {
                 bool wasNull = _isNull;
@@ -254,7 +254,7 @@ namespace Infragistics.Win.UltraWinEditors
                 _setting = true;
                 try
                 {
-                    if (value == null || value is DBNull)
+                    if (value == null)
                     {
                         _isNull = true;
                         Format = DateTimePickerFormat.Custom;
