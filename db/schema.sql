@@ -1114,6 +1114,52 @@ LANGUAGE sql AS $$
 
 
 
+-- Búsqueda de siniestros (FrmBusquedaSiniestro, área Proveedores y búsqueda de siniestros): se crean aquí con
+-- CREATE OR REPLACE hasta que esa área los traiga.
+-- Sucursales de la compañía (la segunda entrada, la sucursal, es opcional).
+CREATE OR REPLACE FUNCTION dbo."SEGURI_METODOTRABAJO_C"(p_cia text, p_sucursal bigint)
+RETURNS TABLE("seguri_codigo" bigint, "seguri_descripcion" text) LANGUAGE sql AS $$
+    SELECT m."seguri_codigo"::bigint, m."seguri_descripcion"::text FROM dbo."SEGURI_METODOTRABAJO" m
+    WHERE (p_cia IS NULL OR m."seguri_cia" = p_cia) AND (p_sucursal IS NULL OR m."seguri_codigo" = p_sucursal)
+    ORDER BY 1 $$;
+
+-- Ramos activos.
+CREATE OR REPLACE FUNCTION dbo."SOL_SEGURO_REF_RAMOS_C"()
+RETURNS TABLE("id" int, "titulo" text) LANGUAGE sql AS $$
+    SELECT "id", "titulo" FROM dbo."SOL_SEGURO_REF_RAMOS" WHERE "estado" = 'A' ORDER BY "titulo" $$;
+
+-- Siniestros por sucursal, ramo, número (el número sin el año), ejercicio, póliza, anexo y nombre del asegurado, de
+-- a una página; la segunda tabla es el total de páginas.
+CREATE OR REPLACE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CA"(p_sucursal bigint, p_ramo int, p_numero text, p_ejercicio int,
+    p_poliza int, p_anexo text, p_asegurado text, p_registros int, p_pagina int)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    filas refcursor;
+    paginas refcursor;
+BEGIN
+    DROP TABLE IF EXISTS siniestros_ca;
+    CREATE TEMP TABLE siniestros_ca ON COMMIT DROP AS
+        SELECT s."num_reclamo" AS "RECLAMO #", s."polizaFK" AS "POLIZA", s."anexoFK" AS "ANEXO", r."titulo" AS "RAMO",
+               e."razonSocial" AS "ASEGURADO", s."fecha_siniestro" AS "FECHA SINIESTRO", es."titulo" AS "ESTADO",
+               s."estadoSiniestro" AS "estadoSiniestro", s."sucursal" AS "sucursalCodigo", s."ramoFK" AS "ramofk",
+               s."ciaId" AS "ciaId", s."id" AS orden
+        FROM dbo."SOL_SEGURO_SINIESTRO" s
+        JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = s."ramoFK"
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."asegurado"
+        LEFT JOIN dbo."SOL_SEGURO_REF_SINIESTRO_ESTADO" es ON es."id" = s."estadoSiniestro"
+        WHERE (p_sucursal IS NULL OR p_sucursal = 0 OR s."sucursal" = p_sucursal) AND (p_ramo IS NULL OR p_ramo = 0 OR s."ramoFK" = p_ramo)
+            AND (p_numero IS NULL OR s."id" = p_numero::int) AND (p_ejercicio IS NULL OR s."ejercicio" = p_ejercicio::text)
+            AND (p_poliza IS NULL OR s."polizaFK" = p_poliza) AND (p_anexo IS NULL OR s."anexoFK" = p_anexo)
+            AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || replace(p_asegurado, '''''', '''') || '%');
+    OPEN filas FOR SELECT "RECLAMO #", "POLIZA", "ANEXO", "RAMO", "ASEGURADO", "FECHA SINIESTRO", "ESTADO", "estadoSiniestro",
+            "sucursalCodigo", "ramofk", "ciaId"
+        FROM siniestros_ca ORDER BY orden DESC LIMIT greatest(p_registros, 1) OFFSET greatest(p_pagina - 1, 0) * greatest(p_registros, 1);
+    RETURN NEXT filas;
+    OPEN paginas FOR SELECT greatest(ceil(count(*)::numeric / greatest(p_registros, 1)), 1)::int AS "TotalPaginas" FROM siniestros_ca;
+    RETURN NEXT paginas;
+END $$;
+
 -- ---------------------------------------------------------------------------------------------------
 -- Reservas
 -- ---------------------------------------------------------------------------------------------------

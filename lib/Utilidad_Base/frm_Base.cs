@@ -150,7 +150,8 @@ namespace Utilidad_Base
                     Ejecutar(AccionEnum.Nuevo, true, metNuevoFormaBase);
                     break;
                 case "Guardar":
-                    Ejecutar(AccionEnum.Guardar, false, metGuardarFormaBase);
+                    // Guardar una modificación deja AccionVar en Modificar, para que el formulario distinga el alta.
+                    Ejecutar(AccionVar == AccionEnum.Modificar ? AccionEnum.Modificar : AccionEnum.Guardar, false, metGuardarFormaBase);
                     break;
                 case "Modificar":
                     Ejecutar(AccionEnum.Modificar, true, metModificarFormaBase);

@@ -371,12 +371,12 @@ namespace MdlSiniestro.Movimientos
             // Only state 3 triggers the release below; every other state stops here after the
             // value is stored on the claim.
             if (_siniestro.estadoSiniestro != 3) return; //PAGADO
-            // Walks every reserve and its detail lines. A detail is released only when it is a
-            // payment movement still in state R with no release entry, so lines already released
+            // Walks every reserve and its detail lines. A detail is released only when it is an
+            // indemnity movement still in state R with no release entry, so lines already released
             // or already posted are left as they are.
             foreach (var prov in _siniestro.SOL_SEGURO_SINIESTRO_RESERVA)
                 foreach (var reservaD in prov.SOL_SEGURO_SINIESTRO_RESERVA_DETALLE)
-                    if (reservaD.tipo_movimiento.Trim() == Enumeradores.TipoMovimientoSiniestro.P.ToString().ToUpper() &&
+                    if (reservaD.tipo_movimiento.Trim() == Enumeradores.TipoMovimientoSiniestro.INDEMNIZACION.ToString().ToUpper() &&
                                     reservaD.estadoReserva == "R" && reservaD.asiento_liberacion == null)
                         reservaD.estadoReserva = "L";// Liberado
             //Deshabilitar todos los documentos requeridos
