@@ -39,17 +39,18 @@ namespace Utilidad_Base
         private static readonly string[] _textos =
             { "Nuevo", "Guardar", "Modificar", "Eliminar", "Buscar", "Limpiar", "Imprimir", "Exportar", "Índice", "Ayuda", "Salir" };
 
-        /// <summary>Acciones que dejan los controles editables (Guardar y Limpiar activos).</summary>
+        /// <summary>Acciones que dejan los controles editables (Guardar, Limpiar y Buscar activos); Guardar es el alta en curso.</summary>
         private static readonly AccionEnum[] _edicion =
         {
             AccionEnum.Nuevo, AccionEnum.Modificar, AccionEnum.Insertar, AccionEnum.Editar, AccionEnum.AccionNueva,
-            AccionEnum.Crear, AccionEnum.Informacion, AccionEnum.Autorizar, AccionEnum.AGREGAR, AccionEnum.MODIFICAR
+            AccionEnum.Crear, AccionEnum.Informacion, AccionEnum.Autorizar, AccionEnum.AGREGAR, AccionEnum.MODIFICAR,
+            AccionEnum.Guardar
         };
 
         /// <summary>Acciones con un registro cargado: solo lectura, con Modificar, Eliminar e Imprimir activos.</summary>
         private static readonly AccionEnum[] _consulta =
         {
-            AccionEnum.Consultar, AccionEnum.AccionConsulta, AccionEnum.Guardar, AccionEnum.ACEPTAR, AccionEnum.IMPRIMIR
+            AccionEnum.Consultar, AccionEnum.AccionConsulta, AccionEnum.ACEPTAR, AccionEnum.IMPRIMIR
         };
 
         /// <summary>Acciones de estado inicial: solo lectura, con Nuevo, Buscar y Modificar activos.</summary>
@@ -283,7 +284,7 @@ namespace Utilidad_Base
             if (_edicion.Contains(accion))
             {
                 if (controles != null) Bloquear(controles, false);
-                BloquearBotones(true, false, false, true, true, true, true, false);
+                BloquearBotones(true, false, false, false, true, true, true, false);
             }
             else if (_consulta.Contains(accion))
             {

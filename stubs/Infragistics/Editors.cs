@@ -323,6 +323,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraOptionSet : Panel, ISupportInitialize
     {
         private readonly ValueListItemsCollection _items = new ValueListItemsCollection();
+        private int _pendiente = -1;
         private int _checkedIndex = -1;
         private bool _building;
 
@@ -356,6 +357,8 @@ namespace Infragistics.Win.UltraWinEditors
             get { return _checkedIndex; }
             set
             {
+                // El diseñador marca la opción antes de agregar las opciones: se aplica al terminar la carga.
+                if (value >= _items.Count) _pendiente = value;
                 if (value < -1 || value >= _items.Count) value = -1;
                 if (_checkedIndex == value) return;
                 _checkedIndex = value;
@@ -420,6 +423,7 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit()
         {
             Rebuild();
+            if (_checkedIndex < 0 && _pendiente < _items.Count) CheckedIndex = _pendiente;
         }
     }
 

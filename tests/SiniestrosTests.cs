@@ -1,0 +1,369 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using MdlSiniestro.Dialogo;
+using MdlSiniestro.Movimientos;
+using Utilidad_Base;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Siniestros: abrir, buscar, consultar, modificar y negar un siniestro (frmSiniestrosV2 y sus diálogos), y los
+    /// diálogos que el menú abre con un siniestro escogido.
+    /// </summary>
+    public class SiniestrosTests : Prueba
+    {
+        [Fact]
+        public void RegistraUnSiniestroConObjetosCausaTerceroYDocumento()
+        {
+            var forma = AbrirSiniestros();
+            var numero = Registrar(forma, 1, 1001, 0);
+
+            Assert.Contains("Datos Guardados con Éxito", Mensajes);
+            Assert.Matches(@"^\d{4}-\d{6}$", numero);
+            Assert.StartsWith(DateTime.Today.AddDays(-1).Year + "-", numero);
+            var siniestro = Consulta("select \"polizaFK\", \"secuenciaFK\", \"estadoSiniestro\" from dbo.\"SOL_SEGURO_SINIESTRO\" where num_reclamo = '" + numero + "'");
+            Assert.Equal(1001, Convert.ToInt32(siniestro.Rows[0][0]));
+            Assert.Equal(1, Convert.ToInt32(siniestro.Rows[0][2]));
+            // El objeto con subrubros deja una fila por subrubro, y el otro una sola.
+            Assert.Equal(3, Cuenta("SOL_SEGURO_SINIESTRO_OBJETOS", "num_reclamo", numero));
+            Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_CAUSA_EFECTO", "num_reclamoFK", numero));
+            Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_ACC_CON", "num_reclamoFK", numero));
+            Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_DOCUMENTOS", "num_reclamo", numero));
+            Assert.True(Cuenta("SOL_SEGURO_SINIESTRO_COBERTURAXPOLIZA", "num_reclamoFK", numero) >= 1);
+            var reserva = Consulta("select d.valor, d.\"tipo_movimiento\", d.\"asiento_reserva\" from dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r " +
+                "join dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d on d.\"id_reservaFK\" = r.id_reserva where r.\"num_reclamoFK\" = '" + numero + "'");
+            Assert.Equal(5000.0, Convert.ToDouble(reserva.Rows[0][0]));
+            Assert.Equal("INDEMNIZACION", reserva.Rows[0][1]);
+            Assert.NotEqual(DBNull.Value, reserva.Rows[0][2]);
+        }
+
+        [Fact]
+        public void BuscaUnSiniestroYLoMuestraEnSoloLectura()
+        {
+            var forma = AbrirSiniestros();
+            var numero = Registrar(forma, 1, 1001, 0);
+            Buscar(forma, numero);
+
+            Assert.Equal(numero, Campo<Control>(forma, "uteCodigoReclamo").Text);
+            Assert.Equal("1001", Campo<Control>(forma, "txtPoliza").Text);
+            Assert.Equal("Incendio en la bodega", Campo<Control>(forma, "txtDetalleSiniestro").Text);
+            Assert.Equal(3, Campo<GridView>(forma, "gvObjetos").RowCount);
+            Assert.Equal(1, Campo<GridView>(forma, "gvCausaEfecto").RowCount);
+            Assert.Equal(1, Campo<GridView>(forma, "gvTerceros").RowCount);
+            Assert.Equal(1, Campo<GridView>(forma, "gvDocumentos").RowCount);
+            Assert.Equal(5000.0, Convert.ToDouble(Campo<UltraNumericEditor>(forma, "txtReserva").Value));
+            Assert.Equal(frm_Base.AccionEnum.Consultar, forma.AccionVar);
+            Assert.True(Campo<UltraTextEditor>(forma, "txtDetalleSiniestro").ReadOnly);
+        }
+
+        [Fact]
+        public void ModificaElDetalleDeUnSiniestro()
+        {
+            var forma = AbrirSiniestros();
+            var numero = Registrar(forma, 1, 1001, 0);
+            Buscar(forma, numero);
+            forma.ClickBoton("Modificar");
+            Campo<Control>(forma, "txtDetalleSiniestro").Text = "Incendio parcial de la bodega";
+            Mensajes.Clear();
+            forma.ClickBoton("Guardar");
+
+            Assert.Contains("Datos Guardados con Éxito", Mensajes);
+            Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO", "num_reclamo", numero));
+            Assert.Equal("Incendio parcial de la bodega", Consulta("select detalle_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" where num_reclamo = '" + numero + "'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void NegarUnSiniestroLiberaSuReservaYNoDejaModificarlo()
+        {
+            var forma = AbrirSiniestros();
+            var numero = Registrar(forma, 2, 2001, 0);
+            Buscar(forma, numero);
+            forma.ClickBoton("Modificar");
+            Campo<UltraComboEditor>(forma, "cmbEstadoSiniestro").Value = 3;
+            Mensajes.Clear();
+            forma.ClickBoton("Guardar");
+
+            Assert.Contains(Mensajes, m => m.StartsWith("Esto dejara el siniestro en estado negado"));
+            Assert.Contains("Datos Guardados con Éxito", Mensajes);
+            var linea = Consulta("select d.\"estadoReserva\", d.\"asiento_liberacion\", s.\"estadoSiniestro\" from dbo.\"SOL_SEGURO_SINIESTRO\" s " +
+                "join dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r on r.\"num_reclamoFK\" = s.num_reclamo " +
+                "join dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d on d.\"id_reservaFK\" = r.id_reserva where s.num_reclamo = '" + numero + "'").Rows[0];
+            Assert.Equal("L", linea[0]);
+            Assert.NotEqual(DBNull.Value, linea[1]);
+            Assert.Equal(3, Convert.ToInt32(linea[2]));
+
+            Buscar(forma, numero);
+            Mensajes.Clear();
+            forma.ClickBoton("Modificar");
+            Assert.Contains("El siniestro ya fue negado, no se pueden hacer modificaciones", Mensajes);
+        }
+
+        [Fact]
+        public void OtroModuloMuestraUnSiniestroDadoSinBarra()
+        {
+            var numero = Registrar(AbrirSiniestros(), 1, 1001, 0);
+            var reclamo = new DataSet();
+            reclamo.Tables.Add().Columns.Add("RECLAMO #");
+            reclamo.Tables[0].Rows.Add(numero);
+            using (var forma = new frmSiniestrosV2(Acceso, Datos.TraerFiltrado, Datos.Transaction, reclamo))
+            {
+                forma.Show();
+                Application.DoEvents();
+                Assert.Equal(numero, Campo<Control>(forma, "uteCodigoReclamo").Text);
+                Assert.Equal(3, Campo<GridView>(forma, "gvObjetos").RowCount);
+                Assert.False(forma.ClickBoton("Modificar"));
+            }
+        }
+
+        [Fact]
+        public void LaBusquedaDeItemsListaLosItemsVigentesYCargaElEscogido()
+        {
+            var forma = AbrirSiniestros();
+            forma.ClickBoton("Nuevo");
+            Campo<UltraDateTimeEditor>(forma, "dtpSiniestro").DateTime = DateTime.Today.AddDays(-1);
+            EscogerItem(forma, 1, 1001, 1);
+
+            Assert.Equal("OFICINAS CENTRO", Campo<Control>(forma, "txtDescripcionItem").Text);
+            // El ítem 2 tiene un solo objeto: queda cargado con su valor asegurado como reserva.
+            Assert.Equal(1, Campo<GridView>(forma, "gvObjetos").RowCount);
+            Assert.Equal(50000.0, Convert.ToDouble(Campo<UltraNumericEditor>(forma, "txtReserva").Value));
+            Assert.False(Campo<SimpleButton>(forma, "btnAddObjetos").Enabled);
+        }
+
+        [Fact]
+        public void ConObjetosLaReservaEmpiezaEnLaMinimaDelRamoYUnAmparoAdicionalLimitaLaReserva()
+        {
+            var forma = AbrirSiniestros();
+            forma.ClickBoton("Nuevo");
+            Campo<UltraDateTimeEditor>(forma, "dtpSiniestro").DateTime = DateTime.Today.AddDays(-1);
+            EscogerItem(forma, 1, 1001, 0);
+            // La cobertura 2 (terremoto) es un amparo adicional de hasta 40000.
+            Campo<GridView>(forma, "gvCoberturas").SelectRow(1);
+            Dialogo<frmSiniestroObjetos>(d =>
+            {
+                Campo<TreeView>(d, "_arbol").Nodes[0].Checked = true;
+                Campo<Button>(d, "_btnAceptar").PerformClick();
+            });
+            Campo<SimpleButton>(forma, "btnAddObjetos").PerformClick();
+            Assert.Equal(1000.0, Convert.ToDouble(Campo<UltraNumericEditor>(forma, "txtReserva").Value));
+
+            Campo<UltraNumericEditor>(forma, "txtReserva").Value = 45000;
+            Assert.Contains("La reserva no puede ser mayor al monto máximo del amparo adicional seleccionado", Mensajes);
+            Assert.Equal(0.0, Convert.ToDouble(Campo<UltraNumericEditor>(forma, "txtReserva").Value));
+        }
+
+        [Fact]
+        public void UnaFechaDeDenunciaAnteriorAlSiniestroNoSeGuarda()
+        {
+            var forma = AbrirSiniestros();
+            forma.ClickBoton("Nuevo");
+            Campo<UltraDateTimeEditor>(forma, "dtpSiniestro").DateTime = DateTime.Today.AddDays(-1);
+            EscogerItem(forma, 2, 2001, 0);
+            Campo<UltraDateTimeEditor>(forma, "dtpDenuncia").DateTime = DateTime.Today.AddDays(-2);
+            var antes = Convert.ToInt32(Consulta("select count(*) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
+            forma.ClickBoton("Guardar");
+
+            Assert.Contains("Debe Ingresar una fecha de Denuncia mayor que la de la Siniestro", Mensajes);
+            Assert.Equal(antes, Convert.ToInt32(Consulta("select count(*) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]));
+        }
+
+        [Fact]
+        public void ElCalculoDeDeducibleTomaLosDeduciblesYValoresDelSiniestroEscogido()
+        {
+            var numero = Registrar(AbrirSiniestros(), 1, 1001, 0);
+            double deducible = -1;
+            int filasPoliza = -1;
+            Dialogo<frmCalculoDeducible>(d =>
+            {
+                var poliza = Campo<UltraGrid>(d, "ugPolizaDeducible");
+                filasPoliza = poliza.Rows.Count;
+                // Deducible 1: 10 % del siniestro (5000), mínimo 1 % del valor asegurado (200000), no menor de 500.
+                poliza.ActiveRow = poliza.Rows[0];
+                deducible = d.ProValorDeducible;
+                Campo<Control>(d, "ubtnAceptar").GetType().GetMethod("PerformClick").Invoke(Campo<Control>(d, "ubtnAceptar"), null);
+            });
+            ElegirSiniestro(Abrir<Form>("Diálogos", "Cálculo de Deducible"), numero);
+
+            Assert.Equal(2, filasPoliza);
+            Assert.Equal(2000.0, deducible);
+        }
+
+        [Fact]
+        public void LaInformacionDeReaseguroRepartelaReservaDelSiniestroEscogido()
+        {
+            var numero = Registrar(AbrirSiniestros(), 1, 1001, 0);
+            string valor = null, cesion = null;
+            Dialogo<DlgInfoReaseguro>(d =>
+            {
+                valor = Campo<Control>(d, "uteValor").Text;
+                cesion = Convert.ToString(Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(d, "umeCesion").Value);
+                d.Close();
+            });
+            ElegirSiniestro(Abrir<Form>("Diálogos", "Información de Reaseguro"), numero);
+
+            Assert.Equal(5000.0, Convert.ToDouble(valor));
+            Assert.Equal(100.0, Convert.ToDouble(cesion));
+        }
+
+        [Fact]
+        public void LaBusquedaDeItemsPorCriteriosBuscaPorRamoYAsegurado()
+        {
+            var forma = Abrir<MdlSiniestro.Movimientos.BusquedaItem.frmBusquedaItem>("Movimientos", "Búsqueda de Ítems");
+            forma.uceRamo.Value = 1;
+            Campo<Control>(forma, "uteAsegurado").Text = "ANDINA";
+            forma.btnBuscarAhora.PerformClick();
+
+            Assert.Equal(2, forma.uwgResultado.Rows.Count);
+            Assert.Equal("COMERCIAL ANDINA S.A.", forma.uwgResultado.Rows[0].Cells["razonSocial"].Value);
+        }
+
+        // ------------------------------------------------------------------------------------------------------------
+
+        /// <summary>Limpia, abre la búsqueda de siniestros desde la barra y escoge el siniestro.</summary>
+        private void Buscar(frmSiniestrosV2 forma, string numero)
+        {
+            forma.ClickBoton("Buscar");
+            Application.DoEvents();
+            ElegirSiniestro(Application.OpenForms.OfType<MdlSiniestro.Movimientos.BusquedaSiniestro.FrmBusquedaSiniestro>().Last(), numero);
+        }
+
+        /// <summary>En la búsqueda de siniestros, busca por número y acepta la fila.</summary>
+        private void ElegirSiniestro(Form busqueda, string numero)
+        {
+            Campo<Control>(busqueda, "uneReclamo").Text = int.Parse(numero.Substring(5)).ToString();
+            Invocar(busqueda, "ubtnBuscar_Click", busqueda, EventArgs.Empty);
+            var grilla = Campo<UltraGrid>(busqueda, "ugResultado");
+            grilla.ActiveRow = grilla.Rows[0];
+            Invocar(busqueda, "bton_seleccionar_Click", busqueda, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        private frmSiniestrosV2 AbrirSiniestros() => Abrir<frmSiniestrosV2>("Movimientos", "Siniestros");
+
+        /// <summary>
+        /// Registra un siniestro como un usuario: fechas, póliza e ítem (búsqueda), cobertura, objetos, causa/efecto,
+        /// un tercero, un documento solicitado y la reserva; guarda y devuelve el número mostrado.
+        /// </summary>
+        private string Registrar(frmSiniestrosV2 forma, int ramo, int poliza, int fila)
+        {
+            forma.ClickBoton("Nuevo");
+            Campo<UltraDateTimeEditor>(forma, "dtpSiniestro").DateTime = DateTime.Today.AddDays(-1);
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 1\n");
+            Campo<UltraDateTimeEditor>(forma, "dtpDenuncia").DateTime = DateTime.Today;
+            EscogerItem(forma, ramo, poliza, fila);
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 2\n");
+            Campo<GridView>(forma, "gvCoberturas").SelectRow(0);
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 3\n");
+            if (Campo<SimpleButton>(forma, "btnAddObjetos").Enabled)
+            {
+                Dialogo<frmSiniestroObjetos>(d =>
+                {
+                    foreach (TreeNode nodo in Campo<TreeView>(d, "_arbol").Nodes)
+                    {
+                        nodo.Checked = true;
+                        foreach (TreeNode hijo in nodo.Nodes) hijo.Checked = true;
+                    }
+                    Campo<Button>(d, "_btnAceptar").PerformClick();
+                });
+                Campo<SimpleButton>(forma, "btnAddObjetos").PerformClick();
+            }
+            Campo<UltraNumericEditor>(forma, "txtReserva").Value = 5000;
+            Campo<UltraComboEditor>(forma, "cmbCausa").Value = 1;
+            Campo<UltraComboEditor>(forma, "cmbEfecto").Value = 1;
+            Campo<SimpleButton>(forma, "btnAddCausaEfecto").PerformClick();
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 4\n");
+            Dialogo<frmSiniestroTerceros>(d =>
+            {
+                Campo<UltraComboEditor>(d, "cmbTipoInterviniente").Value = (short)1;
+                Campo<UltraComboEditor>(d, "cmbTipoIdentificacion").Value = (short)1;
+                Campo<UltraTextEditor>(d, "txtIdentificacion").Text = "1712345678";
+                Campo<UltraTextEditor>(d, "txtNombres").Text = "MARIA TORRES";
+                Campo<UltraNumericEditor>(d, "txtTelefono").Value = 22345678;
+                d.ClickBoton("Guardar");
+            });
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 5\n");
+            Campo<SimpleButton>(forma, "btnAddTerceros").PerformClick();
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 6\n");
+            Campo<GridView>(forma, "gvDocumentos").FocusedRowHandle = 0;
+            var editor = (LookUpEdit)Activator.CreateInstance(typeof(LookUpEdit), BindingFlags.Instance | BindingFlags.NonPublic, null,
+                new object[] { Campo<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(forma, "cmbTipoDoc") }, null);
+            editor.EditValue = "S";
+            Invocar(forma, "cmbTipoDoc_EditValueChanged", editor, EventArgs.Empty);
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 7\n");
+            Campo<Control>(forma, "txtDetalleSiniestro").Text = "Incendio en la bodega";
+            forma.ClickBoton("Guardar");
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 8\n");
+            return UltimoReclamo();
+        }
+
+        /// <summary>Abre la búsqueda de ítems con el botón de póliza y escoge la fila dada del ramo y la póliza.</summary>
+        private void EscogerItem(frmSiniestrosV2 forma, int ramo, int poliza, int fila)
+        {
+            Dialogo<frmBusquedaItem>(d =>
+            {
+                Campo<UltraComboEditor>(d, "uceRamo").Value = ramo;
+                Campo<Control>(d, "umePoliza").Text = poliza.ToString();
+                Campo<Button>(d, "btnBuscarAhora").PerformClick();
+                var grilla = Campo<UltraGrid>(d, "uwgResultado");
+                grilla.ActiveRow = grilla.Rows[fila];
+                Invocar(d, "uwgResultado_KeyPress", grilla, new KeyPressEventArgs((char)Keys.Enter));
+            });
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 9\n");
+            Campo<SimpleButton>(forma, "btnPoliza").PerformClick();
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 10\n");
+        }
+
+        private Exception _errorDialogo;
+
+        /// <summary>
+        /// Como AlAbrirse, pero un error de la acción cierra el diálogo y se vuelve a lanzar al terminar la prueba.
+        /// </summary>
+        private void Dialogo<T>(Action<T> accion) where T : Form
+        {
+            // La acción corre fuera del temporizador (BeginInvoke), para que los mensajes que abra se cierren también.
+            AlAbrirse<T>(d => d.BeginInvoke(new Action(() =>
+            {
+                System.IO.File.AppendAllText("/tmp/claims-trace.txt", "abre " + typeof(T).Name + "\n");
+                try { accion(d); }
+                catch (Exception ex) { System.IO.File.AppendAllText("/tmp/claims-trace.txt", ex + "\n"); _errorDialogo = _errorDialogo ?? ex; d.Close(); }
+                System.IO.File.AppendAllText("/tmp/claims-trace.txt", "fin " + typeof(T).Name + "\n");
+            })));
+        }
+
+        public override void Dispose()
+        {
+            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "mensajes: " + string.Join(" | ", Mensajes) + "\n");
+            base.Dispose();
+            if (_errorDialogo != null) throw new Exception("Error en un diálogo", _errorDialogo);
+        }
+
+        private static string UltimoReclamo() =>
+            Convert.ToString(Consulta("select num_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" order by id desc limit 1").Rows[0][0]);
+
+        private static DataTable Consulta(string sql) => Datos.EjecutaString(sql).Tables[0];
+
+        private static int Cuenta(string tabla, string columna, string numero) =>
+            Convert.ToInt32(Consulta("select count(*) from dbo.\"" + tabla + "\" where \"" + columna + "\" = '" + numero + "'").Rows[0][0]);
+
+        private static T Campo<T>(object objeto, string nombre) where T : class
+        {
+            for (var tipo = objeto.GetType(); tipo != null; tipo = tipo.BaseType)
+            {
+                var campo = tipo.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (campo != null) return (T)campo.GetValue(objeto);
+            }
+            throw new MissingFieldException(objeto.GetType().Name, nombre);
+        }
+
+        private static object Invocar(object objeto, string metodo, params object[] argumentos) =>
+            objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(objeto, argumentos);
+    }
+}
