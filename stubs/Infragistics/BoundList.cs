@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 namespace Stubs.Ig
 {
     /// <summary>La lista que muestra una grilla o combo: DataView de la tabla (sigue su RowFilter y sus cambios) o IList.</summary>
-    public class BoundList
+    internal class BoundList
     {
         private IList _list;
         private IBindingList _bindingList;

@@ -35,7 +35,7 @@ namespace Stubs.Ig
         internal event EventHandler EntriesChanged;
 
         /// <summary>La lista enlazada.</summary>
-        protected BoundList Bound { get { return _bound; } }
+        internal BoundList Bound { get { return _bound; } }
 
         /// <summary>Elementos mostrados.</summary>
         internal List<ValueListItem> Entries { get; private set; } = new List<ValueListItem>();

@@ -358,7 +358,7 @@ namespace Stubs.Ig
     using Appearance = Infragistics.Win.Appearance;
 
     /// <summary>Lo que una grilla o combo hace cuando cambian sus ajustes.</summary>
-    public interface ILayoutOwner
+    internal interface ILayoutOwner
     {
         /// <summary>Aplica los ajustes de una columna.</summary>
         void ApplyColumn(UltraGridColumn column);

@@ -96,7 +96,7 @@ namespace Stubs.Ig
     }
 
     /// <summary>Utilidades compartidas de los controles.</summary>
-    public static class IgUtil
+    internal static class IgUtil
     {
         /// <summary>Compara valores con tolerancia: null y DBNull iguales, números por valor, textos sin espacios de relleno.</summary>
         public static bool LooseEquals(object a, object b)

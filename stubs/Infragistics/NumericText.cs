@@ -6,7 +6,7 @@ using System.Text;
 namespace Stubs.Ig
 {
     /// <summary>Lectura y formato de números escritos bajo una máscara como "{LOC}-nnn,nnn.nn" o "nnnn".</summary>
-    public static class NumericText
+    internal static class NumericText
     {
         /// <summary>Indica si una máscara es numérica (solo n, #, separadores y signo).</summary>
         public static bool IsNumericMask(string mask)

@@ -90,64 +90,6 @@ namespace Infragistics.Win.UltraWinTabControl
         }
     }
 
-    /// <summary>Pestañas de un UltraTabControl.</summary>
-    public class UltraTabsCollection : IEnumerable<UltraTab>
-    {
-        private readonly UltraTabControl _owner;
-        private readonly List<UltraTab> _tabs = new List<UltraTab>();
-
-        internal UltraTabsCollection(UltraTabControl owner)
-        {
-            _owner = owner;
-        }
-
-        /// <summary>Cantidad de pestañas.</summary>
-        public int Count { get { return _tabs.Count; } }
-        /// <summary>Pestaña por posición.</summary>
-        public UltraTab this[int index] { get { return _tabs[index]; } }
-
-        /// <summary>Pestaña por clave.</summary>
-        public UltraTab this[string key]
-        {
-            get
-            {
-                var t = _tabs.FirstOrDefault(x => string.Equals(x.Key, key, StringComparison.OrdinalIgnoreCase));
-                if (t == null) throw new ArgumentException("No existe la pestaña " + key);
-                return t;
-            }
-        }
-
-        /// <summary>Agrega las pestañas en orden; cada una muestra su página.</summary>
-        public void AddRange(UltraTab[] tabs)
-        {
-            foreach (var t in tabs)
-            {
-                t.Owner = _owner;
-                if (t.TabPage == null) t.TabPage = new UltraTabPageControl();
-                _tabs.Add(t);
-            }
-            var pages = _owner.TabPages;
-            foreach (var t in _tabs)
-                if (pages.Contains(t.TabPage)) pages.Remove(t.TabPage);
-            foreach (var t in _tabs)
-            {
-                t.TabPage.Text = t.Text;
-                pages.Add(t.TabPage);
-            }
-        }
-
-        /// <summary>Recorre las pestañas.</summary>
-        public IEnumerator<UltraTab> GetEnumerator()
-        {
-            return _tabs.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
-    }
-
     /// <summary>Descriptor de una pestaña: clave, texto y página.</summary>
     public class UltraTab
     {
@@ -207,6 +149,69 @@ namespace Infragistics.Win.UltraWinTabControl
     public enum UltraTabControlStyle { Default, StateButtons, PropertyPage2003, WindowsXPCommand }
     /// <summary>Estilo visual.</summary>
     public enum ViewStyle { Default, Office2003 }
+}
+
+namespace Stubs.Ig
+{
+    using Infragistics.Win.UltraWinTabControl;
+
+    /// <summary>Pestañas de un UltraTabControl.</summary>
+    public class UltraTabsCollection : IEnumerable<UltraTab>
+    {
+        private readonly UltraTabControl _owner;
+        private readonly List<UltraTab> _tabs = new List<UltraTab>();
+
+        internal UltraTabsCollection(UltraTabControl owner)
+        {
+            _owner = owner;
+        }
+
+        /// <summary>Cantidad de pestañas.</summary>
+        public int Count { get { return _tabs.Count; } }
+        /// <summary>Pestaña por posición.</summary>
+        public UltraTab this[int index] { get { return _tabs[index]; } }
+
+        /// <summary>Pestaña por clave.</summary>
+        public UltraTab this[string key]
+        {
+            get
+            {
+                var t = _tabs.FirstOrDefault(x => string.Equals(x.Key, key, StringComparison.OrdinalIgnoreCase));
+                if (t == null) throw new ArgumentException("No existe la pestaña " + key);
+                return t;
+            }
+        }
+
+        /// <summary>Agrega las pestañas en orden; cada una muestra su página.</summary>
+        public void AddRange(UltraTab[] tabs)
+        {
+            foreach (var t in tabs)
+            {
+                t.Owner = _owner;
+                if (t.TabPage == null) t.TabPage = new UltraTabPageControl();
+                _tabs.Add(t);
+            }
+            var pages = _owner.TabPages;
+            foreach (var t in _tabs)
+                if (pages.Contains(t.TabPage)) pages.Remove(t.TabPage);
+            foreach (var t in _tabs)
+            {
+                t.TabPage.Text = t.Text;
+                pages.Add(t.TabPage);
+            }
+        }
+
+        /// <summary>Recorre las pestañas.</summary>
+        public IEnumerator<UltraTab> GetEnumerator()
+        {
+            return _tabs.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
 }
 
 namespace Infragistics.Win.UltraWinTabs
