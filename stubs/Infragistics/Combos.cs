@@ -26,7 +26,7 @@ namespace Stubs.Ig
         /// <summary>Crea el combo.</summary>
         protected ListComboBase()
         {
-            _bound.ListChanged += (s, e) => { if (e.ListChangedType != ListChangedType.ItemChanged || true) Rebuild(); };
+            _bound.ListChanged += (s, e) => Rebuild();
         }
 
         /// <summary>Se lanza cuando cambia el valor, al elegir o desde el código.</summary>
