@@ -512,7 +512,7 @@ namespace Utilidad_Base
             }
             _botones["Exportar"].Available = false;
             _barra.Name = "tsBarra";
-            _barra.Dock = DockStyle.Top;
+            _barra.Dock = DockStyle.Fill;
             _barra.GripStyle = ToolStripGripStyle.Hidden;
 
             utbm_menu.DockWithinContainer = this;
@@ -537,6 +537,7 @@ namespace Utilidad_Base
             _frm_Base_Toolbars_Dock_Area_Top.Dock = DockStyle.Top;
             _frm_Base_Toolbars_Dock_Area_Top.Height = 0;
             _frm_Base_Toolbars_Dock_Area_Top.ToolbarsManager = utbm_menu;
+            _frm_Base_Toolbars_Dock_Area_Top.Controls.Add(_barra);
             _frm_Base_Toolbars_Dock_Area_Bottom.Name = "_frm_Base_Toolbars_Dock_Area_Bottom";
             _frm_Base_Toolbars_Dock_Area_Bottom.Dock = DockStyle.Bottom;
             _frm_Base_Toolbars_Dock_Area_Bottom.Height = 0;
@@ -564,11 +565,27 @@ namespace Utilidad_Base
             Controls.Add(_frm_Base_Toolbars_Dock_Area_Top);
             Controls.Add(_frm_Base_Toolbars_Dock_Area_Bottom);
             Controls.Add(stb_mensages);
-            Controls.Add(_barra);
             Name = "frm_Base";
             Text = "frm_Base";
             ResumeLayout(false);
             PerformLayout();
+        }
+
+        /// <summary>
+        /// La barra va en el área de acople superior. Los diseños derivados casi siempre la dejan en alto 0 (sus barras
+        /// se combinaban con las de la ventana MDI), así que al cargar se le da el alto de la barra y el formulario
+        /// crece lo mismo, sin quitar lugar a sus controles.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            var falta = _barra.PreferredSize.Height - _frm_Base_Toolbars_Dock_Area_Top.Height;
+            if (falta > 0)
+            {
+                _frm_Base_Toolbars_Dock_Area_Top.Height += falta;
+                if (WindowState == FormWindowState.Normal && Dock == DockStyle.None)
+                    ClientSize = new Size(ClientSize.Width, ClientSize.Height + falta);
+            }
+            base.OnLoad(e);
         }
 
         /// <summary>Libera los componentes de la base.</summary>
