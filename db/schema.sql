@@ -949,6 +949,47 @@ END $$;
 -- Proveedores y búsqueda de siniestros
 -- ---------------------------------------------------------------------------------------------------
 
+-- Sucursales de la compañía (todas si la compañía es nula); p_codigo filtra una.
+CREATE FUNCTION dbo."SEGURI_METODOTRABAJO_C"(p_cia text, p_codigo int)
+RETURNS TABLE("seguri_codigo" int, "seguri_descripcion" text) LANGUAGE sql AS $$
+    SELECT DISTINCT "seguri_codigo", "seguri_descripcion" FROM dbo."SEGURI_METODOTRABAJO"
+    WHERE (p_cia IS NULL OR "seguri_cia" = p_cia) AND (p_codigo IS NULL OR "seguri_codigo" = p_codigo)
+    ORDER BY "seguri_codigo" $$;
+
+-- Ramos activos; tipo1 separa los de fianzas (grupo FI) de los generales.
+CREATE FUNCTION dbo."SOL_SEGURO_REF_RAMOS_C"()
+RETURNS TABLE("id" int, "titulo" text, "tipo1" text) LANGUAGE sql AS $$
+    SELECT "id", "titulo", CASE WHEN "grupo" = 'FI' THEN 'FIANZAS' ELSE 'GENERALES' END
+    FROM dbo."SOL_SEGURO_REF_RAMOS" WHERE "estado" = 'A' ORDER BY "titulo" $$;
+
+-- Búsqueda paginada de siniestros por sucursal y filtros opcionales (ramo, número, ejercicio, póliza, anexo y una parte
+-- del nombre del asegurado, que llega con las comillas duplicadas); la segunda tabla da el total de páginas.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CA"(p_sucursal bigint, p_ramo int, p_num_reclamo text, p_ejercicio int,
+    p_poliza int, p_anexo text, p_asegurado text, p_registros int, p_pagina int)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE siniestros refcursor; paginas refcursor;
+BEGIN
+    CREATE TEMP TABLE busqueda ON COMMIT DROP AS
+        SELECT s."num_reclamo" AS "RECLAMO #", s."sucursal" AS "sucursalCodigo", s."ramoFK" AS "ramofk", s."ciaId",
+            r."titulo" AS "RAMO", s."polizaFK" AS "POLIZA", s."anexoFK" AS "ANEXO", e."razonSocial" AS "ASEGURADO",
+            s."fecha_siniestro" AS "FECHA SINIESTRO", s."estadoSiniestro"::text AS "estadoSiniestro", es."titulo" AS "ESTADO"
+        FROM dbo."SOL_SEGURO_SINIESTRO" s
+        JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = s."ramoFK"
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."asegurado"
+        LEFT JOIN dbo."SOL_SEGURO_REF_SINIESTRO_ESTADO" es ON es."id" = s."estadoSiniestro"
+        WHERE s."sucursal" = p_sucursal AND (p_ramo IS NULL OR s."ramoFK" = p_ramo)
+          AND (p_num_reclamo IS NULL OR s."num_reclamo" LIKE '%' || p_num_reclamo || '%')
+          AND (p_ejercicio IS NULL OR s."ejercicio" = p_ejercicio::text) AND (p_poliza IS NULL OR s."polizaFK" = p_poliza)
+          AND (p_anexo IS NULL OR s."anexoFK" = p_anexo)
+          AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || replace(p_asegurado, '''''', '''') || '%');
+    OPEN siniestros FOR SELECT * FROM busqueda ORDER BY "RECLAMO #" DESC
+        LIMIT p_registros OFFSET (greatest(p_pagina, 1) - 1) * p_registros;
+    RETURN NEXT siniestros;
+    OPEN paginas FOR SELECT greatest(ceil(count(*)::numeric / p_registros), 1)::int AS "TotalPaginas" FROM busqueda;
+    RETURN NEXT paginas;
+END $$;
+
 
 
 -- ---------------------------------------------------------------------------------------------------
