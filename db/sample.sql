@@ -79,6 +79,20 @@ INSERT INTO "SOL_CXP_FACTURA" ("ciaId", "codigoProveedor", "numFactura", "numAut
 -- Proveedores y búsqueda de siniestros
 -- ---------------------------------------------------------------------------------------------------
 
+-- Tipos de identificación (referencia genérica 10) y ciudades.
+INSERT INTO "SOL_SEGURO_REF_GENERICAS" VALUES (10, 162, 'PASAPORTE', 'PASAPORTE'), (10, 163, 'CEDULA', 'CEDULA'),
+    (10, 164, 'RUC - JURIDICAS', 'RUC - JURIDICAS'), (10, 165, 'RUC - NATURAL', 'RUC - NATURAL');
+INSERT INTO "SOL_SEGURO_REF_PROVINCIA" VALUES (17, 'PICHINCHA'), (9, 'GUAYAS');
+INSERT INTO "SOL_SEGURO_REF_CIUDAD" VALUES (17, 1, 'QUITO'), (17, 2, 'CAYAMBE'), (9, 3, 'GUAYAQUIL');
+
+-- Los proveedores de ejemplo con su dirección.
+UPDATE "SOL_SEGURO_ENTIDAD" SET "status" = 'A', "tipoEntidadDefault" = 101, "email1" = 'contacto@proveedor.ec' WHERE "codigo" IN (200, 201);
+UPDATE "SOL_SEGURO_ENTIDAD" SET "status" = 'A' WHERE "status" IS NULL;
+INSERT INTO "SOL_SEGURO_DIRECCIONES" ("codigoEntidad", "tipo", "provincia", "ciudad", "callePrincipal", "numero",
+    "calleSecundaria", "telefono") VALUES
+    (200, 154, 17, 1, 'AV. 10 DE AGOSTO', 'N25-33', 'COLON', '022555111'),
+    (201, 154, 9, 3, 'AV. 9 DE OCTUBRE', '415', 'BOYACA', '042333444');
+
 
 
 -- ---------------------------------------------------------------------------------------------------

@@ -36,6 +36,8 @@ namespace MdlSiniestro
             var reportes = Menu("Reportes");
             var dialogos = Menu("Diálogos");
             // Proveedores y búsqueda de siniestros
+            Entrada(movimientos, "Proveedores", () => new Movimientos.Proveedor(_acceso.Empresa.ToString(), Convert.ToInt64(_acceso.Metodo),
+                _acceso.Usuario.ToString(), _traerFiltrado, _transaction));
 
             // Diálogos de cálculo
 

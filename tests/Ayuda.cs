@@ -55,6 +55,22 @@ namespace Tests
         }
 
         /// <summary>
+        /// El control con ese nombre dentro del formulario, como lo dejó su diseñador.
+        /// </summary>
+        protected static T Control<T>(Control raiz, string nombre) where T : Control
+        {
+            return (T)raiz.Controls.Find(nombre, true).First();
+        }
+
+        /// <summary>
+        /// El usuario sale del control (su evento Leave).
+        /// </summary>
+        protected static void Salir(Control control)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
         /// Cuando se abra un formulario modal del tipo T, ejecuta la acción sobre él (una vez).
         /// </summary>
         protected void AlAbrirse<T>(Action<T> accion) where T : Form
