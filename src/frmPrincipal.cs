@@ -38,6 +38,28 @@ namespace MdlSiniestro
             // Proveedores y búsqueda de siniestros
 
             // Diálogos de cálculo
+            EntradaDialogo(dialogos, "Recibo de indemnización", () => new Dialogo.frmReciboIndeminizacion(), d =>
+                $"Indemnización: {d.ProIndemnizacion:N2}\nDeducible: {d.ProDeducible:N2}\nDepreciación: {d.ProDepreciacion:N2}\n" +
+                $"R.A.S.A.: {d.ProRasa:N2}\nTotal: {d.ProTotal:N2}\n{d.ProCadenaTotal}");
+            EntradaDialogo(dialogos, "Cálculo de depreciación", () => new Dialogo.frmCalculoDepreciacion
+            {
+                ProDepreciacionAnual = 20, ProDepreciacionMensual = 1.5, ProDiasTranscurridos = 45
+            }, d => $"Valor de la depreciación: {d.ProValorDepreciacion:N2}");
+            EntradaDialogo(dialogos, "Acta de desistimiento", () => new Dialogo.frmGenerarActaDesistimiento(), d =>
+                $"Fecha: {d.ProFecha:d}\nVehículo contrario: {d.ProVehiculoContrario}\nValor: {d.ProValor:N2}\n{d.ProValorLetras}");
+            EntradaDialogo(dialogos, "Orden de compra", () => new Dialogo.frmGenerarOrdenCompra(), d =>
+                $"Fecha: {d.proFecha:d}\nProforma: {d.proProforma}\nDetalle: {d.proDetalle}\nNotas: {d.proNota}");
+            EntradaDialogo(dialogos, "Orden de salida", () => new Dialogo.frmGenerarOrdenSalida(), d =>
+                $"Fecha: {d.proFecha:d}\nValor: {d.proValor}");
+            EntradaDialogo(dialogos, "Orden de trabajo", () => new Dialogo.frmGenerarOrdenTrabajo(), d =>
+                $"Fecha: {d.proFecha:d}\nProforma: {d.proProforma}\nDetalle: {d.proDetalle}\nNotas: {d.proNota}");
+            // Las facturas del proveedor 200, el primero con facturas.
+            EntradaDialogo(dialogos, "Facturas de proveedor", () => new Dialogo.frmFacturaSiniestro
+            {
+                ProFacturas = new Clases.Consultas(_traerFiltrado).ConsultarFacturasSiniestro(200)
+            }, d => $"Factura: {d.ProNumFactura}\nAutorización: {d.ProNumAutorizacion}\nExento: {d.ProTotalExcento:N2}\n" +
+                $"Gravado: {d.ProTotalGravado:N2}\nImpuestos: {d.ProImpuestos:N2}\nRetenciones: {d.ProRetenciones:N2}\n" +
+                $"Recepción: {d.ProFechaRecepcion:d}\nVencimiento: {d.ProFechaVencimiento:d}");
 
             // Siniestros
 
@@ -69,6 +91,21 @@ namespace MdlSiniestro
         private void Entrada(ToolStripMenuItem menu, string texto, Func<Form> crear)
         {
             menu.DropDownItems.Add(texto, null, (s, e) => Abrir(crear(), texto));
+        }
+
+        /// <summary>
+        /// Agrega al menú una entrada que abre el diálogo modal y, si el usuario acepta, muestra lo que devuelve.
+        /// </summary>
+        private void EntradaDialogo<T>(ToolStripMenuItem menu, string texto, Func<T> crear, Func<T, string> resultado) where T : Form
+        {
+            menu.DropDownItems.Add(texto, null, (s, e) =>
+            {
+                using (var dialogo = crear())
+                {
+                    if (dialogo.ShowDialog(this) == DialogResult.OK)
+                        MessageBox.Show(resultado(dialogo), texto);
+                }
+            });
         }
 
         /// <summary>
