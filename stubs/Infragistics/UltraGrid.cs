@@ -117,11 +117,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
             set
             {
-                _activeRow = value;
                 int i = _bound.IndexOf(value);
-                if (i < 0 || i >= base.Rows.Count) return;
-                var col = base.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
-                if (col != null) TrySetCurrentCell(base.Rows[i].Cells[col.Index]);
+                if (i >= 0 && i < base.Rows.Count)
+                {
+                    var col = base.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                    if (col != null) TrySetCurrentCell(base.Rows[i].Cells[col.Index]);
+                    ActivarActual(i);
+                }
+                _activeRow = value;
             }
         }
 
@@ -557,6 +560,23 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnRowEnter(e);
             if (_building || e.RowIndex < 0 || e.RowIndex >= _bound.Count) return;
             var row = _bound.RowAt(e.RowIndex, _layout.Bands[0]);
+            _activeRow = row;
+            BeforeRowActivate?.Invoke(this, new RowEventArgs(row));
+        }
+
+        /// <summary>Un clic en la fila que el enlace dejó actual (sin RowEnter) la activa.</summary>
+        protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseDown(e);
+            ActivarActual(e.RowIndex);
+        }
+
+        /// <summary>Lanza BeforeRowActivate para la fila actual si aún no es la fila activa.</summary>
+        private void ActivarActual(int indice)
+        {
+            if (indice < 0 || indice >= _bound.Count || CurrentCell == null || CurrentCell.RowIndex != indice) return;
+            var row = _bound.RowAt(indice, _layout.Bands[0]);
+            if (ReferenceEquals(row, _activeRow)) return;
             _activeRow = row;
             BeforeRowActivate?.Invoke(this, new RowEventArgs(row));
         }
