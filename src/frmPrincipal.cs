@@ -102,6 +102,8 @@ namespace MdlSiniestro
             {
                 using (var dialogo = crear())
                 {
+                    // Algunos diálogos salen con Dispose(); bajo Mono la ventana principal queda deshabilitada si no hay resultado.
+                    dialogo.Disposed += (s2, e2) => dialogo.DialogResult = DialogResult.Cancel;
                     if (dialogo.ShowDialog(this) == DialogResult.OK)
                         MessageBox.Show(resultado(dialogo), texto);
                 }

@@ -71,6 +71,16 @@ namespace Tests
         }
 
         [Fact]
+        public void SalirDelActaNoMuestraNadaYDejaElMenuUsable()
+        {
+            // Salir llama a Dispose(): no hay resultado que mostrar y la ventana principal vuelve a aceptar clics.
+            AlAbrirse<frmGenerarActaDesistimiento>(d => Aceptar(d, "btn_salir"));
+            Abrir<Form>("Diálogos", "Acta de desistimiento");
+            Assert.Empty(Mensajes);
+            Assert.True(Principal.Enabled);
+        }
+
+        [Fact]
         public void OrdenDeCompraDevuelveLosDatosEscritos()
         {
             AlAbrirse<frmGenerarOrdenCompra>(d =>
