@@ -79,6 +79,14 @@ INSERT INTO "SOL_CXP_FACTURA" ("ciaId", "codigoProveedor", "numFactura", "numAut
 -- Proveedores y búsqueda de siniestros
 -- ---------------------------------------------------------------------------------------------------
 
+-- Tres siniestros para la búsqueda: dos de incendio (uno negado) y uno de vehículos.
+INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
+    "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
+    "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
+    ('2026-000901', 'POR', 1, 1, '2026', 901, 1001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02', 'INCENDIO EN BODEGA', 101, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
+    ('2026-000902', 'POR', 1, 1, '2026', 902, 1001, '0', 2, '2026-04-10', '2026-04-11', '2026-04-11', 'CORTOCIRCUITO EN OFICINAS', 101, 'A', false, 3, false, '2026-04-11', 'ADMIN'),
+    ('2026-000903', 'POR', 1, 2, '2026', 903, 2001, '0', 1, '2026-05-20', '2026-05-20', '2026-05-21', 'CHOQUE POSTERIOR', 100, 'A', false, 1, false, '2026-05-21', 'ADMIN');
+
 -- Tipos de identificación (referencia genérica 10) y ciudades.
 INSERT INTO "SOL_SEGURO_REF_GENERICAS" VALUES (10, 162, 'PASAPORTE', 'PASAPORTE'), (10, 163, 'CEDULA', 'CEDULA'),
     (10, 164, 'RUC - JURIDICAS', 'RUC - JURIDICAS'), (10, 165, 'RUC - NATURAL', 'RUC - NATURAL');

@@ -1096,7 +1096,8 @@ RETURNS TABLE("id" int, "titulo" text, "tipo1" text) LANGUAGE sql AS $$
     FROM dbo."SOL_SEGURO_REF_RAMOS" WHERE "estado" = 'A' ORDER BY "titulo" $$;
 
 -- Búsqueda paginada de siniestros por sucursal y filtros opcionales (ramo, número, ejercicio, póliza, anexo y una parte
--- del nombre del asegurado, que llega con las comillas duplicadas); la segunda tabla da el total de páginas.
+-- del nombre del asegurado, que llega con las comillas duplicadas; un texto vacío no filtra); la segunda tabla da el
+-- total de páginas.
 CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CA"(p_sucursal bigint, p_ramo int, p_num_reclamo text, p_ejercicio int,
     p_poliza int, p_anexo text, p_asegurado text, p_registros int, p_pagina int)
 RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
@@ -1114,7 +1115,7 @@ BEGIN
         WHERE s."sucursal" = p_sucursal AND (p_ramo IS NULL OR s."ramoFK" = p_ramo)
           AND (p_num_reclamo IS NULL OR s."num_reclamo" LIKE '%' || p_num_reclamo || '%')
           AND (p_ejercicio IS NULL OR s."ejercicio" = p_ejercicio::text) AND (p_poliza IS NULL OR s."polizaFK" = p_poliza)
-          AND (p_anexo IS NULL OR s."anexoFK" = p_anexo)
+          AND (coalesce(p_anexo, '') = '' OR s."anexoFK" = p_anexo)
           AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || replace(p_asegurado, '''''', '''') || '%');
     OPEN siniestros FOR SELECT * FROM busqueda ORDER BY "RECLAMO #" DESC
         LIMIT p_registros OFFSET (greatest(p_pagina, 1) - 1) * p_registros;
