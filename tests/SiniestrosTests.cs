@@ -147,6 +147,7 @@ namespace Tests
             EscogerItem(forma, 1, 1001, 0);
             // La cobertura 2 (terremoto) es un amparo adicional de hasta 40000.
             Campo<GridView>(forma, "gvCoberturas").SelectRow(1);
+            Pestana(forma, "tpObjetos");
             Dialogo<frmSiniestroObjetos>(d =>
             {
                 Campo<TreeView>(d, "_arbol").Nodes[0].Checked = true;
@@ -256,12 +257,10 @@ namespace Tests
         {
             forma.ClickBoton("Nuevo");
             Campo<UltraDateTimeEditor>(forma, "dtpSiniestro").DateTime = DateTime.Today.AddDays(-1);
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 1\n");
             Campo<UltraDateTimeEditor>(forma, "dtpDenuncia").DateTime = DateTime.Today;
             EscogerItem(forma, ramo, poliza, fila);
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 2\n");
             Campo<GridView>(forma, "gvCoberturas").SelectRow(0);
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 3\n");
+            Pestana(forma, "tpObjetos");
             if (Campo<SimpleButton>(forma, "btnAddObjetos").Enabled)
             {
                 Dialogo<frmSiniestroObjetos>(d =>
@@ -276,10 +275,10 @@ namespace Tests
                 Campo<SimpleButton>(forma, "btnAddObjetos").PerformClick();
             }
             Campo<UltraNumericEditor>(forma, "txtReserva").Value = 5000;
+            Pestana(forma, "tpCausaEfecto");
             Campo<UltraComboEditor>(forma, "cmbCausa").Value = 1;
             Campo<UltraComboEditor>(forma, "cmbEfecto").Value = 1;
             Campo<SimpleButton>(forma, "btnAddCausaEfecto").PerformClick();
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 4\n");
             Dialogo<frmSiniestroTerceros>(d =>
             {
                 Campo<UltraComboEditor>(d, "cmbTipoInterviniente").Value = (short)1;
@@ -289,18 +288,15 @@ namespace Tests
                 Campo<UltraNumericEditor>(d, "txtTelefono").Value = 22345678;
                 d.ClickBoton("Guardar");
             });
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 5\n");
+            Pestana(forma, "tpTerceros");
             Campo<SimpleButton>(forma, "btnAddTerceros").PerformClick();
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 6\n");
             Campo<GridView>(forma, "gvDocumentos").FocusedRowHandle = 0;
             var editor = (LookUpEdit)Activator.CreateInstance(typeof(LookUpEdit), BindingFlags.Instance | BindingFlags.NonPublic, null,
                 new object[] { Campo<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(forma, "cmbTipoDoc") }, null);
             editor.EditValue = "S";
             Invocar(forma, "cmbTipoDoc_EditValueChanged", editor, EventArgs.Empty);
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 7\n");
             Campo<Control>(forma, "txtDetalleSiniestro").Text = "Incendio en la bodega";
             forma.ClickBoton("Guardar");
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 8\n");
             return UltimoReclamo();
         }
 
@@ -316,9 +312,7 @@ namespace Tests
                 grilla.ActiveRow = grilla.Rows[fila];
                 Invocar(d, "uwgResultado_KeyPress", grilla, new KeyPressEventArgs((char)Keys.Enter));
             });
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 9\n");
             Campo<SimpleButton>(forma, "btnPoliza").PerformClick();
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "paso 10\n");
         }
 
         private Exception _errorDialogo;
@@ -331,18 +325,22 @@ namespace Tests
             // La acción corre fuera del temporizador (BeginInvoke), para que los mensajes que abra se cierren también.
             AlAbrirse<T>(d => d.BeginInvoke(new Action(() =>
             {
-                System.IO.File.AppendAllText("/tmp/claims-trace.txt", "abre " + typeof(T).Name + "\n");
                 try { accion(d); }
-                catch (Exception ex) { System.IO.File.AppendAllText("/tmp/claims-trace.txt", ex + "\n"); _errorDialogo = _errorDialogo ?? ex; d.Close(); }
-                System.IO.File.AppendAllText("/tmp/claims-trace.txt", "fin " + typeof(T).Name + "\n");
+                catch (Exception ex) { _errorDialogo = _errorDialogo ?? ex; d.Close(); }
             })));
         }
 
         public override void Dispose()
         {
-            System.IO.File.AppendAllText("/tmp/claims-trace.txt", "mensajes: " + string.Join(" | ", Mensajes) + "\n");
             base.Dispose();
             if (_errorDialogo != null) throw new Exception("Error en un diálogo", _errorDialogo);
+        }
+
+        /// <summary>Muestra la pestaña del formulario, como al hacer clic en ella.</summary>
+        private static void Pestana(Form forma, string pagina)
+        {
+            Campo<DevExpress.XtraTab.XtraTabControl>(forma, "tcOpciones").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(forma, pagina);
+            Application.DoEvents();
         }
 
         private static string UltimoReclamo() =>

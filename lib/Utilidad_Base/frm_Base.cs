@@ -284,7 +284,8 @@ namespace Utilidad_Base
             if (_edicion.Contains(accion))
             {
                 if (controles != null) Bloquear(controles, false);
-                BloquearBotones(true, false, false, false, true, true, true, false);
+                // En el estado Nuevo (formulario listo para un alta) el botón Nuevo sigue activo para empezarla.
+                BloquearBotones(accion != AccionEnum.Nuevo, false, false, false, true, true, true, false);
             }
             else if (_consulta.Contains(accion))
             {
