@@ -332,7 +332,7 @@ namespace Utilidad_Base
 
         /// <summary>
         /// Vacía los editores de la colección (texto, valor, elección, casilla). Con limpiarGrillas también vacía
-        /// las tablas enlazadas a las grillas.
+        /// las tablas enlazadas a las grillas y desenlaza las que muestran listas de objetos.
         /// </summary>
         public void LimpiarControlesEditables(Control.ControlCollection controles, bool limpiarGrillas = false)
         {
@@ -343,8 +343,14 @@ namespace Utilidad_Base
             if (!limpiarGrillas)
                 return;
             foreach (var grilla in Todos(controles).Where(EsGrilla))
-                if (Propiedad(grilla, "DataSource")?.GetValue(grilla) is DataTable tabla)
+            {
+                var fuente = Propiedad(grilla, "DataSource");
+                if (fuente?.GetValue(grilla) is DataTable tabla)
                     tabla.Clear();
+                // Una lista de objetos no se vacía en su lugar: la grilla se desenlaza.
+                else if (fuente?.GetValue(grilla) is System.Collections.IList lista && !(lista is DataView) && fuente.CanWrite)
+                    fuente.SetValue(grilla, null);
+            }
         }
 
         private static void Limpiar(Control control)
