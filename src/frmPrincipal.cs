@@ -52,6 +52,16 @@ namespace MdlSiniestro
             // Parámetros
 
             // Reportes
+            Entrada(reportes, "Detalle de siniestro", () => new Reportes.Consultas.FrmDetalleSiniestro(_acceso, _traerFiltrado));
+            Entrada(reportes, "Resumen de siniestros", () => new Reportes.Consultas.FrmResumenSiniestros(_traerFiltrado, _acceso));
+            Entrada(reportes, "Listado de siniestros", () => new Reportes.Consultas.Listado_Siniestro(_acceso, _traerFiltrado, _transaction));
+            Entrada(reportes, "Perfiles de siniestros", () => new Reportes.Consultas.PerfilesSiniestro(_acceso, _traerFiltrado));
+            Entrada(reportes, "Inventario de reservas", () => new Reportes.Consultas.RptInventarioReserva(_acceso, _traerFiltrado, _transaction, "normal"));
+            Entrada(reportes, "Inventario de reservas (contabilidad)", () => new Reportes.Consultas.RptInventarioReserva(_acceso, _traerFiltrado, _transaction, "contabilidad"));
+            Entrada(reportes, "Siniestros pagados generales", () => new Reportes.Consultas.RptInventarioReserva(_acceso, _traerFiltrado, _transaction, "PagadosGenerales"));
+            Entrada(reportes, "Movimientos de siniestros", () => new Reportes.Consultas.frmMovimientosSiniestro(_acceso, _traerFiltrado, _transaction));
+            Entrada(reportes, "Siniestros pagados por beneficiario", () => new Reportes.Consultas.frmMovimientosSiniestro(_acceso, _traerFiltrado, _transaction, "PagadosGenerales"));
+            Entrada(reportes, "Facturas de siniestros", () => new Reportes.Consultas.frmFacturaSiniestro(_traerFiltrado, _transaction, _acceso));
 
             Menu("Salir").Click += (s, e) => Close();
         }
