@@ -127,4 +127,54 @@ INSERT INTO "SOL_CXP_FACTURA" ("ciaId", "codigoProveedor", "numFactura", "numAut
 -- Reportes
 -- ---------------------------------------------------------------------------------------------------
 
+-- Siniestros de los reportes (ejercicio 2025): 900001 incendio con reserva (una línea liberada), una orden de
+-- indemnización y una de honorarios pagadas y un salvamento; 900002 vehículo con una orden pagada al taller; 900003
+-- incendio con una línea de reserva sin asiento y otra migrada.
+INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
+    "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
+    "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
+    ('2025-900001', 'POR', 1, 1, '2025', 9001, 1001, '0', 1, '2025-11-05', '2025-11-06', '2025-11-06', 'INCENDIO EN BODEGA PRINCIPAL', 101, 'A', false, 1, false, '2025-11-06', 'ADMIN'),
+    ('2025-900002', 'POR', 1, 2, '2025', 9002, 2001, '0', 1, '2025-11-15', '2025-11-17', '2025-11-17', 'COLISION EN AV. OCCIDENTAL', 100, 'A', false, 4, false, '2025-11-17', 'ADMIN'),
+    ('2025-900003', 'POR', 1, 1, '2025', 9003, 1001, '0', 2, '2025-12-10', '2025-12-11', '2025-12-12', 'FILTRACION EN OFICINAS', 101, 'A', false, 1, false, '2025-12-12', 'ADMIN');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("id_reserva", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "total_estimacion", "total_pago", "fecha_estimacion", "observacion", "movimiento", "estadoSiniestro", "USER_INSERTA", "DATE_INSERTA") VALUES
+    (9001, '2025-900001', 'POR', 1, 1, '2025', 8500, 3500, '2025-11-06', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-11-06'),
+    (9002, '2025-900002', 'POR', 1, 2, '2025', 2500, 1200, '2025-11-17', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-11-17'),
+    (9003, '2025-900003', 'POR', 1, 1, '2025', 2200, 0, '2025-12-12', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-12-12');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_detalle", "id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento",
+    "movimiento", "estadoReserva", "asiento_reserva", "asiento_liberacion", "observaciones") VALUES
+    (9001, 9001, 8000, 'INDEMNIZACION', '2025-11-06', 'ESTIMACION', 'R', 'ASI-RS-9001', NULL, 'RESERVA INICIAL'),
+    (9002, 9001, 500, 'HONORARIOS', '2025-11-06', 'ESTIMACION', 'L', 'ASI-RS-9002', 'ASI-LB-9002', 'HONORARIOS DE AJUSTE'),
+    (9003, 9002, 2500, 'INDEMNIZACION', '2025-11-17', 'ESTIMACION', 'R', 'ASI-RS-9003', NULL, 'RESERVA INICIAL'),
+    (9004, 9003, 1500, 'INDEMNIZACION', '2025-12-12', 'ESTIMACION', 'R', NULL, NULL, 'RESERVA SIN ASIENTO'),
+    (9005, 9003, 700, 'GASTOS', '2025-12-12', 'ESTIMACION', 'R', 'MIGRADO', NULL, 'RESERVA MIGRADA');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("orden_pago", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "polizaFK", "anexoFK", "secuenciaItemFK", "tipo_orden", "estado", "tipo_entidad", "beneficiarioFK", "fecha_emision",
+    "fecha_pago", "tipo_pago", "observacion", "concepto_pago", "subTotalTecnico", "subtotal", "impuestos", "retenciones",
+    "neto_pagar", "valor_deducibles", "valor_depreciacion", "valor_rasa", "USER_INSERTA", "DATE_INSERTA", "HOST_INSERTA") VALUES
+    (9001, '2025-900001', 'POR', 1, 1, '2025', 1001, '0', 1, 'P', 'PAGADO', 'ASEGURADO', 101, '2025-11-20', '2025-11-25', 'PARCIAL',
+        'ANTICIPO DE INDEMNIZACION', 'INDEMNIZACION', 3000, 3000, 0, 0, 3000, 0, 0, 0, 'ADMIN', '2025-11-20', '127.0.0.1'),
+    (9002, '2025-900001', 'POR', 1, 1, '2025', 1001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 201, '2025-11-22', '2025-11-28', 'TOTAL',
+        'HONORARIOS DEL AJUSTADOR', 'HONORARIOS', 500, 500, 75, 10, 565, 0, 0, 0, 'ADMIN', '2025-11-22', '127.0.0.1'),
+    (9003, '2025-900002', 'POR', 1, 2, '2025', 2001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 200, '2025-11-28', '2025-12-02', 'PARCIAL',
+        'REPARACION DEL VEHICULO', 'INDEMNIZACION', 1200, 1200, 0, 0, 1200, 0, 0, 0, 'ADMIN', '2025-11-28', '127.0.0.1');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO_RESERVA" VALUES (9001, 9001, 9001), (9002, 9001, 9002), (9003, 9002, 9003);
+
+INSERT INTO "SOL_CXP_MOV" ("MOV_Suc", "MOV_Doc", "MOV_TipMov", "MOV_Cod", "MOV_CODDOCGEN") VALUES
+    (1, '120004', '000301', '0000009001', '9001'), (1, '120004', '000301', '0000009002', '9002'),
+    (1, '120004', '000301', '0000009003', '9003');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_RECUPERO" ("idRecupero", "num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio",
+    "fecha_recupero", "valor_recupero", "codigo_asiento", "codigo_recibo", "reaseguro_codigo", "usuario", "host", "tipo") VALUES
+    (9001, '2025-900001', 'POR', 1, 1, '2025', '2025-12-01', 400, 'ASI-RC-9001', 'REC-9001', 10, 'ADMIN', '127.0.0.1', 'SALVAMENTO');
+
+-- Plantillas del asiento de provisión de reaseguradoras: la 90 completa, la 91 sin cuenta al haber.
+INSERT INTO "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" VALUES
+    (9001, 90, 1, 'PROVISION SINIESTROS', 'D', '1105010'), (9002, 90, 1, 'REASEGURADORES POR PAGAR', 'H', '2104'),
+    (9003, 91, 1, 'PROVISION SINIESTROS', 'D', '1105010');
+
 

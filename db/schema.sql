@@ -1038,4 +1038,462 @@ END $$;
 -- Reportes
 -- ---------------------------------------------------------------------------------------------------
 
+-- Datos de cada siniestro que comparten los reportes: ramo, asegurado, estado, sucursal y año de suscripción de la póliza.
+CREATE VIEW dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" AS
+    SELECT s."num_reclamo", s."ciaId", s."sucursal", s."ramoFK", s."ejercicio", s."polizaFK", s."anexoFK", s."secuenciaFK",
+        s."fecha_siniestro", s."fecha_denuncia", s."fecha_sistema", s."detalle_reclamo", s."asegurado", s."estadoSiniestro",
+        ra."titulo" AS "ramo", coalesce(ra."grupo", '') AS "grupo", coalesce(e."razonSocial", '') AS "razonSocial",
+        es."titulo" AS "estado", m."seguri_descripcion", p."codigo_poliza", p."reaseguro_codigo", p."reaseguro_ejercicio",
+        extract(year FROM coalesce(p."fecha_emision", s."fecha_siniestro"))::int AS "añoSuscripcion",
+        extract(year FROM s."fecha_siniestro")::int AS "añoOcurrencia"
+    FROM dbo."SOL_SEGURO_SINIESTRO" s
+    JOIN dbo."SOL_SEGURO_REF_RAMOS" ra ON ra."id" = s."ramoFK"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."asegurado"
+    LEFT JOIN dbo."SOL_SEGURO_REF_SINIESTRO_ESTADO" es ON es."id" = s."estadoSiniestro"
+    LEFT JOIN dbo."SEGURI_METODOTRABAJO" m ON m."seguri_cia" = s."ciaId" AND m."seguri_codigo" = s."sucursal"
+    LEFT JOIN dbo."SOL_SEGURO_POLIZAS" p ON p."ciaId" = s."ciaId" AND p."sucursal" = s."sucursal" AND p."ramo" = s."ramoFK"
+        AND p."poliza" = s."polizaFK" AND p."anexo" = s."anexoFK";
+
+-- Movimientos de cada siniestro, uno por fila: líneas de reserva (RESERVA, y LIBERACION cuando se liberaron), órdenes de
+-- pago (OP - INDEMNIZACION, OP - GASTOS para honorarios y gastos) y recuperos. numero es la orden o el recupero; en las
+-- reservas es reserva-línea ("0005-02"). El asiento de cierre de una orden es el movimiento de cuentas por pagar que generó.
+CREATE VIEW dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" AS
+    SELECT r."num_reclamoFK" AS "num_reclamo", r."ciaIdFK" AS "ciaId", r."sucursalFK" AS "sucursal", r."ramoFK",
+        r."ejercicioFK" AS "ejercicio", 'RESERVA'::text AS "tipo", r."id_reserva" AS "numero", d."id_detalle" AS "linea",
+        d."tipo_movimiento" AS "concepto", d."valor"::numeric AS "valor", d."asiento_reserva" AS "asiento",
+        d."asiento_liberacion" AS "asientoCierre", d."fecha_movimiento" AS "fecha", d."observaciones" AS "observacion",
+        NULL::int AS "beneficiario", trim(d."estadoReserva") AS "estado"
+    FROM dbo."SOL_SEGURO_SINIESTRO_RESERVA" r JOIN dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d ON d."id_reservaFK" = r."id_reserva"
+    UNION ALL
+    SELECT r."num_reclamoFK", r."ciaIdFK", r."sucursalFK", r."ramoFK", r."ejercicioFK", 'LIBERACION', r."id_reserva", d."id_detalle",
+        d."tipo_movimiento", d."valor"::numeric, d."asiento_liberacion", d."asiento_liberacion", d."fecha_movimiento",
+        d."observaciones", NULL, trim(d."estadoReserva")
+    FROM dbo."SOL_SEGURO_SINIESTRO_RESERVA" r JOIN dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d ON d."id_reservaFK" = r."id_reserva"
+    WHERE trim(d."estadoReserva") = 'L'
+    UNION ALL
+    SELECT o."num_reclamoFK", o."ciaIdFK", o."sucursalFK", o."ramoFK", o."ejercicioFK",
+        CASE WHEN upper(o."concepto_pago") = 'INDEMNIZACION' THEN 'OP - INDEMNIZACION' ELSE 'OP - GASTOS' END,
+        o."orden_pago", 0, o."concepto_pago", o."neto_pagar", NULL,
+        (SELECT min(c."MOV_Cod") FROM dbo."SOL_CXP_MOV" c WHERE c."MOV_CODDOCGEN" = o."orden_pago"::text),
+        o."fecha_emision", o."observacion", o."beneficiarioFK", o."estado"
+    FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
+    UNION ALL
+    SELECT c."num_reclamo", c."ciaId", c."sucursal", c."ramoFK", c."ejercicio", 'RECUPERO', c."idRecupero", 0, c."tipo",
+        c."valor_recupero", c."codigo_recibo", c."codigo_asiento", c."fecha_recupero", NULL, NULL, NULL
+    FROM dbo."SOL_SEGURO_SINIESTRO_RECUPERO" c;
+
+-- Totales de cada siniestro hasta una fecha: reserva pendiente (líneas R), pagado por indemnización, gastos (honorarios y
+-- gastos) y recuperado.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_TOTALES_RPT"(p_hasta timestamp)
+RETURNS TABLE("num_reclamo" text, "ciaId" text, "sucursal" bigint, "ramoFK" int, "ejercicio" text, "reserva" numeric,
+    "pagado" numeric, "gastos" numeric, "recuperado" numeric) LANGUAGE sql AS $$
+    SELECT m."num_reclamo", m."ciaId", m."sucursal", m."ramoFK", m."ejercicio",
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'RESERVA' AND m."estado" = 'R'), 0),
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'OP - INDEMNIZACION'), 0),
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'OP - GASTOS'), 0),
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'RECUPERO'), 0)
+    FROM dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" m
+    WHERE p_hasta IS NULL OR m."fecha"::date <= p_hasta::date
+    GROUP BY m."num_reclamo", m."ciaId", m."sucursal", m."ramoFK", m."ejercicio" $$;
+
+-- Reparto de un valor entre los reaseguradores del contrato de la póliza del siniestro (participación como fracción).
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_REPARTO_REASEGURO"(p_num_reclamo text, p_valor numeric)
+RETURNS TABLE("num_reclamo" text, "idReasegurador" int, "reasegurador" text, "participacion" float8, "valor" float8)
+LANGUAGE sql AS $$
+    SELECT v."num_reclamo", c."id_security", e."razonSocial", (c."participacion" / 100)::float8,
+        round(p_valor * c."participacion" / 100, 2)::float8
+    FROM dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v
+    JOIN dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" c ON c."id_reaseguro_cedidoFK" = v."reaseguro_codigo"
+        AND c."ejercicioFK" = v."reaseguro_ejercicio"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = c."id_security"
+    WHERE v."num_reclamo" = p_num_reclamo ORDER BY c."id_security" $$;
+
+-- Detalle de siniestros (FrmDetalleSiniestro). Modo "parametros": una fila por siniestro con los valores de los cuatro
+-- filtros (años de ocurrencia y de suscripción, ramo, asegurado). Modo "reporte": los siniestros que cumplen los filtros
+-- (nulos = todos) y, en una segunda tabla, sus movimientos.
+CREATE FUNCTION dbo."spConsultaFiltrosRptDetalleSiniestro"(p_ocurrencia int, p_suscripcion int, p_ramo int, p_asegurado int,
+    p_modo text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE siniestros refcursor; movimientos refcursor;
+BEGIN
+    IF p_modo = 'parametros' THEN
+        OPEN siniestros FOR
+            SELECT DISTINCT v."añoOcurrencia", v."añoSuscripcion", v."ramoFK" AS "id", v."ramo" AS "titulo",
+                v."asegurado" AS "codigo", v."razonSocial"
+            FROM dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v WHERE v."fecha_siniestro" IS NOT NULL
+            ORDER BY 1, 2, 4, 6;
+        RETURN NEXT siniestros;
+        RETURN;
+    END IF;
+    CREATE TEMP TABLE detalle_siniestros ON COMMIT DROP AS
+        SELECT v."num_reclamo", v."ramoFK" AS "idRamo", v."ramo", v."polizaFK" AS "poliza", v."fecha_siniestro",
+            v."fecha_denuncia", v."asegurado" AS "idAsegurado", v."razonSocial" AS "asegurado", v."añoSuscripcion", v."grupo",
+            v."ciaId", v."sucursal", v."ejercicio"
+        FROM dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v
+        WHERE (p_ocurrencia IS NULL OR v."añoOcurrencia" = p_ocurrencia)
+          AND (p_suscripcion IS NULL OR v."añoSuscripcion" = p_suscripcion)
+          AND (p_ramo IS NULL OR v."ramoFK" = p_ramo) AND (p_asegurado IS NULL OR v."asegurado" = p_asegurado);
+    OPEN siniestros FOR
+        SELECT "num_reclamo", "idRamo", "ramo", "poliza", "fecha_siniestro", "fecha_denuncia", "idAsegurado", "asegurado",
+            "añoSuscripcion", "grupo"
+        FROM detalle_siniestros ORDER BY "num_reclamo";
+    RETURN NEXT siniestros;
+    OPEN movimientos FOR
+        SELECT m."num_reclamo", m."tipo",
+            CASE WHEN m."tipo" IN ('RESERVA', 'LIBERACION')
+                THEN lpad(m."numero"::text, greatest(4, length(m."numero"::text)), '0') || '-'
+                    || lpad(m."linea"::text, greatest(2, length(m."linea"::text)), '0')
+                ELSE lpad(m."numero"::text, greatest(6, length(m."numero"::text)), '0') END AS "numero",
+            m."valor", m."asiento", m."asientoCierre", m."fecha"
+        FROM dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" m
+        JOIN detalle_siniestros d ON d."num_reclamo" = m."num_reclamo" AND d."ciaId" = m."ciaId" AND d."sucursal" = m."sucursal"
+            AND d."idRamo" = m."ramoFK" AND d."ejercicio" = m."ejercicio"
+        ORDER BY m."num_reclamo", m."fecha", m."tipo";
+    RETURN NEXT movimientos;
+END $$;
+
+-- Comprobante de un movimiento del siniestro (numero: orden, reserva o recupero; linea: línea de la reserva) y su reparto
+-- entre los reaseguradores de la póliza.
+CREATE FUNCTION dbo."spConsultaSiniestro"(p_num_reclamo text, p_numero text, p_linea text, p_tipo text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE detalle refcursor; reaseguro refcursor; v_valor numeric;
+BEGIN
+    CREATE TEMP TABLE comprobante ON COMMIT DROP AS
+        SELECT m."num_reclamo", m."tipo", m."numero", m."linea", v."ramo", v."polizaFK" AS "poliza", v."anexoFK" AS "anexo",
+            v."secuenciaFK" AS "item", v."razonSocial" AS "asegurado", v."fecha_siniestro", v."detalle_reclamo",
+            b."razonSocial" AS "beneficiario", m."concepto", m."fecha", m."valor", m."observacion",
+            coalesce(m."asientoCierre", m."asiento") AS "asiento", m."estado"
+        FROM dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" m
+        JOIN dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v ON v."num_reclamo" = m."num_reclamo" AND v."ciaId" = m."ciaId"
+            AND v."sucursal" = m."sucursal" AND v."ramoFK" = m."ramoFK" AND v."ejercicio" = m."ejercicio"
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" b ON b."codigo" = m."beneficiario"
+        WHERE m."num_reclamo" = p_num_reclamo AND m."tipo" = p_tipo AND m."numero" = nullif(p_numero, '')::int
+          AND (m."tipo" NOT IN ('RESERVA', 'LIBERACION') OR m."linea" = nullif(p_linea, '')::int);
+    SELECT sum("valor") INTO v_valor FROM comprobante;
+    OPEN detalle FOR SELECT * FROM comprobante;
+    RETURN NEXT detalle;
+    OPEN reaseguro FOR
+        SELECT r."reasegurador", r."idReasegurador", r."participacion", r."valor"
+        FROM dbo."SOL_SEGURO_SINIESTRO_REPARTO_REASEGURO"(p_num_reclamo, coalesce(v_valor, 0)) r;
+    RETURN NEXT reaseguro;
+END $$;
+
+-- Resumen de siniestros (S: indemnizaciones pagadas), gastos (G: honorarios y gastos) o recuperos (R) con fecha entre las
+-- dos, por siniestro; la segunda tabla reparte cada total entre los reaseguradores, la tercera es el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_RTP_RESUMEN"(p_desde date, p_hasta date, p_tipo text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE resumen refcursor; reaseguro refcursor; imagen refcursor;
+BEGIN
+    CREATE TEMP TABLE resumen_siniestros ON COMMIT DROP AS
+        SELECT v."num_reclamo", v."ramo", v."polizaFK" AS "poliza", v."razonSocial" AS "asegurado", v."fecha_siniestro",
+            v."estado", count(*)::int AS "movimientos", sum(m."valor") AS "valor", v."ciaId"
+        FROM dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" m
+        JOIN dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v ON v."num_reclamo" = m."num_reclamo" AND v."ciaId" = m."ciaId"
+            AND v."sucursal" = m."sucursal" AND v."ramoFK" = m."ramoFK" AND v."ejercicio" = m."ejercicio"
+        WHERE m."tipo" = CASE upper(p_tipo) WHEN 'S' THEN 'OP - INDEMNIZACION' WHEN 'G' THEN 'OP - GASTOS' ELSE 'RECUPERO' END
+          AND m."fecha"::date BETWEEN p_desde AND p_hasta
+        GROUP BY v."num_reclamo", v."ramo", v."polizaFK", v."razonSocial", v."fecha_siniestro", v."estado", v."ciaId";
+    OPEN resumen FOR SELECT "num_reclamo", "ramo", "poliza", "asegurado", "fecha_siniestro", "estado", "movimientos", "valor"
+        FROM resumen_siniestros ORDER BY "num_reclamo";
+    RETURN NEXT resumen;
+    OPEN reaseguro FOR SELECT x.* FROM resumen_siniestros r
+        CROSS JOIN LATERAL dbo."SOL_SEGURO_SINIESTRO_REPARTO_REASEGURO"(r."num_reclamo", r."valor") x ORDER BY 1, 2;
+    RETURN NEXT reaseguro;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" ORDER BY "ciaId";
+    RETURN NEXT imagen;
+END $$;
+
+-- Listado de siniestros de la compañía y sucursal: ramos y asegurados elegidos (listas "1,2"), estado (-1 todos) y fecha
+-- del siniestro (S), de la denuncia (D) o de apertura en el sistema (A) entre las dos; con reserva pendiente, pagado,
+-- gastos y recuperado a la fecha hasta. La segunda tabla es el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_IMP"(p_cia text, p_sucursal text, p_ramo text, p_desde timestamp, p_hasta timestamp,
+    p_asegurado text, p_estado int, p_fecha text, p_tipo_reporte int)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE siniestros refcursor; imagen refcursor;
+BEGIN
+    OPEN siniestros FOR
+        SELECT v."num_reclamo", v."ramo", v."polizaFK" AS "poliza", v."anexoFK" AS "anexo", v."razonSocial" AS "asegurado",
+            v."fecha_siniestro", v."fecha_denuncia", v."fecha_sistema" AS "fecha_apertura", v."estado",
+            v."detalle_reclamo", coalesce(t."reserva", 0) AS "reserva", coalesce(t."pagado", 0) AS "pagado",
+            coalesce(t."gastos", 0) AS "gastos", coalesce(t."recuperado", 0) AS "recuperado"
+        FROM dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v
+        LEFT JOIN dbo."SOL_SEGURO_SINIESTRO_TOTALES_RPT"(p_hasta) t ON t."num_reclamo" = v."num_reclamo"
+            AND t."ciaId" = v."ciaId" AND t."sucursal" = v."sucursal" AND t."ramoFK" = v."ramoFK" AND t."ejercicio" = v."ejercicio"
+        WHERE v."ciaId" = p_cia AND v."sucursal" = p_sucursal::bigint
+          AND v."ramoFK" = ANY (string_to_array(p_ramo, ',')::int[])
+          AND v."asegurado" = ANY (string_to_array(p_asegurado, ',')::int[])
+          AND (coalesce(p_estado, -1) = -1 OR v."estadoSiniestro" = p_estado)
+          AND (CASE upper(p_fecha) WHEN 'S' THEN v."fecha_siniestro" WHEN 'A' THEN v."fecha_sistema" ELSE v."fecha_denuncia" END)::date
+              BETWEEN p_desde::date AND p_hasta::date
+        ORDER BY v."ramo", v."num_reclamo";
+    RETURN NEXT siniestros;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT imagen;
+END $$;
+
+-- Perfiles de siniestros: por ramo elegido (lista "1,2") y rango de valor reclamado (reservado en total), la cantidad de
+-- siniestros ocurridos entre las fechas y sus valores; luego los ramos elegidos, la compañía y sucursal, todos los ramos y
+-- el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_PERFIL_SINIESTRO_IMP"(p_cia text, p_sucursal bigint, p_ramos text, p_desde timestamp,
+    p_hasta timestamp)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE cartera refcursor; ramos refcursor; empresa refcursor; ref_ramos refcursor; imagen refcursor;
+BEGIN
+    OPEN cartera FOR
+        WITH siniestros AS (
+            SELECT v."ramoFK", v."ramo",
+                coalesce((SELECT sum(m."valor") FROM dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" m WHERE m."tipo" = 'RESERVA'
+                    AND m."num_reclamo" = v."num_reclamo" AND m."ciaId" = v."ciaId" AND m."sucursal" = v."sucursal"
+                    AND m."ramoFK" = v."ramoFK" AND m."ejercicio" = v."ejercicio"), 0) AS "reservado",
+                coalesce(t."pagado", 0) + coalesce(t."gastos", 0) AS "pagado", coalesce(t."reserva", 0) AS "pendiente"
+            FROM dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v
+            LEFT JOIN dbo."SOL_SEGURO_SINIESTRO_TOTALES_RPT"(p_hasta) t ON t."num_reclamo" = v."num_reclamo"
+                AND t."ciaId" = v."ciaId" AND t."sucursal" = v."sucursal" AND t."ramoFK" = v."ramoFK" AND t."ejercicio" = v."ejercicio"
+            WHERE v."ciaId" = p_cia AND v."sucursal" = p_sucursal AND v."ramoFK" = ANY (string_to_array(p_ramos, ',')::int[])
+              AND v."fecha_siniestro"::date BETWEEN p_desde::date AND p_hasta::date),
+        rangos AS (
+            SELECT s.*, CASE WHEN s."reservado" <= 1000 THEN 1 WHEN s."reservado" <= 5000 THEN 2
+                WHEN s."reservado" <= 20000 THEN 3 ELSE 4 END AS "orden" FROM siniestros s)
+        SELECT "ramoFK" AS "ramo", "ramo" AS "titulo", "orden",
+            CASE "orden" WHEN 1 THEN '0 - 1.000' WHEN 2 THEN '1.000,01 - 5.000' WHEN 3 THEN '5.000,01 - 20.000'
+                ELSE 'MAS DE 20.000' END AS "rango",
+            count(*)::int AS "cantidad", sum("reservado") AS "reservado", sum("pagado") AS "pagado", sum("pendiente") AS "pendiente"
+        FROM rangos GROUP BY "ramoFK", "ramo", "orden" ORDER BY "titulo", "orden";
+    RETURN NEXT cartera;
+    OPEN ramos FOR SELECT "id", "titulo" FROM dbo."SOL_SEGURO_REF_RAMOS"
+        WHERE "id" = ANY (string_to_array(p_ramos, ',')::int[]) ORDER BY "titulo";
+    RETURN NEXT ramos;
+    OPEN empresa FOR SELECT "seguri_cia" AS "ciaId", "seguri_codigo" AS "sucursal", "seguri_descripcion"
+        FROM dbo."SEGURI_METODOTRABAJO" WHERE "seguri_cia" = p_cia AND "seguri_codigo" = p_sucursal;
+    RETURN NEXT empresa;
+    OPEN ref_ramos FOR SELECT "id", "titulo", "grupo" FROM dbo."SOL_SEGURO_REF_RAMOS" ORDER BY "id";
+    RETURN NEXT ref_ramos;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT imagen;
+END $$;
+
+-- Inventario de reservas: siniestros de los ramos elegidos con reserva pendiente (líneas R) a la fecha hasta, en el estado
+-- pedido (0 todos) y con fecha de siniestro (SIN), denuncia (DEN) o sistema (SIS) entre las dos (sin desde, hasta la
+-- fecha hasta). La segunda tabla es el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_INVENTARIO_RESERVA_IMP"(p_cia text, p_ramo text, p_desde timestamp, p_hasta timestamp,
+    p_tipo_fecha text, p_estado int)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE inventario refcursor; imagen refcursor;
+BEGIN
+    OPEN inventario FOR
+        SELECT v."sucursal", v."seguri_descripcion", v."ciaId", v."ramoFK", v."grupo" AS "codigoSuper", v."ramo",
+            v."num_reclamo", v."polizaFK", v."anexoFK", v."razonSocial" AS "asegurado", v."fecha_siniestro",
+            v."fecha_denuncia", v."fecha_sistema", v."estado", t."reserva", t."pagado", t."gastos", t."recuperado"
+        FROM dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v
+        JOIN dbo."SOL_SEGURO_SINIESTRO_TOTALES_RPT"(p_hasta) t ON t."num_reclamo" = v."num_reclamo"
+            AND t."ciaId" = v."ciaId" AND t."sucursal" = v."sucursal" AND t."ramoFK" = v."ramoFK" AND t."ejercicio" = v."ejercicio"
+        WHERE v."ciaId" = p_cia AND v."ramoFK" = ANY (string_to_array(p_ramo, ',')::int[]) AND t."reserva" <> 0
+          AND (coalesce(p_estado, 0) = 0 OR v."estadoSiniestro" = p_estado)
+          AND (CASE upper(p_tipo_fecha) WHEN 'DEN' THEN v."fecha_denuncia" WHEN 'SIS' THEN v."fecha_sistema"
+              ELSE v."fecha_siniestro" END)::date BETWEEN coalesce(p_desde::date, '-infinity'::date) AND p_hasta::date
+        ORDER BY v."sucursal", v."ramo", v."num_reclamo";
+    RETURN NEXT inventario;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT imagen;
+END $$;
+
+-- Inventario de reservas para contabilidad: a la fecha de corte, por ramo y tipo de reserva, la reserva pendiente, la
+-- parte cedida a los reaseguradores y la retenida. La segunda tabla es el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_INVENTARIO_RESERVA_CONT"(p_ramo text, p_hasta timestamp, p_estado int, p_cia text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE inventario refcursor; imagen refcursor;
+BEGIN
+    OPEN inventario FOR
+        WITH lineas AS (
+            SELECT v."ramoFK", v."ramo", v."grupo", m."concepto", v."num_reclamo", m."valor",
+                coalesce((SELECT sum(c."participacion") FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" c
+                    WHERE c."id_reaseguro_cedidoFK" = v."reaseguro_codigo" AND c."ejercicioFK" = v."reaseguro_ejercicio"), 0) AS "cesion"
+            FROM dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" m
+            JOIN dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v ON v."num_reclamo" = m."num_reclamo" AND v."ciaId" = m."ciaId"
+                AND v."sucursal" = m."sucursal" AND v."ramoFK" = m."ramoFK" AND v."ejercicio" = m."ejercicio"
+            WHERE m."tipo" = 'RESERVA' AND m."estado" = 'R' AND m."fecha"::date <= p_hasta::date AND v."ciaId" = p_cia
+              AND v."ramoFK" = ANY (string_to_array(p_ramo, ',')::int[])
+              AND (coalesce(p_estado, 0) = 0 OR v."estadoSiniestro" = p_estado))
+        SELECT "ramoFK", "ramo", "grupo" AS "codigoSuper", "concepto" AS "tipo_reserva",
+            count(DISTINCT "num_reclamo")::int AS "siniestros", sum("valor") AS "reserva",
+            round(sum("valor" * "cesion" / 100), 2) AS "cedido", round(sum("valor" * (100 - "cesion") / 100), 2) AS "retenido"
+        FROM lineas GROUP BY "ramoFK", "ramo", "grupo", "concepto" ORDER BY "ramo", "concepto";
+    RETURN NEXT inventario;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT imagen;
+END $$;
+
+-- Órdenes pagadas de los siniestros de los ramos elegidos cuya fecha de siniestro (SIN), denuncia (DEN) o sistema (SIS)
+-- está entre las dos, en el estado pedido (0 todos). La segunda tabla es el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_PAGADOS_GENERALES_IMP"(p_ramo text, p_desde timestamp, p_hasta timestamp,
+    p_tipo text, p_estado int)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE pagados refcursor; imagen refcursor;
+BEGIN
+    OPEN pagados FOR
+        SELECT v."ciaId", v."ramo", v."num_reclamo", v."polizaFK" AS "poliza", v."razonSocial" AS "asegurado",
+            v."fecha_siniestro", v."fecha_denuncia", o."orden_pago", o."concepto_pago", b."razonSocial" AS "beneficiario",
+            o."fecha_pago", o."subtotal", o."impuestos", o."retenciones", o."neto_pagar"
+        FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
+        JOIN dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v ON v."num_reclamo" = o."num_reclamoFK" AND v."ciaId" = o."ciaIdFK"
+            AND v."sucursal" = o."sucursalFK" AND v."ramoFK" = o."ramoFK" AND v."ejercicio" = o."ejercicioFK"
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" b ON b."codigo" = o."beneficiarioFK"
+        WHERE o."estado" = 'PAGADO' AND v."ramoFK" = ANY (string_to_array(p_ramo, ',')::int[])
+          AND (coalesce(p_estado, 0) = 0 OR v."estadoSiniestro" = p_estado)
+          AND (CASE upper(p_tipo) WHEN 'DEN' THEN v."fecha_denuncia" WHEN 'SIS' THEN v."fecha_sistema"
+              ELSE v."fecha_siniestro" END)::date BETWEEN p_desde::date AND p_hasta::date
+        ORDER BY v."ramo", v."num_reclamo", o."orden_pago";
+    RETURN NEXT pagados;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" ORDER BY "ciaId";
+    RETURN NEXT imagen;
+END $$;
+
+-- Órdenes pagadas entre las dos fechas de pago, de los ramos elegidos y, cuando hay tipo de entidad (no -1) y lista de
+-- entidades ("200,201"), solo las de esos beneficiarios. La segunda tabla es el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_PAGADOS_GENERALES_IMP2"(p_ramo text, p_desde timestamp, p_hasta timestamp,
+    p_entidad text, p_tipo_entidad int, p_cia text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE pagados refcursor; imagen refcursor;
+BEGIN
+    OPEN pagados FOR
+        SELECT v."ciaId", v."ramo", v."num_reclamo", v."polizaFK" AS "poliza", v."razonSocial" AS "asegurado",
+            v."fecha_siniestro", v."fecha_denuncia", o."orden_pago", o."concepto_pago", b."razonSocial" AS "beneficiario",
+            o."fecha_pago", o."subtotal", o."impuestos", o."retenciones", o."neto_pagar"
+        FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
+        JOIN dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v ON v."num_reclamo" = o."num_reclamoFK" AND v."ciaId" = o."ciaIdFK"
+            AND v."sucursal" = o."sucursalFK" AND v."ramoFK" = o."ramoFK" AND v."ejercicio" = o."ejercicioFK"
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" b ON b."codigo" = o."beneficiarioFK"
+        WHERE o."estado" = 'PAGADO' AND v."ciaId" = p_cia AND v."ramoFK" = ANY (string_to_array(p_ramo, ',')::int[])
+          AND o."fecha_pago"::date BETWEEN p_desde::date AND p_hasta::date
+          AND (coalesce(p_tipo_entidad, -1) = -1 OR coalesce(p_entidad, '') = ''
+              OR o."beneficiarioFK" = ANY (string_to_array(p_entidad, ',')::int[]))
+        ORDER BY v."ramo", v."num_reclamo", o."orden_pago";
+    RETURN NEXT pagados;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT imagen;
+END $$;
+
+-- Movimientos de los siniestros de la compañía en los ramos elegidos, ocurridos entre las dos fechas (tipo S; D denuncia,
+-- A apertura), del asegurado (nulo todos) y en el estado pedido (0 todos): el siniestro, sus líneas de reserva, sus
+-- órdenes de indemnización, sus órdenes de gastos, sus recuperos, sus totales y el logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_MOV_IMP"(p_cia text, p_ramo text, p_desde timestamp, p_hasta timestamp,
+    p_asegurado text, p_estado int, p_tipo_fecha text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE c1 refcursor; c2 refcursor; c3 refcursor; c4 refcursor; c5 refcursor; c6 refcursor; c7 refcursor;
+BEGIN
+    CREATE TEMP TABLE mov_siniestros ON COMMIT DROP AS
+        SELECT v.* FROM dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v
+        WHERE v."ciaId" = p_cia AND v."ramoFK" = ANY (string_to_array(p_ramo, ',')::int[])
+          AND (coalesce(p_asegurado, '') = '' OR v."asegurado" = ANY (string_to_array(p_asegurado, ',')::int[]))
+          AND (coalesce(p_estado, 0) = 0 OR v."estadoSiniestro" = p_estado)
+          AND (CASE upper(coalesce(p_tipo_fecha, 'S')) WHEN 'D' THEN v."fecha_denuncia" WHEN 'A' THEN v."fecha_sistema"
+              ELSE v."fecha_siniestro" END)::date BETWEEN p_desde::date AND p_hasta::date;
+    CREATE TEMP TABLE mov_movimientos ON COMMIT DROP AS
+        SELECT m.*, b."razonSocial" AS "nombreBeneficiario" FROM dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" m
+        JOIN mov_siniestros s ON s."num_reclamo" = m."num_reclamo" AND s."ciaId" = m."ciaId" AND s."sucursal" = m."sucursal"
+            AND s."ramoFK" = m."ramoFK" AND s."ejercicio" = m."ejercicio"
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" b ON b."codigo" = m."beneficiario";
+    OPEN c1 FOR SELECT "num_reclamo" AS "numReclamo", "num_reclamo", "ramo", "polizaFK" AS "poliza", "anexoFK" AS "anexo",
+        "razonSocial" AS "asegurado", "fecha_siniestro", "fecha_denuncia", "estado", "detalle_reclamo"
+        FROM mov_siniestros ORDER BY "ramo", "num_reclamo";
+    RETURN NEXT c1;
+    OPEN c2 FOR SELECT "num_reclamo" AS "numReclamo", "numero" AS "reserva", "linea", "concepto" AS "tipo_movimiento", "fecha",
+        "valor", "estado" AS "estadoReserva", "asiento" FROM mov_movimientos WHERE "tipo" = 'RESERVA' ORDER BY 1, "fecha", "linea";
+    RETURN NEXT c2;
+    OPEN c3 FOR SELECT "num_reclamo" AS "numReclamo", "numero" AS "orden_pago", "nombreBeneficiario" AS "beneficiario", "fecha",
+        "estado", "valor" AS "neto_pagar" FROM mov_movimientos WHERE "tipo" = 'OP - INDEMNIZACION' ORDER BY 1, 2;
+    RETURN NEXT c3;
+    OPEN c4 FOR SELECT "num_reclamo" AS "numReclamo", "numero" AS "orden_pago", "concepto", "nombreBeneficiario" AS "beneficiario",
+        "fecha", "estado", "valor" AS "neto_pagar" FROM mov_movimientos WHERE "tipo" = 'OP - GASTOS' ORDER BY 1, 2;
+    RETURN NEXT c4;
+    OPEN c5 FOR SELECT "num_reclamo" AS "numReclamo", "numero" AS "idRecupero", "concepto" AS "tipo", "fecha",
+        "valor" AS "valor_recupero" FROM mov_movimientos WHERE "tipo" = 'RECUPERO' ORDER BY 1, 2;
+    RETURN NEXT c5;
+    OPEN c6 FOR SELECT s."num_reclamo",
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'RESERVA'), 0) AS "reservado",
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'RESERVA' AND m."estado" = 'R'), 0) AS "reserva_pendiente",
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'OP - INDEMNIZACION'), 0) AS "pagado",
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'OP - GASTOS'), 0) AS "gastos",
+        coalesce(sum(m."valor") FILTER (WHERE m."tipo" = 'RECUPERO'), 0) AS "recuperado"
+        FROM mov_siniestros s LEFT JOIN mov_movimientos m ON m."num_reclamo" = s."num_reclamo"
+        GROUP BY s."num_reclamo" ORDER BY 1;
+    RETURN NEXT c6;
+    OPEN c7 FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT c7;
+END $$;
+
+-- Vista previa del asiento de provisión de reaseguradoras a hoy: por reasegurador, su parte de la reserva pendiente de
+-- todos los siniestros de la compañía, al debe en la cuenta de la plantilla (clasificación D) y al haber en la cuenta
+-- de la plantilla (clasificación H) con el auxiliar del reasegurador. Una línea sin cuenta en la plantilla dice
+-- "Cuenta no Existe". Tablas: detalle, cabecera y logotipo.
+CREATE FUNCTION dbo."SOL_SEGURO_VALIDA_ASIENTO_REASEGURO_SINIESTRO"(p_plantilla int, p_asiento text, p_cia text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE detalle refcursor; cabecera refcursor; imagen refcursor;
+BEGIN
+    CREATE TEMP TABLE provision ON COMMIT DROP AS
+        SELECT r."idReasegurador", r."reasegurador", sum(r."valor")::numeric AS "valor", a."codAuxContable"
+        FROM dbo."SOL_SEGURO_SINIESTRO_TOTALES_RPT"(NULL) t
+        CROSS JOIN LATERAL dbo."SOL_SEGURO_SINIESTRO_REPARTO_REASEGURO"(t."num_reclamo", t."reserva") r
+        LEFT JOIN dbo."SOL_SEGURO_REASEGURADORA" a ON a."codigo" = r."idReasegurador"
+        WHERE t."ciaId" = p_cia AND t."reserva" <> 0
+        GROUP BY r."idReasegurador", r."reasegurador", a."codAuxContable";
+    CREATE TEMP TABLE provision_lineas ON COMMIT DROP AS
+        SELECT p_asiento AS "codigoAsiento", l."orden", pr."idReasegurador",
+            CASE WHEN pl."cuenta" IS NULL THEN NULL WHEN l."clasificacion" = 'H' THEN pl."cuenta" || coalesce(pr."codAuxContable", '')
+                ELSE pl."cuenta" END AS "cuenta",
+            CASE WHEN pl."cuenta" IS NULL THEN '******************Cuenta no Existe******************'
+                ELSE coalesce(pl."etiqueta", '') || ' ' || pr."reasegurador" END AS "DESCRIPCION",
+            CASE WHEN l."clasificacion" = 'D' THEN pr."valor" ELSE 0 END AS "debe",
+            CASE WHEN l."clasificacion" = 'H' THEN pr."valor" ELSE 0 END AS "haber"
+        FROM provision pr
+        CROSS JOIN (VALUES (1, 'D'), (2, 'H')) l("orden", "clasificacion")
+        LEFT JOIN dbo."SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" pl ON pl."codigoP" = p_plantilla AND pl."clasificacion" = l."clasificacion";
+    OPEN detalle FOR SELECT "codigoAsiento", "cuenta", "DESCRIPCION", "debe", "haber" FROM provision_lineas
+        ORDER BY "orden", "idReasegurador";
+    RETURN NEXT detalle;
+    OPEN cabecera FOR SELECT p_asiento AS "codigoAsiento", current_date::timestamp AS "fecha", p_cia AS "ciaId",
+        'PROVISION DE SINIESTROS POR REASEGURADORA'::text AS "descripcion",
+        coalesce(sum("debe"), 0) AS "debe", coalesce(sum("haber"), 0) AS "haber" FROM provision_lineas;
+    RETURN NEXT cabecera;
+    OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;
+    RETURN NEXT imagen;
+END $$;
+
+-- Cierre de siniestros: registra como movimientos de reaseguro cedido (tipo PROVISION, fecha de producción hasta) la parte
+-- de cada reasegurador en la reserva pendiente de los siniestros ocurridos entre las fechas; un nuevo cierre del mismo
+-- período reemplaza al anterior. Devuelve los movimientos creados.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_PROVISION_REASEGURADORA"(p_desde timestamp, p_hasta timestamp)
+RETURNS TABLE("id_movimiento" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+BEGIN
+    DELETE FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO" WHERE "tipo_movimiento" = 'PROVISION'
+        AND "fecha_produccion"::date = p_hasta::date
+        AND "num_reclamo" IN (SELECT "num_reclamo" FROM dbo."SOL_SEGURO_SINIESTRO"
+            WHERE "fecha_siniestro"::date BETWEEN p_desde::date AND p_hasta::date);
+    RETURN QUERY
+    INSERT INTO dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO" ("ciaId", "sucursal", "ramo", "poliza", "anexo", "secuencia",
+        "ejercicio_reaseguro", "ejercicio_siniestro", "id_reaseguro_cedido", "num_reclamo", "tipo_movimiento", "id_reasegurador",
+        "participacion", "valor_participacion_suma", "fecha_emision", "fecha_produccion", "codigoPoliza")
+    SELECT v."ciaId", v."sucursal", v."ramoFK", v."polizaFK", v."anexoFK", v."secuenciaFK", v."reaseguro_ejercicio",
+        v."ejercicio", v."reaseguro_codigo", v."num_reclamo", 'PROVISION', r."idReasegurador", (r."participacion" * 100)::numeric,
+        r."valor"::numeric, now(), p_hasta, v."codigo_poliza"
+    FROM dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" v
+    JOIN dbo."SOL_SEGURO_SINIESTRO_TOTALES_RPT"(p_hasta) t ON t."num_reclamo" = v."num_reclamo" AND t."ciaId" = v."ciaId"
+        AND t."sucursal" = v."sucursal" AND t."ramoFK" = v."ramoFK" AND t."ejercicio" = v."ejercicio"
+    CROSS JOIN LATERAL dbo."SOL_SEGURO_SINIESTRO_REPARTO_REASEGURO"(v."num_reclamo", t."reserva") r
+    WHERE v."fecha_siniestro"::date BETWEEN p_desde::date AND p_hasta::date AND t."reserva" <> 0
+    RETURNING "id_movimiento";
+END $$;
+
 
