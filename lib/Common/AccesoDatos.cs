@@ -126,8 +126,15 @@ namespace Common
                 {
                     var version = fila.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
                     var argumentos = tabla.Columns.Cast<DataColumn>().Select(c => fila[c, version]).ToArray();
-                    foreach (var parcial in Llamar(cn, tabla.TableName, argumentos))
-                        salida.Merge(parcial, false, MissingSchemaAction.Add);
+                    // El primer conjunto va a la tabla con el nombre enviado; los siguientes (reportes: datos y logotipo)
+                    // a tablas nuevas a continuación, como los devolvía el adaptador de SQL Server.
+                    var partes = Llamar(cn, tabla.TableName, argumentos);
+                    for (int i = 0; i < partes.Count; i++)
+                    {
+                        var nombre = i == 0 ? tabla.TableName : tabla.TableName + i;
+                        var destino = resultado.Tables.Contains(nombre) ? resultado.Tables[nombre] : resultado.Tables.Add(nombre);
+                        destino.Merge(partes[i], false, MissingSchemaAction.Add);
+                    }
                 }
             }
             return resultado;

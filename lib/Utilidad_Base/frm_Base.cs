@@ -52,7 +52,7 @@ namespace Utilidad_Base
             AccionEnum.Consultar, AccionEnum.AccionConsulta, AccionEnum.Guardar, AccionEnum.ACEPTAR, AccionEnum.IMPRIMIR
         };
 
-        /// <summary>Acciones de estado inicial: solo lectura, con Nuevo, Buscar y Modificar activos.</summary>
+        /// <summary>Acciones de estado inicial: solo lectura, con Nuevo, Buscar, Modificar e Imprimir activos.</summary>
         private static readonly AccionEnum[] _inicial =
         {
             AccionEnum.Buscar, AccionEnum.Limpiar, AccionEnum.Inicio, AccionEnum.INICIO, AccionEnum.Inicial,
@@ -292,7 +292,8 @@ namespace Utilidad_Base
             else if (_inicial.Contains(accion))
             {
                 if (controles != null) Bloquear(controles, true);
-                BloquearBotones(false, true, true, false, false, true, true, false);
+                // Imprimir queda activo: los formularios de reportes (frmMovimientosSiniestro) parten en Buscar e imprimen.
+                BloquearBotones(false, true, true, false, false, true, false, false);
             }
         }
 
