@@ -579,7 +579,10 @@ namespace Utilidad_Base
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            var falta = _barra.PreferredSize.Height - _frm_Base_Toolbars_Dock_Area_Top.Height;
+            // Bajo Mono la barra ya acomodada en alto 0 puede dar un alto preferido de 0: se mide también por sus botones.
+            var alto = Math.Max(_barra.PreferredSize.Height, _barra.Items.Cast<ToolStripItem>()
+                .Select(i => i.GetPreferredSize(Size.Empty).Height).DefaultIfEmpty(0).Max() + _barra.Padding.Vertical + 2);
+            var falta = alto - _frm_Base_Toolbars_Dock_Area_Top.Height;
             if (falta > 0)
             {
                 _frm_Base_Toolbars_Dock_Area_Top.Height += falta;
