@@ -582,6 +582,8 @@ CREATE TABLE dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" (
     "USER_INSERTA" varchar,
     "DATE_INSERTA" timestamp,
     "HOST_INSERTA" varchar,
+    -- Código del asiento de cierre (reparto de reaseguro); solo lo leen y escriben las funciones.
+    "asientoCierre" varchar,
     PRIMARY KEY ("orden_pago")
 );
 
@@ -984,6 +986,232 @@ END $$;
 -- ---------------------------------------------------------------------------------------------------
 -- Control de documentos y cierre de órdenes
 -- ---------------------------------------------------------------------------------------------------
+
+-- Número de un reclamo sin el año: los dígitos finales de "YYYY-NNNNNN" ("2026-000901" da 901). FrmControlDocumentos
+-- lee "RECLAMO #" como entero y lo devuelve así a las funciones de abajo, que buscan el reclamo por este número más
+-- compañía, sucursal, ramo y ejercicio (el año).
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_NUMERO"(p_num_reclamo text)
+RETURNS int LANGUAGE sql IMMUTABLE AS $$
+    SELECT substring(p_num_reclamo FROM '(\d+)$')::int $$;
+
+-- Búsqueda de siniestros de la sucursal: p_campo es la posición de la columna por la que se filtra y p_valor el patrón
+-- (LIKE); p_activo llega siempre en True.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_C"(p_campo int, p_valor text, p_activo bool, p_sucursal bigint)
+RETURNS TABLE("RECLAMO #" int, "NUMERO" text, "POLIZA" int, "ASEGURADO" text, "RAMO" text, "FECHA SINIESTRO" timestamp,
+    "ciaId" text, "sucursalCodigo" int, "ramoFK" int, "EJERCICIO" text, "CODIGO RAMO" int)
+LANGUAGE sql AS $$
+    SELECT * FROM (
+        SELECT dbo."SOL_SEGURO_SINIESTRO_NUMERO"(s."num_reclamo") AS n, s."num_reclamo"::text, s."polizaFK",
+            e."razonSocial"::text, r."titulo"::text, s."fecha_siniestro", s."ciaId"::text, s."sucursal"::int, s."ramoFK",
+            s."ejercicio"::text, s."ramoFK"
+        FROM dbo."SOL_SEGURO_SINIESTRO" s
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."asegurado"
+        LEFT JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = s."ramoFK"
+        WHERE s."sucursal" = p_sucursal) b
+    WHERE (CASE p_campo WHEN 1 THEN b."num_reclamo" WHEN 2 THEN b."polizaFK"::text WHEN 3 THEN b."razonSocial"
+        WHEN 4 THEN b."titulo" WHEN 5 THEN b."fecha_siniestro"::text ELSE b.n::text END) ILIKE coalesce(p_valor, '%')
+    ORDER BY b."ejercicio" DESC, b.n DESC $$;
+
+-- Un siniestro por su número (sin el año) y su clave, con la descripción del ítem afectado.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CT"(p_num_reclamo int, p_cia text, p_sucursal bigint, p_ramo int, p_ejercicio text)
+RETURNS TABLE("anexoFK" text, "secuenciaFK" int, "ASEGURADO" int, "detalle_reclamo" text, "polizaFK" int,
+    "fecha_siniestro" timestamp, "fecha_sistema" timestamp, "fecha_denuncia" timestamp, "estadoSiniestro" int,
+    "descripcion" text)
+LANGUAGE sql AS $$
+    SELECT s."anexoFK", s."secuenciaFK", s."asegurado", s."detalle_reclamo", s."polizaFK", s."fecha_siniestro",
+        s."fecha_sistema", s."fecha_denuncia", s."estadoSiniestro", i."descripcion"
+    FROM dbo."SOL_SEGURO_SINIESTRO" s
+    LEFT JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = s."ciaId" AND i."sucursal" = s."sucursal" AND i."ramo" = s."ramoFK"
+        AND i."poliza" = s."polizaFK" AND i."anexo" = s."anexoFK" AND i."secuencia" = s."secuenciaFK"
+    WHERE dbo."SOL_SEGURO_SINIESTRO_NUMERO"(s."num_reclamo") = p_num_reclamo AND s."ciaId" = p_cia
+      AND s."sucursal" = p_sucursal AND s."ramoFK" = p_ramo AND s."ejercicio" = p_ejercicio $$;
+
+-- Vigencia, asegurado y ramo de una póliza (anexo).
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_C_POLIZA"(p_cia text, p_sucursal bigint, p_ramo int, p_poliza int, p_anexo text)
+RETURNS TABLE("vigencia_desde" timestamp, "vigencia_hasta" timestamp, "codigo_asegurado" int, "razonSocial" text,
+    "apellidoPaterno" text, "apellidoMaterno" text, "nombres" text, "titulo" text)
+LANGUAGE sql AS $$
+    SELECT p."vigencia_desde", p."vigencia_hasta", p."codigo_asegurado", e."razonSocial", e."apellidoPaterno",
+        e."apellidoMaterno", e."nombres", r."titulo"
+    FROM dbo."SOL_SEGURO_POLIZAS" p
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = p."codigo_asegurado"
+    LEFT JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = p."ramo"
+    WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo AND p."poliza" = p_poliza
+      AND p."anexo" = p_anexo $$;
+
+-- Documentos que se piden en un ramo (la compañía y la sucursal no los cambian).
+CREATE FUNCTION dbo."SOL_SEGURO_CD_DOCUMENTO_RAMO_C"(p_ramo int, p_cia text, p_sucursal bigint)
+RETURNS TABLE("id" int, "documento" text) LANGUAGE sql AS $$
+    SELECT d."id", d."documento" FROM dbo."SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" r
+    JOIN dbo."SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" d ON d."id" = r."documento"
+    WHERE r."ramo" = p_ramo ORDER BY d."id" $$;
+
+-- Documentos del siniestro, uno por documento (la clave del modelo): tipo 'S' es pedido (solicitado), 'N' no
+-- incluido; estado 'P' pendiente, 'I' ingresado (recibido), 'E' devuelto (entregado), 'R' rechazado, 'N' no incluido.
+-- Las listas de FrmControlDocumentos: p_tipo 'S' da los pedidos, 'I' los recibidos, 'E' los devueltos.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS_C"(p_num_reclamo int, p_cia text, p_sucursal bigint, p_ramo int,
+    p_ejercicio text, p_tipo text)
+RETURNS TABLE("id_documento" int, "fecha" timestamp, "descripcion" text, "usuario" text, "documento" text)
+LANGUAGE sql AS $$
+    SELECT d."id_documento", d."fecha", r."documento", d."usuario", r."documento"
+    FROM dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS" d
+    LEFT JOIN dbo."SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" r ON r."id" = d."id_documento"
+    WHERE dbo."SOL_SEGURO_SINIESTRO_NUMERO"(d."num_reclamo") = p_num_reclamo AND d."ciaId" = p_cia
+      AND d."sucursal" = p_sucursal AND d."ramoFK" = p_ramo AND d."ejercicio" = p_ejercicio
+      AND CASE p_tipo WHEN 'S' THEN d."tipo" = 'S' ELSE d."estado" = p_tipo END
+    ORDER BY d."id_documento" $$;
+
+-- Agrega o modifica (ADDED, MODIFIED) o quita (DELETED) un documento del siniestro. Pedir ('S') lo deja pedido y
+-- pendiente si no estaba recibido ni devuelto; recibir ('I') o devolver ('E') lo deja pedido con ese estado. Quitar un
+-- pedido borra el documento; quitarlo de recibidos o devueltos lo deja pendiente.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS_AME"(p_num_reclamo int, p_cia text, p_sucursal bigint, p_ramo int,
+    p_ejercicio text, p_tipo text, p_id_documento int, p_fecha timestamp, p_usuario text, p_estado text, p_accion text)
+RETURNS void LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    v_num text;
+BEGIN
+    SELECT s."num_reclamo" INTO v_num FROM dbo."SOL_SEGURO_SINIESTRO" s
+    WHERE dbo."SOL_SEGURO_SINIESTRO_NUMERO"(s."num_reclamo") = p_num_reclamo AND s."ciaId" = p_cia
+      AND s."sucursal" = p_sucursal AND s."ramoFK" = p_ramo AND s."ejercicio" = p_ejercicio;
+    IF v_num IS NULL THEN
+        RAISE EXCEPTION 'No existe el siniestro % del ejercicio %', p_num_reclamo, p_ejercicio;
+    END IF;
+    IF upper(p_accion) = 'DELETED' THEN
+        IF p_tipo = 'S' THEN
+            DELETE FROM dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS" d
+            WHERE d."num_reclamo" = v_num AND d."ciaId" = p_cia AND d."sucursal" = p_sucursal AND d."ramoFK" = p_ramo
+              AND d."ejercicio" = p_ejercicio AND d."id_documento" = p_id_documento;
+        ELSE
+            UPDATE dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS" d SET "estado" = 'P'
+            WHERE d."num_reclamo" = v_num AND d."ciaId" = p_cia AND d."sucursal" = p_sucursal AND d."ramoFK" = p_ramo
+              AND d."ejercicio" = p_ejercicio AND d."id_documento" = p_id_documento AND d."estado" = p_tipo;
+        END IF;
+        RETURN;
+    END IF;
+    INSERT INTO dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS" AS d ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio",
+        "id_documento", "tipo", "estado", "usuario", "fecha")
+    VALUES (v_num, p_cia, p_sucursal, p_ramo, p_ejercicio, p_id_documento, 'S',
+        coalesce(p_estado, CASE p_tipo WHEN 'S' THEN 'P' ELSE p_tipo END), p_usuario, p_fecha)
+    ON CONFLICT ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id_documento") DO UPDATE
+    SET "tipo" = 'S',
+        "estado" = coalesce(p_estado, CASE WHEN p_tipo <> 'S' THEN p_tipo WHEN d."estado" IN ('I', 'E') THEN d."estado"
+            ELSE 'P' END),
+        "usuario" = p_usuario, "fecha" = p_fecha;
+END $$;
+
+-- Órdenes de pago directas (tipo P) pagadas hasta la fecha y todavía sin asiento de cierre, para marcarlas y cerrarlas.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CIERRE_ORDENES_DIRECTAS"(p_hasta timestamp, p_cia text)
+RETURNS TABLE("num_orden" int, "num_reclamo" text, "codigo_poliza" text, "fecha_pago" timestamp, "beneficiario" text,
+    "neto_pagar" numeric, "marcar" bool, "concepto_pago" text)
+LANGUAGE sql AS $$
+    SELECT o."orden_pago", o."num_reclamoFK", p."codigo_poliza", o."fecha_pago", e."razonSocial", o."neto_pagar", false,
+        o."concepto_pago"
+    FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
+    JOIN dbo."SOL_SEGURO_POLIZAS" p ON p."ciaId" = o."ciaIdFK" AND p."sucursal" = o."sucursalFK" AND p."ramo" = o."ramoFK"
+        AND p."poliza" = o."polizaFK" AND p."anexo" = o."anexoFK"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = o."beneficiarioFK"
+    WHERE o."ciaIdFK" = p_cia AND o."tipo_orden" = 'P' AND o."estado" = 'PAGADO' AND o."asientoCierre" IS NULL
+      AND o."fecha_pago" IS NOT NULL AND o."neto_pagar" IS NOT NULL AND o."fecha_pago"::date <= p_hasta::date
+    ORDER BY o."fecha_pago", o."orden_pago" $$;
+
+-- Asiento de cierre de una orden directa: reparte su valor neto entre los reaseguradores del contrato de la póliza
+-- (según su participación) al debe de la cuenta de cada uno, contra la cuenta de gastos del concepto de pago en la
+-- sucursal. Con p_generar falso solo lo devuelve (vista previa); con verdadero además guarda el reparto en los movimientos
+-- de reaseguro cedido y deja el código del asiento en la orden. Cursores: cabecera (codigoAsiento), detalle (codigoAsiento)
+-- y logotipo; si falta algo, un solo cursor con las columnas "error" y "valor" (y al generar, una excepción).
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CIERRE_ORDENES_DIRECTAS_ASIENTO"(p_codigo_poliza text, p_num_reclamo text,
+    p_neto_pagar numeric, p_fecha_pago timestamp, p_generar bool, p_num_orden int)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    o dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO";
+    pol dbo."SOL_SEGURO_POLIZAS";
+    v_codigo text := 'CIE-' || lpad(p_num_orden::text, 6, '0');
+    v_cuenta text;
+    v_errores text[] := '{}';
+    c1 refcursor;
+    c2 refcursor;
+    c3 refcursor;
+BEGIN
+    SELECT * INTO o FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" x WHERE x."orden_pago" = p_num_orden;
+    SELECT * INTO pol FROM dbo."SOL_SEGURO_POLIZAS" x WHERE x."codigo_poliza" = p_codigo_poliza AND x."ciaId" = o."ciaIdFK"
+        AND x."sucursal" = o."sucursalFK" AND x."ramo" = o."ramoFK" AND x."poliza" = o."polizaFK" AND x."anexo" = o."anexoFK";
+    IF o."orden_pago" IS NULL OR o."num_reclamoFK" IS DISTINCT FROM p_num_reclamo THEN
+        v_errores := v_errores || format('No existe la orden %s del siniestro %s', p_num_orden, p_num_reclamo);
+    ELSIF o."asientoCierre" IS NOT NULL THEN
+        v_errores := v_errores || format('La orden %s ya está cerrada con el asiento %s', p_num_orden, o."asientoCierre");
+    ELSIF pol."poliza" IS NULL THEN
+        v_errores := v_errores || format('No existe la póliza %s de la orden %s', p_codigo_poliza, p_num_orden);
+    ELSE
+        SELECT g."cuenta" INTO v_cuenta FROM dbo."SOL_SEGURO_SINIESTRO_CTA_GASTOS" g
+        WHERE g."ciaId" = o."ciaIdFK" AND g."sucursal" = o."sucursalFK" AND g."conceptoPago" = upper(left(o."concepto_pago", 2))
+        ORDER BY g."tipoMovimiento" LIMIT 1;
+        IF v_cuenta IS NULL THEN
+            v_errores := v_errores || format('No hay cuenta de gastos del concepto %s en la sucursal %s', o."concepto_pago",
+                o."sucursalFK");
+        END IF;
+        IF NOT EXISTS (SELECT 1 FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" s
+                       WHERE s."id_reaseguro_cedidoFK" = pol."reaseguro_codigo" AND s."ejercicioFK" = pol."reaseguro_ejercicio") THEN
+            v_errores := v_errores || format('La póliza %s no tiene reaseguradores en su contrato', p_codigo_poliza);
+        END IF;
+        SELECT v_errores || array_agg(format('El reasegurador %s no tiene cuenta contable', s."id_security")) INTO v_errores
+        FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" s
+        LEFT JOIN dbo."SOL_SEGURO_REASEGURADORA" r ON r."codigo" = s."id_security"
+        WHERE s."id_reaseguro_cedidoFK" = pol."reaseguro_codigo" AND s."ejercicioFK" = pol."reaseguro_ejercicio"
+          AND coalesce(r."codAuxContable", '') = '';
+        v_errores := coalesce(v_errores, '{}');
+    END IF;
+
+    IF cardinality(v_errores) > 0 THEN
+        IF p_generar THEN
+            RAISE EXCEPTION '%', array_to_string(v_errores, E'\n');
+        END IF;
+        OPEN c1 FOR SELECT 'error'::text AS "error", e AS "valor" FROM unnest(v_errores) e;
+        RETURN NEXT c1;
+        RETURN;
+    END IF;
+
+    CREATE TEMP TABLE IF NOT EXISTS cierre_reparto ("id_reasegurador" int, "reasegurador" text, "cuenta" text,
+        "participacion" numeric, "valor" numeric) ON COMMIT DROP;
+    DELETE FROM cierre_reparto;
+    INSERT INTO cierre_reparto
+    SELECT s."id_security", e."razonSocial", r."codAuxContable", s."participacion",
+        round(p_neto_pagar * s."participacion" / 100, 2)
+    FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" s
+    JOIN dbo."SOL_SEGURO_REASEGURADORA" r ON r."codigo" = s."id_security"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."id_security"
+    WHERE s."id_reaseguro_cedidoFK" = pol."reaseguro_codigo" AND s."ejercicioFK" = pol."reaseguro_ejercicio";
+
+    IF p_generar THEN
+        INSERT INTO dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO" ("ciaId", "sucursal", "ramo", "poliza", "anexo", "secuencia",
+            "ejercicio_reaseguro", "ejercicio_siniestro", "id_reaseguro_cedido", "num_reclamo", "tipo_movimiento",
+            "id_reasegurador", "participacion", "valor_participacion_suma", "fecha_emision", "codigo_asiento", "tipo_orden",
+            "orden_pago", "codigoPoliza")
+        SELECT o."ciaIdFK", o."sucursalFK", o."ramoFK", o."polizaFK", o."anexoFK", o."secuenciaItemFK",
+            pol."reaseguro_ejercicio", o."ejercicioFK", pol."reaseguro_codigo", o."num_reclamoFK", 'CIERRE',
+            c."id_reasegurador", c."participacion", c."valor", p_fecha_pago, v_codigo, o."tipo_orden", o."orden_pago",
+            p_codigo_poliza
+        FROM cierre_reparto c;
+        UPDATE dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" x SET "asientoCierre" = v_codigo WHERE x."orden_pago" = p_num_orden;
+    END IF;
+
+    OPEN c1 FOR SELECT v_codigo AS "codigoAsiento", p_fecha_pago AS "fecha",
+        format('Reparto de reaseguro de la orden %s, siniestro %s, póliza %s', p_num_orden, p_num_reclamo, p_codigo_poliza)
+            AS "glosa", p_neto_pagar AS "total";
+    RETURN NEXT c1;
+    OPEN c2 FOR
+        SELECT v_codigo AS "codigoAsiento", c."cuenta" AS "CUENTA",
+            format('Siniestros por cobrar a %s (%s%%)', c."reasegurador", round(c."participacion", 2)) AS "DESCRIPCION",
+            c."valor" AS "DEBE", 0::numeric AS "HABER"
+        FROM cierre_reparto c
+        UNION ALL
+        SELECT v_codigo, v_cuenta, format('Recuperación de reaseguro cedido, %s', o."concepto_pago"), 0::numeric,
+            sum(c."valor") FROM cierre_reparto c;
+    RETURN NEXT c2;
+    OPEN c3 FOR SELECT i."logo" FROM dbo."IMAGEN" i WHERE i."ciaId" = o."ciaIdFK";
+    RETURN NEXT c3;
+END $$;
 
 
 

@@ -48,6 +48,9 @@ namespace MdlSiniestro
             // Recuperos y salvamentos
 
             // Control de documentos y cierre de órdenes
+            Entrada(movimientos, "Control de documentos", () => new Movimientos.FrmControlDocumentos(_acceso.Empresa.ToString(),
+                Convert.ToInt64(_acceso.Metodo), _acceso.Usuario.ToString(), _traerFiltrado, _transaction, _transactionList));
+            Entrada(movimientos, "Cierre de órdenes", () => new Movimientos.FrmCierreOrdenesSiniestros(_acceso, _traerFiltrado, _transaction));
 
             // Parámetros
 
