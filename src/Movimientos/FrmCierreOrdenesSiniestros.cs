@@ -128,8 +128,9 @@ namespace MdlSiniestro.Movimientos
             // already in the DataTable before "marcar = 1" is read.
             gvSiniestros.CloseEditor();
             gvSiniestros.UpdateCurrentRow();
-            var dt = (DataTable) gcSiniestros.DataSource;
-            // The data source is null after an empty search or after clearing the form.
+            var dt = gcSiniestros.DataSource as DataTable;
+            // The data source is null after an empty search or after clearing the form, and the
+            // designer's binding source before any search.
             if (dt == null)
             {
                 MessageBox.Show("No hay órdenes seleccionadas", "Administrador", MessageBoxButtons.OK,
