@@ -14,7 +14,7 @@ namespace MdlSiniestro.Dialogo
         private readonly DataGridView _grilla = new DataGridView
         {
             Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, SelectionMode = DataGridViewSelectionMode.FullRowSelect
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect
         };
         private readonly Button _btnAceptar = new Button { Text = "Aceptar", Width = 90 };
         private readonly Button _btnCancelar = new Button { Text = "Cancelar", Width = 90, DialogResult = DialogResult.Cancel };
@@ -43,6 +43,7 @@ namespace MdlSiniestro.Dialogo
             AcceptButton = _btnAceptar;
             CancelButton = _btnCancelar;
             _btnAceptar.Click += BtnAceptar_Click;
+            _grilla.DataBindingComplete += Grilla_DataBindingComplete;
             _grilla.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 if (_grilla.IsCurrentCellDirty) _grilla.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -62,8 +63,17 @@ namespace MdlSiniestro.Dialogo
                 foreach (DataRow fila in documentosRamo.Rows)
                     documentos.Rows.Add(false, fila["id"], fila["documento"]);
             _grilla.DataSource = documentos;
+        }
+
+        /// <summary>
+        /// Oculta el id y deja editable solo la marca (las columnas se crean de nuevo cada vez que la grilla se enlaza).
+        /// </summary>
+        private void Grilla_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            if (!_grilla.Columns.Contains("id")) return;
             _grilla.Columns["id"].Visible = false;
-            _grilla.Columns["Seleccionar"].FillWeight = 20;
+            _grilla.Columns["Seleccionar"].Width = 80;
+            _grilla.Columns["documento"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             _grilla.Columns["documento"].HeaderText = "Documento";
             _grilla.Columns["documento"].ReadOnly = true;
         }
