@@ -142,32 +142,31 @@ INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" VALUES (1, 'CARTA DE RECLAMO')
     (3, 'DENUNCIA POLICIAL'), (4, 'COPIA DE LA MATRICULA') ON CONFLICT DO NOTHING;
 INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (2, 1), (2, 3), (2, 4) ON CONFLICT DO NOTHING;
 
--- Dos siniestros abiertos: el 901 (incendio, sin documentos) y el 902 (vehículos, con la carta recibida y la denuncia
--- pedida).
+-- Dos siniestros abiertos de vehículos: el 51 (sin documentos) y el 52 (con la carta recibida y la denuncia pedida).
 INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
     "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
-    ('2026-000901', 'POR', 1, 1, '2026', 901, 1001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02',
-     'INCENDIO PARCIAL EN LA BODEGA', 101, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
-    ('2026-000902', 'POR', 1, 2, '2026', 902, 2001, '0', 1, '2026-03-05', '2026-03-05', '2026-03-06',
+    ('2026-000051', 'POR', 1, 2, '2026', 51, 2001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02',
+     'ROBO DE ACCESORIOS DEL VEHICULO', 100, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
+    ('2026-000052', 'POR', 1, 2, '2026', 52, 2001, '0', 1, '2026-03-05', '2026-03-05', '2026-03-06',
      'CHOQUE EN LA AV. AMAZONAS', 100, 'A', false, 1, false, '2026-03-06', 'ADMIN');
 INSERT INTO "SOL_SEGURO_SINIESTRO_DOCUMENTOS" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id_documento",
     "tipo", "estado", "usuario", "fecha") VALUES
-    ('2026-000902', 'POR', 1, 2, '2026', 1, 'S', 'I', 'ADMIN', '2026-03-06'),
-    ('2026-000902', 'POR', 1, 2, '2026', 3, 'S', 'P', 'ADMIN', '2026-03-06');
+    ('2026-000052', 'POR', 1, 2, '2026', 1, 'S', 'I', 'ADMIN', '2026-03-06'),
+    ('2026-000052', 'POR', 1, 2, '2026', 3, 'S', 'P', 'ADMIN', '2026-03-06');
 
--- Órdenes de pago directas: tres pagadas sin cierre (901 hasta 903) y una pendiente (904), que no se cierra.
+-- Órdenes de pago directas: tres pagadas sin cierre (951 hasta 953) y una pendiente (954), que no se cierra.
 INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("orden_pago", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
     "polizaFK", "anexoFK", "secuenciaItemFK", "tipo_orden", "estado", "tipo_entidad", "beneficiarioFK", "fecha_emision",
     "fecha_pago", "tipo_pago", "concepto_pago", "subtotal", "impuestos", "retenciones", "neto_pagar", "USER_INSERTA",
     "DATE_INSERTA") VALUES
-    (901, '2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 'P', 'PAGADO', '1', 101, '2026-03-18', '2026-03-20', 'PARCIAL',
+    (951, '2026-000051', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '1', 100, '2026-03-18', '2026-03-20', 'PARCIAL',
      'INDEMNIZACION', 5000, 0, 0, 5000, 'ADMIN', '2026-03-18'),
-    (902, '2026-000902', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 200, '2026-03-24', '2026-03-25', 'TOTAL',
+    (952, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 200, '2026-03-24', '2026-03-25', 'TOTAL',
      'INDEMNIZACION', 1200, 180, 12, 1368, 'ADMIN', '2026-03-24'),
-    (903, '2026-000902', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 201, '2026-04-01', '2026-04-05', 'TOTAL',
+    (953, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 201, '2026-04-01', '2026-04-05', 'TOTAL',
      'HONORARIOS', 300, 45, 3, 342, 'ADMIN', '2026-04-01'),
-    (904, '2026-000902', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PENDIENTE', '2', 200, '2026-04-10', NULL, 'PARCIAL',
+    (954, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PENDIENTE', '2', 200, '2026-04-10', NULL, 'PARCIAL',
      'INDEMNIZACION', 500, 0, 0, 500, 'ADMIN', '2026-04-10');
 
 
