@@ -24,6 +24,7 @@ namespace Tests
             f.Show();
             Assert.False(origen.Enabled);
 
+            Control<UltraTextEditor>(f, "uneReclamo").Value = "-00090";
             Control<UltraComboEditor>(f, "uceRamo").Value = 1;
             Control<UltraTextEditor>(f, "uteAsegurado").Text = "ANDINA";
             Control<UltraButton>(f, "ubtnBuscar").PerformClick();
