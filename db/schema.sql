@@ -1118,6 +1118,41 @@ LANGUAGE sql AS $$
 -- Reservas
 -- ---------------------------------------------------------------------------------------------------
 
+-- Asiento de reserva que frmReservas pide con un DbCommand de tipo StoredProcedure. Npgsql arma esa llamada como
+-- SELECT * FROM SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA("id_reserva" := $1, "id_detalle" := $2): el nombre va sin
+-- comillas, PostgreSQL lo pasa a minúsculas y lo busca en el search_path (public). Por eso esta función vive en public
+-- con el nombre en minúsculas y los nombres de parámetro del código. Devuelve la tabla de errores que el formulario
+-- busca (columnas Error y CUENTA): una fila por cuenta que falta en la plantilla de asientos de reserva (codigoP 20,
+-- etiqueta POR RAMO, de la sucursal del siniestro), y entonces no genera el asiento; sin filas cuando el asiento se
+-- generó con dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA" (la función que usa el modelo de datos).
+CREATE FUNCTION public.sol_seguro_siniestro_asiento_reserva(id_reserva int, id_detalle int)
+RETURNS TABLE("Error" text, "CUENTA" text) LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE
+    v_sucursal bigint;
+BEGIN
+    SELECT r."sucursalFK" INTO v_sucursal
+    FROM dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d
+    JOIN dbo."SOL_SEGURO_SINIESTRO_RESERVA" r ON r."id_reserva" = d."id_reservaFK"
+    WHERE d."id_reservaFK" = id_reserva AND d."id_detalle" = id_detalle;
+    IF NOT FOUND THEN
+        RETURN QUERY SELECT 'No existe la línea de reserva ' || id_detalle, NULL::text;
+        RETURN;
+    END IF;
+    RETURN QUERY
+        SELECT 'No hay cuenta contable de ' || c.clasificacion || ' en la sucursal ' || v_sucursal, c.clasificacion
+        FROM (VALUES ('GASTO SINIESTROS'), ('RESERVA SINIESTROS')) c(clasificacion)
+        WHERE NOT EXISTS (SELECT 1 FROM dbo."SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" p
+            WHERE p."codigoP" = 20 AND p."localidad" = v_sucursal AND p."etiqueta" = 'POR RAMO'
+                AND p."clasificacion" = c.clasificacion AND coalesce(p."cuenta", '') <> '');
+    IF FOUND THEN
+        RETURN;
+    END IF;
+    IF (SELECT a."resultado" FROM dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA"(id_reserva, id_detalle) a) = 0 THEN
+        RETURN QUERY SELECT 'La línea de reserva ' || id_detalle || ' ya tiene asiento o no está reservada', NULL::text;
+    END IF;
+END $$;
+
 
 
 -- ---------------------------------------------------------------------------------------------------
@@ -1141,6 +1176,18 @@ LANGUAGE sql AS $$
 -- ---------------------------------------------------------------------------------------------------
 -- Parámetros
 -- ---------------------------------------------------------------------------------------------------
+
+-- Sucursales (métodos de trabajo): las de la compañía, o de todas si es nula; una sola si se da el código.
+CREATE OR REPLACE FUNCTION dbo."SEGURI_METODOTRABAJO_C"(p_cia text, p_codigo int)
+RETURNS TABLE("seguri_codigo" int, "seguri_descripcion" text) LANGUAGE sql AS $$
+    SELECT DISTINCT "seguri_codigo", "seguri_descripcion"::text FROM dbo."SEGURI_METODOTRABAJO"
+    WHERE (p_cia IS NULL OR "seguri_cia" = p_cia) AND (p_codigo IS NULL OR "seguri_codigo" = p_codigo)
+    ORDER BY "seguri_codigo" $$;
+
+-- Coberturas del catálogo: una por id, o todas cuando el id es nulo.
+CREATE OR REPLACE FUNCTION dbo."SOL_SEGURO_REF_COBERTURAS_C"(p_id int)
+RETURNS TABLE("id" int, "titulo" text) LANGUAGE sql AS $$
+    SELECT "id", "titulo"::text FROM dbo."SOL_SEGURO_REF_COBERTURAS" WHERE p_id IS NULL OR "id" = p_id ORDER BY "id" $$;
 
 
 

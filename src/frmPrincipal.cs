@@ -42,6 +42,8 @@ namespace MdlSiniestro
             // Siniestros
 
             // Reservas
+            Entrada(movimientos, "Reservas", () => new Movimientos.frmReservas(_acceso, _traerFiltrado));
+            Entrada(dialogos, "Detalle de reserva", () => new Dialogo.frmDetalleReserva());
 
             // Órdenes de pago y actas de finiquito
 
@@ -50,6 +52,10 @@ namespace MdlSiniestro
             // Control de documentos y cierre de órdenes
 
             // Parámetros
+            Entrada(parametros, "Cuentas por sucursal",
+                () => new Parametros.frmCuentasSucursal(_traerFiltrado, _transaction, _acceso.Empresa.ToString(), Convert.ToInt64(_acceso.Metodo)));
+            Entrada(parametros, "Opciones", () => new Parametros.frmOpciones(_acceso, _traerFiltrado, _transaction));
+            Entrada(parametros, "Reserva mínima por ramo", () => new Parametros.frmReservaMinimaRamo(_acceso));
 
             // Reportes
 
