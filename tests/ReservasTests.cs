@@ -1,0 +1,234 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using MdlSiniestro.Dialogo;
+using MdlSiniestro.Movimientos;
+using MdlSiniestro.Movimientos.BusquedaSiniestro;
+using ModeloDeDatos;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Reservas de un siniestro (frmReservas, frmNuevaReserva, frmSiniestroReserva) y el diálogo frmDetalleReserva.
+    /// </summary>
+    public class ReservasTests : Prueba
+    {
+        private readonly TcpListener _smtp = new TcpListener(IPAddress.Loopback, 25);
+
+        public ReservasTests()
+        {
+            // Servidor de correo mínimo en localhost:25 para el aviso que se envía al guardar una reserva.
+            _smtp.Start();
+            new Thread(AtenderCorreo) { IsBackground = true }.Start();
+        }
+
+        [Fact]
+        public void AgregaDosMovimientosConsultaUnoYContabilizaAlGuardar()
+        {
+            var frm = Abrir<frmReservas>("Movimientos", "Reservas");
+            ElegirSiniestro(frm, "901");
+            Assert.Equal("2026-000901", Campo<Control>(frm, "uteCodigoReclamo").Text);
+            frm.ClickBoton("Nuevo");
+            AgregarMovimiento(frm, 1500, "AJUSTE POR INSPECCION");
+            AgregarMovimiento(frm, 700, "AJUSTE POR PERITAJE");
+            var vista = Campo<GridView>(frm, "gvDetalle");
+            Assert.Equal(4, vista.RowCount);
+
+            vista.FocusedRowHandle = 3;
+            object valorVisto = null;
+            AlAbrirse<frmNuevaReserva>(d =>
+            {
+                valorVisto = Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(d, "txtValor").Value;
+                d.Close();
+            });
+            Invocar(frm, "btnVer_ButtonClick", null, null);
+            Assert.Equal(700.0, Convert.ToDouble(valorVisto));
+
+            frm.ClickBoton("Guardar");
+            Assert.Contains("Datos Guardados con Éxito", Mensajes);
+            var lineas = Lineas("2026-000901");
+            Assert.Equal(4, lineas.Rows.Count);
+            // La reserva anterior y la primera nueva quedan liberadas; la última queda reservada con su asiento.
+            Assert.Equal(new[] { "L", "L", "R" }, lineas.Rows.Cast<DataRow>().Skip(1).Select(r => r["estadoReserva"].ToString()));
+            Assert.StartsWith("LIB-", lineas.Rows[1]["asiento_liberacion"].ToString());
+            Assert.StartsWith("RES-", lineas.Rows[3]["asiento_reserva"].ToString());
+            Assert.Equal(700.0, Convert.ToDouble(lineas.Rows[3]["valor"]));
+        }
+
+        [Fact]
+        public void UnValorMayorAlObjetoSiniestradoSeRechaza()
+        {
+            var frm = Abrir<frmReservas>("Movimientos", "Reservas");
+            ElegirSiniestro(frm, "901");
+            frm.ClickBoton("Nuevo");
+            object valor = null;
+            AlAbrirse<frmNuevaReserva>(d =>
+            {
+                var txtValor = Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(d, "txtValor");
+                txtValor.Value = 25000;
+                valor = txtValor.Value;
+                d.Close();
+            });
+            Campo<Button>(frm, "btnNuevaReserva").PerformClick();
+            Assert.Contains("La reserva no puede ser mayor al monto máximo del objeto seleccionado", Mensajes);
+            Assert.Equal(0.0, Convert.ToDouble(valor));
+            Assert.Equal(3, Campo<GridView>(frm, "gvDetalle").RowCount);
+        }
+
+        [Fact]
+        public void SinCuentaEnLaPlantillaMuestraElErrorYNoContabiliza()
+        {
+            Sql("DELETE FROM dbo.\"SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE\" WHERE \"codigoP\" = 20 AND \"clasificacion\" = 'RESERVA SINIESTROS'");
+            var frm = Abrir<frmReservas>("Movimientos", "Reservas");
+            ElegirSiniestro(frm, "902");
+            frm.ClickBoton("Nuevo");
+            AgregarMovimiento(frm, 400, "AMPLIACION");
+            frm.ClickBoton("Guardar");
+            Assert.Contains(Mensajes, m => m.Contains("Ocurrio un error al generar la reserva")
+                                           && m.Contains("-> RESERVA SINIESTROS"));
+            Assert.DoesNotContain("Datos Guardados con Éxito", Mensajes);
+            var nueva = Lineas("2026-000902").Rows.Cast<DataRow>().Last();
+            Assert.Equal(400.0, Convert.ToDouble(nueva["valor"]));
+            Assert.Equal(DBNull.Value, nueva["asiento_reserva"]);
+        }
+
+        [Fact]
+        public void VerDocumentosMuestraLosDocumentosDelSiniestroDeLaReserva()
+        {
+            var frm = Abrir<frmReservas>("Movimientos", "Reservas");
+            ElegirSiniestro(frm, "901");
+            int filas = -1;
+            AlAbrirse<frmSiniestroReserva>(d =>
+            {
+                filas = d.Controls.OfType<DataGridView>().Single().Rows.Count;
+                d.Close();
+            });
+            Campo<Button>(frm, "btnVerDoc").PerformClick();
+            Assert.Equal(2, filas);
+        }
+
+        [Fact]
+        public void DetalleDeReservaSeAbreDesdeElMenu()
+        {
+            var frm = Abrir<frmDetalleReserva>("Diálogos", "Detalle de reserva");
+            Assert.True(frm.Visible);
+            Assert.Equal("Detalle de reserva", frm.Text);
+        }
+
+        /// <summary>
+        /// Pulsa el botón del siniestro, busca el reclamo en la búsqueda de siniestros y acepta la primera fila.
+        /// </summary>
+        private static void ElegirSiniestro(frmReservas frm, string reclamo)
+        {
+            Campo<Button>(frm, "btnSiniestro").PerformClick();
+            Application.DoEvents();
+            var busqueda = Application.OpenForms.OfType<FrmBusquedaSiniestro>().Last();
+            Campo<Control>(busqueda, "uneReclamo").Text = reclamo;
+            Campo<Button>(busqueda, "ubtnBuscar").PerformClick();
+            var grilla = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(busqueda, "ugResultado");
+            grilla.ActiveRow = grilla.Rows[0];
+            busqueda.Aceptar();
+        }
+
+        /// <summary>
+        /// Abre el diálogo de nueva reserva, escribe valor y observación, y guarda.
+        /// </summary>
+        private void AgregarMovimiento(frmReservas frm, double valor, string observacion)
+        {
+            AlAbrirse<frmNuevaReserva>(d =>
+            {
+                Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(d, "txtValor").Value = valor;
+                Campo<Control>(d, "txtObservaciones").Text = observacion;
+                d.ClickBoton("Guardar");
+            });
+            Campo<Button>(frm, "btnNuevaReserva").PerformClick();
+        }
+
+        private static DataTable Lineas(string reclamo)
+        {
+            return Sql("SELECT d.* FROM dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d JOIN dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r " +
+                       "ON r.\"id_reserva\" = d.\"id_reservaFK\" WHERE r.\"num_reclamoFK\" = '" + reclamo + "' ORDER BY d.\"id_detalle\"");
+        }
+
+        private static DataTable Sql(string sql)
+        {
+            using (var cn = new Npgsql.NpgsqlConnection(Utilidad.VariablesGlobales.BaseEntities + Utilidad.VariablesGlobales.ModoConexion))
+            {
+                cn.Open();
+                var tabla = new DataTable();
+                using (var lector = new Npgsql.NpgsqlCommand(sql, cn).ExecuteReader())
+                    if (lector.FieldCount > 0)
+                        tabla.Load(lector);
+                return tabla;
+            }
+        }
+
+        internal static T Campo<T>(object objeto, string nombre)
+        {
+            for (var tipo = objeto.GetType(); tipo != null; tipo = tipo.BaseType)
+            {
+                var campo = tipo.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (campo != null)
+                    return (T)campo.GetValue(objeto);
+            }
+            throw new ArgumentException(nombre);
+        }
+
+        internal static void Invocar(object objeto, string metodo, params object[] argumentos)
+        {
+            objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(objeto, argumentos);
+        }
+
+        /// <summary>
+        /// Responde a cada cliente SMTP lo justo para que el envío termine bien.
+        /// </summary>
+        private void AtenderCorreo()
+        {
+            try
+            {
+                while (true)
+                {
+                    using (var cliente = _smtp.AcceptTcpClient())
+                    using (var flujo = cliente.GetStream())
+                    {
+                        var lector = new System.IO.StreamReader(flujo);
+                        var escritor = new System.IO.StreamWriter(flujo) { AutoFlush = true, NewLine = "\r\n" };
+                        escritor.WriteLine("220 localhost");
+                        var datos = false;
+                        string linea;
+                        while ((linea = lector.ReadLine()) != null)
+                        {
+                            if (datos)
+                            {
+                                if (linea == ".") { datos = false; escritor.WriteLine("250 OK"); }
+                                continue;
+                            }
+                            var orden = linea.ToUpperInvariant();
+                            if (orden.StartsWith("DATA")) { datos = true; escritor.WriteLine("354 Fin con ."); }
+                            else if (orden.StartsWith("QUIT")) { escritor.WriteLine("221 Adios"); break; }
+                            else escritor.WriteLine("250 OK");
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // El servidor se detuvo al terminar la prueba.
+            }
+        }
+
+        public override void Dispose()
+        {
+            _smtp.Stop();
+            base.Dispose();
+        }
+    }
+}
