@@ -26,7 +26,7 @@ namespace Stubs.Ig
         /// <summary>Crea el combo.</summary>
         protected ListComboBase()
         {
-            _bound.ListChanged += (s, e) => { if (e.ListChangedType != ListChangedType.ItemChanged || true) Rebuild(); };
+            _bound.ListChanged += (s, e) => Rebuild();
         }
 
         /// <summary>Se lanza cuando cambia el valor, al elegir o desde el código.</summary>
@@ -35,7 +35,7 @@ namespace Stubs.Ig
         internal event EventHandler EntriesChanged;
 
         /// <summary>La lista enlazada.</summary>
-        protected BoundList Bound { get { return _bound; } }
+        internal BoundList Bound { get { return _bound; } }
 
         /// <summary>Elementos mostrados.</summary>
         internal List<ValueListItem> Entries { get; private set; } = new List<ValueListItem>();
