@@ -983,7 +983,7 @@ BEGIN
         WHERE s."sucursal" = p_sucursal AND (p_ramo IS NULL OR s."ramoFK" = p_ramo)
           AND (p_num_reclamo IS NULL OR s."num_reclamo" LIKE '%' || p_num_reclamo || '%')
           AND (p_ejercicio IS NULL OR s."ejercicio" = p_ejercicio::text) AND (p_poliza IS NULL OR s."polizaFK" = p_poliza)
-          AND (p_anexo IS NULL OR s."anexoFK" = p_anexo)
+          AND (coalesce(p_anexo, '') = '' OR s."anexoFK" = p_anexo)
           AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || replace(p_asegurado, '''''', '''') || '%');
     OPEN siniestros FOR SELECT * FROM busqueda ORDER BY "RECLAMO #" DESC
         LIMIT p_registros OFFSET (greatest(p_pagina, 1) - 1) * p_registros;
@@ -1166,56 +1166,6 @@ LANGUAGE sql AS $$
 -- busca (columnas Error y CUENTA): una fila por cuenta que falta en la plantilla de asientos de reserva (codigoP 20,
 -- etiqueta POR RAMO, de la sucursal del siniestro), y entonces no genera el asiento; sin filas cuando el asiento se
 -- generó con dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA" (la función que usa el modelo de datos).
--- Asiento de reserva que frmReservas pide con un DbCommand de tipo StoredProcedure. Npgsql arma esa llamada como
--- SELECT * FROM SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA("id_reserva" := $1, "id_detalle" := $2): el nombre va sin
--- comillas, PostgreSQL lo pasa a minúsculas y lo busca en el search_path (public). Por eso esta función vive en public
--- con el nombre en minúsculas y los nombres de parámetro del código. Devuelve la tabla de errores que el formulario
--- busca (columnas Error y CUENTA): una fila por cuenta que falta en la plantilla de asientos de reserva (codigoP 20,
--- etiqueta POR RAMO, de la sucursal del siniestro), y entonces no genera el asiento; sin filas cuando el asiento se
--- generó con dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA" (la función que usa el modelo de datos).
--- La búsqueda de siniestros (FrmBusquedaSiniestro), con la que frmReservas elige el siniestro, carga los ramos y busca
--- con estas dos funciones; van con CREATE OR REPLACE porque también las necesitan otras áreas.
--- Ramos del catálogo; tipo1 es GENERALES salvo las fianzas (grupo FI).
-CREATE OR REPLACE FUNCTION dbo."SOL_SEGURO_REF_RAMOS_C"()
-RETURNS TABLE("id" int, "titulo" text, "tipo1" text) LANGUAGE sql AS $$
-    SELECT "id", "titulo"::text, CASE WHEN "grupo" = 'FI' THEN 'FIANZAS' ELSE 'GENERALES' END
-    FROM dbo."SOL_SEGURO_REF_RAMOS" ORDER BY "id" $$;
-
--- Búsqueda paginada de siniestros de una sucursal; los demás filtros son opcionales (el reclamo se compara con el número
--- completo o con su secuencial sin ceros, el asegurado por parte del nombre). Tabla 0 la página pedida, tabla 1 el total
--- de páginas.
-CREATE OR REPLACE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CA"(p_sucursal bigint, p_ramo int, p_reclamo text, p_ejercicio int,
-    p_poliza int, p_anexo text, p_asegurado text, p_registros int, p_pagina int)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-#variable_conflict use_column
-DECLARE
-    pagina refcursor;
-    total refcursor;
-BEGIN
-    CREATE TEMP TABLE IF NOT EXISTS siniestro_ca ("RECLAMO #" text, "RAMO" text, "POLIZA" int, "ASEGURADO" text,
-        "FECHA SINIESTRO" timestamp, "ESTADO" text, "sucursalCodigo" bigint, "ramofk" int, "ciaId" text,
-        "estadoSiniestro" int) ON COMMIT DROP;
-    TRUNCATE siniestro_ca;
-    INSERT INTO siniestro_ca
-    SELECT s."num_reclamo", r."titulo", s."polizaFK", a."razonSocial", s."fecha_siniestro", e."titulo", s."sucursal",
-        s."ramoFK", s."ciaId", s."estadoSiniestro"
-    FROM dbo."SOL_SEGURO_SINIESTRO" s
-    JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = s."ramoFK"
-    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" a ON a."codigo" = s."asegurado"
-    LEFT JOIN dbo."SOL_SEGURO_REF_SINIESTRO_ESTADO" e ON e."id" = s."estadoSiniestro"
-    WHERE s."sucursal" = p_sucursal AND (p_ramo IS NULL OR s."ramoFK" = p_ramo)
-        AND (p_reclamo IS NULL OR s."num_reclamo" = p_reclamo
-             OR ltrim(split_part(s."num_reclamo", '-', 2), '0') = ltrim(p_reclamo, '0'))
-        AND (p_ejercicio IS NULL OR s."ejercicio" = p_ejercicio::text) AND (p_poliza IS NULL OR s."polizaFK" = p_poliza)
-        AND (p_anexo IS NULL OR s."anexoFK" = p_anexo)
-        AND (coalesce(p_asegurado, '') = '' OR a."razonSocial" ILIKE '%' || p_asegurado || '%');
-    OPEN pagina FOR SELECT * FROM siniestro_ca ORDER BY "RECLAMO #"
-        LIMIT greatest(p_registros, 1) OFFSET (greatest(p_pagina, 1) - 1) * greatest(p_registros, 1);
-    RETURN NEXT pagina;
-    OPEN total FOR SELECT ceil(count(*)::numeric / greatest(p_registros, 1))::int AS "TotalPaginas" FROM siniestro_ca;
-    RETURN NEXT total;
-END $$;
-
 CREATE FUNCTION public.sol_seguro_siniestro_asiento_reserva(id_reserva int, id_detalle int)
 RETURNS TABLE("Error" text, "CUENTA" text) LANGUAGE plpgsql AS $$
 #variable_conflict use_variable
@@ -1269,7 +1219,7 @@ END $$;
 -- ---------------------------------------------------------------------------------------------------
 
 -- Coberturas del catálogo: una por id, o todas cuando el id es nulo.
-CREATE OR REPLACE FUNCTION dbo."SOL_SEGURO_REF_COBERTURAS_C"(p_id int)
+CREATE FUNCTION dbo."SOL_SEGURO_REF_COBERTURAS_C"(p_id int)
 RETURNS TABLE("id" int, "titulo" text) LANGUAGE sql AS $$
     SELECT "id", "titulo"::text FROM dbo."SOL_SEGURO_REF_COBERTURAS" WHERE p_id IS NULL OR "id" = p_id ORDER BY "id" $$;
 

@@ -32,6 +32,7 @@ namespace Tests
         [Fact]
         public void AgregaDosMovimientosConsultaUnoYContabilizaAlGuardar()
         {
+            var antes = Lineas("2026-000901").Rows.Count;
             var frm = Abrir<frmReservas>("Movimientos", "Reservas");
             ElegirSiniestro(frm, "901");
             Assert.Equal("2026-000901", Campo<Control>(frm, "uteCodigoReclamo").Text);
@@ -39,9 +40,9 @@ namespace Tests
             AgregarMovimiento(frm, 1500, "AJUSTE POR INSPECCION");
             AgregarMovimiento(frm, 700, "AJUSTE POR PERITAJE");
             var vista = Campo<GridView>(frm, "gvDetalle");
-            Assert.Equal(4, vista.RowCount);
+            Assert.Equal(antes + 2, vista.RowCount);
 
-            vista.FocusedRowHandle = 3;
+            vista.FocusedRowHandle = antes + 1;
             object valorVisto = null;
             AlAbrirse<frmNuevaReserva>(d =>
             {
@@ -53,13 +54,14 @@ namespace Tests
 
             frm.ClickBoton("Guardar");
             Assert.Contains("Datos Guardados con Éxito", Mensajes);
-            var lineas = Lineas("2026-000901");
-            Assert.Equal(4, lineas.Rows.Count);
-            // La reserva anterior y la primera nueva quedan liberadas; la última queda reservada con su asiento.
-            Assert.Equal(new[] { "L", "L", "R" }, lineas.Rows.Cast<DataRow>().Skip(1).Select(r => r["estadoReserva"].ToString()));
-            Assert.StartsWith("LIB-", lineas.Rows[1]["asiento_liberacion"].ToString());
-            Assert.StartsWith("RES-", lineas.Rows[3]["asiento_reserva"].ToString());
-            Assert.Equal(700.0, Convert.ToDouble(lineas.Rows[3]["valor"]));
+            var lineas = Lineas("2026-000901").Rows.Cast<DataRow>().ToList();
+            Assert.Equal(antes + 2, lineas.Count);
+            // La reserva inicial y la primera nueva quedan liberadas; la última queda reservada con su asiento.
+            var reservas = lineas.Where(r => r["tipo_movimiento"].ToString() == "RESERVA").ToList();
+            Assert.Equal(new[] { "L", "L", "R" }, reservas.Select(r => r["estadoReserva"].ToString()));
+            Assert.StartsWith("LIB-", reservas[0]["asiento_liberacion"].ToString());
+            Assert.StartsWith("RES-", reservas[2]["asiento_reserva"].ToString());
+            Assert.Equal(700.0, Convert.ToDouble(reservas[2]["valor"]));
         }
 
         [Fact]
@@ -68,18 +70,19 @@ namespace Tests
             var frm = Abrir<frmReservas>("Movimientos", "Reservas");
             ElegirSiniestro(frm, "901");
             frm.ClickBoton("Nuevo");
+            var filas = Campo<GridView>(frm, "gvDetalle").RowCount;
             object valor = null;
-            AlAbrirse<frmNuevaReserva>(d =>
+            AlAbrirse<frmNuevaReserva>(d => d.BeginInvoke((Action)(() =>
             {
                 var txtValor = Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(d, "txtValor");
                 txtValor.Value = 25000;
                 valor = txtValor.Value;
                 d.Close();
-            });
+            })));
             Campo<Button>(frm, "btnNuevaReserva").PerformClick();
             Assert.Contains("La reserva no puede ser mayor al monto máximo del objeto seleccionado", Mensajes);
             Assert.Equal(0.0, Convert.ToDouble(valor));
-            Assert.Equal(3, Campo<GridView>(frm, "gvDetalle").RowCount);
+            Assert.Equal(filas, Campo<GridView>(frm, "gvDetalle").RowCount);
         }
 
         [Fact]
@@ -125,7 +128,7 @@ namespace Tests
         /// <summary>
         /// Pulsa el botón del siniestro, busca el reclamo en la búsqueda de siniestros y acepta la primera fila.
         /// </summary>
-        private static void ElegirSiniestro(frmReservas frm, string reclamo)
+        private void ElegirSiniestro(frmReservas frm, string reclamo)
         {
             Campo<Button>(frm, "btnSiniestro").PerformClick();
             Application.DoEvents();

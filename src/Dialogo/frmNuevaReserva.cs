@@ -36,9 +36,8 @@ namespace MdlSiniestro.Dialogo
             foreach (var cad in Enum.GetNames(typeof(Enumeradores.TipoMovimientoSiniestro)))
                 cmbTipoReserva.Items.Add(new Infragistics.Win.ValueListItem {DataValue = cad.ToUpper(), DisplayText = cad.ToUpper()});
 
-            // The type is fixed to PAGO and locked, which is why the save check always compares
-            // against the PAGO name.
-            cmbTipoReserva.Value = Enumeradores.TipoMovimientoSiniestro.PAGO.ToString().ToUpper();
+            // The type is fixed to RESERVA, the only type frmReservas posts, and locked.
+            cmbTipoReserva.Value = Enumeradores.TipoMovimientoSiniestro.RESERVA.ToString().ToUpper();
             cmbTipoReserva.ReadOnly = true;
             switch (_accion)
             {

@@ -56,7 +56,7 @@ namespace MdlSiniestro.Movimientos
         {
             // Opens the editor for a new movement. Only when it reports _guardo is its _detalle
             // added to the claim.
-            var frmReserva = new frmNuevaReserva(AccionEnum.Nuevo, _acceso.Usuario.ToString(), null, _siniestro) { StartPosition = FormStartPosition.CenterParent };
+            var frmReserva = new frmNuevaReserva(AccionEnum.MODIFICAR, _acceso.Usuario.ToString(), null, _siniestro) { StartPosition = FormStartPosition.CenterParent };
             frmReserva.ShowDialog();
             if (frmReserva._guardo)
             {
@@ -83,7 +83,7 @@ namespace MdlSiniestro.Movimientos
             var detalle = (SOL_SEGURO_SINIESTRO_RESERVA_DETALLE)gvDetalle.GetFocusedRow();
             if (detalle == null)
                 return;
-            var frmReserva = new frmNuevaReserva(AccionEnum.Consultar, _acceso.Usuario.ToString(), detalle, _siniestro) { StartPosition = FormStartPosition.CenterParent };
+            var frmReserva = new frmNuevaReserva(AccionEnum.IMPRIMIR, _acceso.Usuario.ToString(), detalle, _siniestro) { StartPosition = FormStartPosition.CenterParent };
             frmReserva.ShowDialog();
             frmReserva.Dispose();
         }
