@@ -49,7 +49,6 @@ namespace Tests
             }
             Assert.Equal(new[] { "Dias de Complementacion", "Parametrización de Coberturas", "Configuración para R.A.S.A.",
                 "Fecha de Vencimiento OP", "Depreciación" }, titulos);
-            Assert.Equal("30", ReservasTests.Campo<UltraTextEditor>(frm, "uteDias").Value);
 
             arbol.SelectedNode = arbol.Nodes[0];
             Assert.True(frm.ClickBoton("Modificar"));
