@@ -572,16 +572,22 @@ namespace Utilidad_Base
         }
 
         /// <summary>
-        /// La barra va en el área de acople superior. Los diseños derivados casi siempre la dejan en alto 0 (sus barras
+        /// La barra va en el área de acople superior (o en la inferior, si el diseño le dejó más alto). Los diseños
+        /// derivados casi siempre dejan la superior en alto 0 (sus barras
         /// se combinaban con las de la ventana MDI), así que al cargar se le da el alto de la barra y el formulario
         /// crece lo mismo, sin quitar lugar a sus controles.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            var falta = _barra.PreferredSize.Height - _frm_Base_Toolbars_Dock_Area_Top.Height;
+            // Un diseño que dejó más alto en el área inferior tenía la barra acoplada abajo: va allí.
+            var area = _frm_Base_Toolbars_Dock_Area_Bottom.Height > _frm_Base_Toolbars_Dock_Area_Top.Height
+                ? _frm_Base_Toolbars_Dock_Area_Bottom
+                : _frm_Base_Toolbars_Dock_Area_Top;
+            area.Controls.Add(_barra);
+            var falta = _barra.PreferredSize.Height - area.Height;
             if (falta > 0)
             {
-                _frm_Base_Toolbars_Dock_Area_Top.Height += falta;
+                area.Height += falta;
                 if (WindowState == FormWindowState.Normal && Dock == DockStyle.None)
                     ClientSize = new Size(ClientSize.Width, ClientSize.Height + falta);
             }
