@@ -88,18 +88,25 @@ namespace Tests
         [Fact]
         public void SinCuentaEnLaPlantillaMuestraElErrorYNoContabiliza()
         {
-            Sql("DELETE FROM dbo.\"SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE\" WHERE \"codigoP\" = 20 AND \"clasificacion\" = 'RESERVA SINIESTROS'");
-            var frm = Abrir<frmReservas>("Movimientos", "Reservas");
-            ElegirSiniestro(frm, "902");
-            frm.ClickBoton("Nuevo");
-            AgregarMovimiento(frm, 400, "AMPLIACION");
-            frm.ClickBoton("Guardar");
-            Assert.Contains(Mensajes, m => m.Contains("Ocurrio un error al generar la reserva")
-                                           && m.Contains("-> RESERVA SINIESTROS"));
-            Assert.DoesNotContain("Datos Guardados con Éxito", Mensajes);
-            var nueva = Lineas("2026-000902").Rows.Cast<DataRow>().Last();
-            Assert.Equal(400.0, Convert.ToDouble(nueva["valor"]));
-            Assert.Equal(DBNull.Value, nueva["asiento_reserva"]);
+            Sql("DELETE FROM dbo.\"SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE\" WHERE \"id\" = 2002");
+            try
+            {
+                var frm = Abrir<frmReservas>("Movimientos", "Reservas");
+                ElegirSiniestro(frm, "902");
+                frm.ClickBoton("Nuevo");
+                AgregarMovimiento(frm, 400, "AMPLIACION");
+                frm.ClickBoton("Guardar");
+                Assert.Contains(Mensajes, m => m.Contains("Ocurrio un error al generar la reserva")
+                                               && m.Contains("-> RESERVA SINIESTROS"));
+                Assert.DoesNotContain("Datos Guardados con Éxito", Mensajes);
+                var nueva = Lineas("2026-000902").Rows.Cast<DataRow>().Last();
+                Assert.Equal(400.0, Convert.ToDouble(nueva["valor"]));
+                Assert.Equal(DBNull.Value, nueva["asiento_reserva"]);
+            }
+            finally
+            {
+                Sql("INSERT INTO dbo.\"SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE\" VALUES (2002, 20, 1, 'POR RAMO', 'RESERVA SINIESTROS', '250101001')");
+            }
         }
 
         [Fact]
