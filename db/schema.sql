@@ -1098,7 +1098,8 @@ RETURNS TABLE("id" int, "titulo" text, "tipo1" text) LANGUAGE sql AS $$
     FROM dbo."SOL_SEGURO_REF_RAMOS" WHERE "estado" = 'A' ORDER BY "titulo" $$;
 
 -- Búsqueda paginada de siniestros por sucursal y filtros opcionales (ramo, número, ejercicio, póliza, anexo y una parte
--- del nombre del asegurado, que llega con las comillas duplicadas); la segunda tabla da el total de páginas.
+-- del nombre del asegurado, que llega con las comillas duplicadas; un texto vacío no filtra); la segunda tabla da el
+-- total de páginas.
 CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CA"(p_sucursal bigint, p_ramo int, p_num_reclamo text, p_ejercicio int,
     p_poliza int, p_anexo text, p_asegurado text, p_registros int, p_pagina int)
 RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
