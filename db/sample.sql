@@ -177,16 +177,9 @@ INSERT INTO "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" VALUES
     (2001, 20, 1, 'POR RAMO', 'GASTO SINIESTROS', '510301001'), (2002, 20, 1, 'POR RAMO', 'RESERVA SINIESTROS', '250101001'),
     (2003, 20, 2, 'POR RAMO', 'GASTO SINIESTROS', '510301002'), (2004, 20, 2, 'POR RAMO', 'RESERVA SINIESTROS', '250101002');
 
--- Dos siniestros abiertos de la póliza de incendio con su reserva: el 901 con una línea de indemnización y una de
--- reserva ya contabilizadas, el objeto siniestrado (20000), la cobertura básica y dos documentos; el 902 con una
--- línea de reserva contabilizada.
-INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
-    "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
-    "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
-    ('2026-000901', 'POR', 1, 1, '2026', 901, 1001, '0', 1, '2026-03-02', '2026-03-03', '2026-03-03',
-        'INCENDIO PARCIAL EN LA BODEGA', 101, 'A', false, 1, false, '2026-03-03', 'ADMIN'),
-    ('2026-000902', 'POR', 1, 1, '2026', 902, 1001, '0', 2, '2026-04-10', '2026-04-11', '2026-04-11',
-        'CORTO CIRCUITO EN LAS OFICINAS', 101, 'A', false, 1, false, '2026-04-11', 'ADMIN');
+-- Reservas de dos siniestros de la búsqueda: el 901 (incendio) con una línea de indemnización y una de reserva ya
+-- contabilizadas, el objeto siniestrado (20000), la cobertura básica y dos documentos; el 903 (vehículos) con una línea
+-- de reserva contabilizada.
 INSERT INTO "SOL_SEGURO_SINIESTRO_OBJETOS" VALUES ('2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 1, 0, 20000);
 INSERT INTO "SOL_SEGURO_SINIESTRO_COBERTURAXPOLIZA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
     "cobertura_polizaFK", "cobertura_anexoFK", "cobertura_idFK", "secuenciaItem") VALUES
@@ -198,19 +191,19 @@ INSERT INTO "SOL_SEGURO_SINIESTRO_DOCUMENTOS" ("num_reclamo", "ciaId", "sucursal
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
     "total_estimacion", "total_pago", "fecha_estimacion", "movimiento", "estadoSiniestro", "USER_INSERTA", "DATE_INSERTA") VALUES
     ('2026-000901', 'POR', 1, 1, '2026', 13000, 0, '2026-03-03', 'ESTIMACION', 1, 'ADMIN', '2026-03-03'),
-    ('2026-000902', 'POR', 1, 1, '2026', 3000, 0, '2026-04-11', 'ESTIMACION', 1, 'ADMIN', '2026-04-11');
+    ('2026-000903', 'POR', 1, 2, '2026', 3000, 0, '2026-05-21', 'ESTIMACION', 1, 'ADMIN', '2026-05-21');
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento",
     "movimiento", "estadoReserva", "observaciones")
     SELECT r."id_reserva", v.valor, v.tipo, r."fecha_estimacion", 'ESTIMACION', 'R', v.obs
     FROM "SOL_SEGURO_SINIESTRO_RESERVA" r
     JOIN (VALUES ('2026-000901', 8000, 'INDEMNIZACION', 'ESTIMACION INICIAL', 1),
                  ('2026-000901', 5000, 'RESERVA', 'RESERVA INICIAL', 2),
-                 ('2026-000902', 3000, 'RESERVA', 'RESERVA INICIAL', 3)) v(reclamo, valor, tipo, obs, orden)
+                 ('2026-000903', 3000, 'RESERVA', 'RESERVA INICIAL', 3)) v(reclamo, valor, tipo, obs, orden)
         ON v.reclamo = r."num_reclamoFK"
     ORDER BY v.orden;
 UPDATE "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_reserva" = 'RES-' || lpad(d."id_detalle"::text, 6, '0')
     FROM "SOL_SEGURO_SINIESTRO_RESERVA" r
-    WHERE r."id_reserva" = d."id_reservaFK" AND r."num_reclamoFK" IN ('2026-000901', '2026-000902');
+    WHERE r."id_reserva" = d."id_reservaFK" AND r."num_reclamoFK" IN ('2026-000901', '2026-000903');
 
 
 

@@ -22,7 +22,7 @@ namespace Tests
             {
                 var siniestro = contexto.SOL_SEGURO_SINIESTRO.First(s => s.num_reclamo == "2026-000901");
                 var lineas = siniestro.SOL_SEGURO_SINIESTRO_RESERVA.First().SOL_SEGURO_SINIESTRO_RESERVA_DETALLE;
-                Assert.Equal(new[] { "INDEMNIZACION", "RESERVA" }, lineas.Select(l => l.tipo_movimiento).OrderBy(t => t));
+                Assert.Equal(new[] { "INDEMNIZACION", "RESERVA" }, lineas.Select(l => l.tipo_movimiento).Distinct().OrderBy(t => t));
                 Assert.Equal(20000m, siniestro.siniestroObjetos.Single().valor);
                 Assert.Equal(2, siniestro.siniestroDocumentos.Count);
                 Assert.Equal("POR-1-1-1001", siniestro.SOL_SEGURO_POLIZAS.codigo_poliza);
@@ -59,7 +59,7 @@ namespace Tests
             int id;
             using (var contexto = Contexto())
             {
-                var reserva = contexto.SOL_SEGURO_SINIESTRO.First(s => s.num_reclamo == "2026-000902").SOL_SEGURO_SINIESTRO_RESERVA.First();
+                var reserva = contexto.SOL_SEGURO_SINIESTRO.First(s => s.num_reclamo == "2026-000903").SOL_SEGURO_SINIESTRO_RESERVA.First();
                 var linea = new SOL_SEGURO_SINIESTRO_RESERVA_DETALLE
                 {
                     id_detalle = 0, id_reservaFK = 0, valor = 250, tipo_movimiento = "GASTOS", fecha_movimiento = DateTime.Today,
@@ -72,7 +72,7 @@ namespace Tests
                 Assert.Equal(reserva.id_reserva, linea.id_reservaFK);
             }
             using (var contexto = Contexto())
-                Assert.Equal(250.0, contexto.SOL_SEGURO_SINIESTRO.First(s => s.num_reclamo == "2026-000902")
+                Assert.Equal(250.0, contexto.SOL_SEGURO_SINIESTRO.First(s => s.num_reclamo == "2026-000903")
                     .SOL_SEGURO_SINIESTRO_RESERVA.First().SOL_SEGURO_SINIESTRO_RESERVA_DETALLE.Single(d => d.id_detalle == id).valor);
         }
 

@@ -92,14 +92,14 @@ namespace Tests
             try
             {
                 var frm = Abrir<frmReservas>("Movimientos", "Reservas");
-                ElegirSiniestro(frm, "902");
+                ElegirSiniestro(frm, "903");
                 frm.ClickBoton("Nuevo");
                 AgregarMovimiento(frm, 400, "AMPLIACION");
                 frm.ClickBoton("Guardar");
                 Assert.Contains(Mensajes, m => m.Contains("Ocurrio un error al generar la reserva")
                                                && m.Contains("-> RESERVA SINIESTROS"));
                 Assert.DoesNotContain("Datos Guardados con Éxito", Mensajes);
-                var nueva = Lineas("2026-000902").Rows.Cast<DataRow>().Last();
+                var nueva = Lineas("2026-000903").Rows.Cast<DataRow>().Last();
                 Assert.Equal(400.0, Convert.ToDouble(nueva["valor"]));
                 Assert.Equal(DBNull.Value, nueva["asiento_reserva"]);
             }
