@@ -113,11 +113,97 @@ INSERT INTO "SOL_SEGURO_DIRECCIONES" ("codigoEntidad", "tipo", "provincia", "ciu
 -- Siniestros
 -- ---------------------------------------------------------------------------------------------------
 
+-- Objetos, coberturas y deducibles del catálogo.
+INSERT INTO "SOL_SEGURO_REF_OBJETOS" VALUES (1, 'EDIFICIO'), (2, 'CONTENIDOS'), (3, 'MAQUINARIA'), (4, 'VEHICULO')
+    ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_COBERTURAS" VALUES (1, 'INCENDIO Y LINEAS ALIADAS'), (2, 'TERREMOTO'), (3, 'ROBO'),
+    (10, 'TODO RIESGO VEHICULO'), (11, 'RESPONSABILIDAD CIVIL') ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_DEDUCIBLES" VALUES (1, 'DEDUCIBLE INCENDIO'), (2, 'DEDUCIBLE TERREMOTO'),
+    (3, 'DEDUCIBLE VEHICULOS') ON CONFLICT DO NOTHING;
+
+-- Objetos asegurados de los ítems (los contenidos de la bodega tienen dos subrubros).
+INSERT INTO "SOL_SEGURO_ITEMS_OBJETOS" VALUES
+    ('POR', 1, 1, 1001, '0', 1, 1, 'EDIFICIO DE LA BODEGA', 0.5, 150000),
+    ('POR', 1, 1, 1001, '0', 1, 2, 'MERCADERIA Y MUEBLES', 0.5, 50000),
+    ('POR', 1, 1, 1001, '0', 2, 1, NULL, 0.5, 50000),
+    ('POR', 1, 2, 2001, '0', 1, 4, 'TOYOTA COROLLA 2024', 3, 30000);
+INSERT INTO "SOL_SEGURO_ITEMS_OBJETOS_SUBRUBROS" VALUES
+    ('POR', 1, 1, 1001, '0', 1, 2, 1, 30000), ('POR', 1, 1, 1001, '0', 1, 2, 2, 20000);
+
+-- Coberturas de las pólizas: la básica sin monto máximo y un amparo adicional con monto máximo.
+INSERT INTO "SOL_SEGURO_POLIZAS_COBERTURA" VALUES
+    ('POR', 1, 1, 1001, '0', 1, true, 0), ('POR', 1, 1, 1001, '0', 2, false, 40000),
+    ('POR', 1, 2, 2001, '0', 10, true, 0), ('POR', 1, 2, 2001, '0', 11, false, 5000);
+INSERT INTO "SOL_SEGURO_POLIZAS_DEDUCIBLES" VALUES
+    ('POR', 1, 1, 1001, '0', 1, 10, 1, 500, 'S', 'V'), ('POR', 1, 1, 1001, '0', 2, 2, 0, 1000, 'V', 'C'),
+    ('POR', 1, 2, 2001, '0', 3, 10, 1, 250, 'S', 'V');
+
+-- Causas y efectos por ramo.
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_CAUSA" VALUES (1, 1, 'CORTO CIRCUITO'), (2, 1, 'RAYO'), (1, 2, 'CHOQUE'),
+    (2, 2, 'ROBO TOTAL') ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_EFECTO" VALUES (1, 1, 'DAÑO PARCIAL'), (2, 1, 'DESTRUCCION TOTAL'),
+    (1, 2, 'DAÑOS MATERIALES'), (2, 2, 'PERDIDA TOTAL') ON CONFLICT DO NOTHING;
+
+-- Documentos que se piden en cada ramo.
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" VALUES (1, 'CARTA DE RECLAMO'), (2, 'INFORME DE BOMBEROS'),
+    (3, 'DENUNCIA POLICIAL'), (4, 'COPIA DE LA MATRICULA') ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (2, 1), (2, 3), (2, 4) ON CONFLICT DO NOTHING;
+
+-- Tipos de actor de los terceros y tipos de identificación (genéricas tipo 10).
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_TIPOACTOR" VALUES (1, 'CONDUCTOR', 'A'), (2, 'TESTIGO', 'A'), (3, 'AFECTADO', 'A')
+    ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_GENERICAS" VALUES (10, 1, 'CEDULA', 'C'), (10, 2, 'RUC', 'R'), (10, 3, 'PASAPORTE', 'P')
+    ON CONFLICT DO NOTHING;
+
+-- Reserva mínima por ramo.
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_RESERVARAMO" ("idRamo", "reservaMinima") VALUES (1, 1000), (2, 500), (3, 300), (4, 2000)
+    ON CONFLICT DO NOTHING;
+
+-- Avisos de correo del grupo SINIESTRO OP, por el servidor de correo local.
+INSERT INTO "SOL_SEGURI_USUARIO" ("seguri_codigo", "seguri_apellidop", "seguri_nombre1", "seguri_email") VALUES
+    ('ADMIN', 'ADMINISTRADOR', 'SISTEMA', 'siniestros@localhost')
+    ON CONFLICT ("seguri_codigo") DO UPDATE SET "seguri_email" = EXCLUDED."seguri_email";
+INSERT INTO "SEGURI_CORREOS_GRUPO" VALUES ('POR', 'SINIESTRO OP', 'ADMIN');
+INSERT INTO "SEGURI_CORREOS_SERVIDOR" VALUES ('POR', 'localhost', 25, NULL, NULL, 'alertas@localhost', false);
+
 
 
 -- ---------------------------------------------------------------------------------------------------
 -- Reservas
 -- ---------------------------------------------------------------------------------------------------
+
+-- Plantilla de asientos de reserva (codigoP 20): cuentas de gasto y de reserva de siniestros por sucursal.
+INSERT INTO "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" VALUES
+    (2001, 20, 1, 'POR RAMO', 'GASTO SINIESTROS', '510301001'), (2002, 20, 1, 'POR RAMO', 'RESERVA SINIESTROS', '250101001'),
+    (2003, 20, 2, 'POR RAMO', 'GASTO SINIESTROS', '510301002'), (2004, 20, 2, 'POR RAMO', 'RESERVA SINIESTROS', '250101002');
+
+-- Reservas de dos siniestros de la búsqueda: el 901 (incendio) con una línea de indemnización y una de reserva ya
+-- contabilizadas, el objeto siniestrado (20000), la cobertura básica y dos documentos; el 903 (vehículos) con una línea
+-- de reserva contabilizada.
+INSERT INTO "SOL_SEGURO_SINIESTRO_OBJETOS" VALUES ('2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 1, 0, 20000);
+INSERT INTO "SOL_SEGURO_SINIESTRO_COBERTURAXPOLIZA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "cobertura_polizaFK", "cobertura_anexoFK", "cobertura_idFK", "secuenciaItem") VALUES
+    ('2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 1);
+INSERT INTO "SOL_SEGURO_SINIESTRO_DOCUMENTOS" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id_documento",
+    "tipo", "estado", "nombreArchivo", "extension", "usuario", "fecha") VALUES
+    ('2026-000901', 'POR', 1, 1, '2026', 1, 'S', 'R', 'carta_reclamo', 'pdf', 'ADMIN', '2026-03-03'),
+    ('2026-000901', 'POR', 1, 1, '2026', 2, 'S', 'P', NULL, NULL, 'ADMIN', NULL);
+INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "total_estimacion", "total_pago", "fecha_estimacion", "movimiento", "estadoSiniestro", "USER_INSERTA", "DATE_INSERTA") VALUES
+    ('2026-000901', 'POR', 1, 1, '2026', 13000, 0, '2026-03-03', 'ESTIMACION', 1, 'ADMIN', '2026-03-03'),
+    ('2026-000903', 'POR', 1, 2, '2026', 3000, 0, '2026-05-21', 'ESTIMACION', 1, 'ADMIN', '2026-05-21');
+INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento",
+    "movimiento", "estadoReserva", "observaciones")
+    SELECT r."id_reserva", v.valor, v.tipo, r."fecha_estimacion", 'ESTIMACION', 'R', v.obs
+    FROM "SOL_SEGURO_SINIESTRO_RESERVA" r
+    JOIN (VALUES ('2026-000901', 8000, 'INDEMNIZACION', 'ESTIMACION INICIAL', 1),
+                 ('2026-000901', 5000, 'RESERVA', 'RESERVA INICIAL', 2),
+                 ('2026-000903', 3000, 'RESERVA', 'RESERVA INICIAL', 3)) v(reclamo, valor, tipo, obs, orden)
+        ON v.reclamo = r."num_reclamoFK"
+    ORDER BY v.orden;
+UPDATE "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_reserva" = 'RES-' || lpad(d."id_detalle"::text, 6, '0')
+    FROM "SOL_SEGURO_SINIESTRO_RESERVA" r
+    WHERE r."id_reserva" = d."id_reservaFK" AND r."num_reclamoFK" IN ('2026-000901', '2026-000903');
 
 
 
