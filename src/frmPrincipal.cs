@@ -46,6 +46,8 @@ namespace MdlSiniestro
             // Órdenes de pago y actas de finiquito
 
             // Recuperos y salvamentos
+            Entrada(movimientos, "Recuperos", () => new Movimientos.frmRecuperos(_acceso, _traerFiltrado, _transaction, _transaction, "RECUPERO"));
+            Entrada(movimientos, "Salvamentos", () => new Movimientos.frmRecuperos(_acceso, _traerFiltrado, _transaction, _transaction, "SALVAMENTO"));
 
             // Control de documentos y cierre de órdenes
 
