@@ -109,6 +109,45 @@ INSERT INTO "SOL_CXP_FACTURA" ("ciaId", "codigoProveedor", "numFactura", "numAut
 -- Recuperos y salvamentos
 -- ---------------------------------------------------------------------------------------------------
 
+-- Monto máximo que se recibe en efectivo (parámetro 24) en las dos sucursales.
+INSERT INTO "GEN_PARAMETROS" VALUES ('POR', 1, 24, 'MONTO MAXIMO EN EFECTIVO', '1000.00'), ('POR', 2, 24, 'MONTO MAXIMO EN EFECTIVO', '1000.00');
+
+-- Bancos, referencias de caja (documento de recibo por recupero, otros pagos, tipos de tarjeta) y cuentas bancarias.
+INSERT INTO "BCO_BANCOS" VALUES (1, 'BANCO PICHINCHA', 'PIC'), (2, 'BANCO DEL PACIFICO', 'PAC'), (3, 'BANCO GUAYAQUIL', 'GYE');
+INSERT INTO "BCOCAJ_REFERENCIAS" VALUES
+    ('POR', 'DOC', '210006', 'RECIBO DE CAJA POR RECUPERO'), ('POR', 'OTP', 'RET', 'RETENCIONES'),
+    ('POR', 'TAR', '1', 'VISA'), ('POR', 'TAR', '2', 'MASTERCARD'), ('POR', 'TAR', '3', 'DINERS CLUB');
+INSERT INTO "SOL_BCO_CTAS" ("CTA_COD", "CTA_SUC", "CTA_CTA", "CTA_BCO") VALUES
+    ('2100123456', 1, '1101020101', 1), ('0712345678', 1, '1101020102', 2);
+
+-- Plantillas de asiento del recibo (15: efectivo, tarjetas, clientes) y de salvamentos por ramo (21), y el código
+-- contable de broker y reaseguradora de cada ramo.
+INSERT INTO "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" VALUES
+    (1501, 15, 1, 'EFECTIVO', 'EFECTIVO', '11010101'), (1502, 15, 1, 'TARJETA CREDITO', 'TARJETA CREDITO', '1102030101'),
+    (1503, 15, 1, 'CLIENTES', 'CLIENTES', '1102010101'), (1504, 21, 1, 'POR RAMO', 'SALVAMENTOS', '5101');
+INSERT INTO "SOL_SEGURO_RAMO_CODIGO_REASEGURO" VALUES (1, '01'), (2, '02'), (3, '03'), (4, '04'), (5, '05');
+
+-- Plan de cuentas y centros de costo.
+INSERT INTO "CON_PLAN_CUENTAS" VALUES
+    ('POR', '110101013000', 'CAJA GENERAL MATRIZ'), ('POR', '1101020101', 'BANCO PICHINCHA CTA. 2100123456'),
+    ('POR', '1101020102', 'BANCO DEL PACIFICO CTA. 0712345678'), ('POR', '1102030101', 'TARJETAS DE CREDITO POR COBRAR'),
+    ('POR', '1102010101', 'CLIENTES'), ('POR', '51010100001', 'SALVAMENTOS Y RECUPEROS INCENDIO'),
+    ('POR', '51010200001', 'SALVAMENTOS Y RECUPEROS VEHICULOS');
+INSERT INTO "CON_CENTRO_COSTO" VALUES ('POR', '01', 'ADMINISTRACION'), ('POR', '02', 'SINIESTROS');
+
+-- Factura de venta del salvamento de un vehículo a un taller.
+INSERT INTO "CXC_FACTURA" VALUES ('POR', 1, '140002', '001-001-000789', 200, '2026-05-10', 1500.00, '00000077', 'A');
+
+-- Siniestros para recuperar: el 971 de incendio (póliza 1001) y el 972 de vehículos (póliza 2001), ambos con el
+-- reaseguro 10/2026 (60 % y 40 %).
+INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
+    "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
+    "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
+    ('2026-000971', 'POR', 1, 1, '2026', 971, 1001, '0', 1, '2026-02-20', '2026-02-21', '2026-02-21',
+        'INCENDIO EN BODEGA, MERCADERIA RECUPERABLE', 101, 'A', false, 2, false, '2026-02-21', 'ADMIN'),
+    ('2026-000972', 'POR', 1, 2, '2026', 972, 2001, '0', 1, '2026-03-15', '2026-03-16', '2026-03-16',
+        'PERDIDA TOTAL DEL VEHICULO, SALVAMENTO A LA VENTA', 100, 'A', false, 2, true, '2026-03-16', 'ADMIN');
+
 
 
 -- ---------------------------------------------------------------------------------------------------
