@@ -1115,7 +1115,7 @@ BEGIN
         WHERE s."sucursal" = p_sucursal AND (p_ramo IS NULL OR s."ramoFK" = p_ramo)
           AND (p_num_reclamo IS NULL OR s."num_reclamo" LIKE '%' || p_num_reclamo || '%')
           AND (p_ejercicio IS NULL OR s."ejercicio" = p_ejercicio::text) AND (p_poliza IS NULL OR s."polizaFK" = p_poliza)
-          AND (p_anexo IS NULL OR s."anexoFK" = p_anexo)
+          AND (coalesce(p_anexo, '') = '' OR s."anexoFK" = p_anexo)
           AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || replace(p_asegurado, '''''', '''') || '%');
     OPEN siniestros FOR SELECT * FROM busqueda ORDER BY "RECLAMO #" DESC
         LIMIT p_registros OFFSET (greatest(p_pagina, 1) - 1) * p_registros;

@@ -52,8 +52,7 @@ namespace Tests
             Assert.Equal("001-001-000789", Control<UltraTextEditor>(f, "txtFactSalv").Text);
             Assert.Equal(new DateTime(2026, 5, 10), Control<UltraDateTimeEditor>(f, "dtpRecupero").DateTime.Date);
 
-            var grilla = Control<UltraGrid>(f, "ugTranferencias");
-            var fila = grilla.DisplayLayout.Bands[0].AddNew();
+            var fila = Agregar(f, "btonTransferencias", "ugTranferencias");
             fila.Cells["Cuenta"].Value = "2100123456";
             fila.Cells["Tipo"].Value = "TRANSFERENCIA";
             fila.Cells["Numero"].Value = 5521;
@@ -103,8 +102,7 @@ namespace Tests
             var f = Nuevo("Recuperos", "971");
             Numero(f, "txtEfectivo").Value = 100m;
             AgregarCheque(f, 250.5);
-            var tarjetas = Control<UltraGrid>(f, "ugTarjetaCredito");
-            var fila = tarjetas.DisplayLayout.Bands[0].AddNew();
+            var fila = Agregar(f, "btonTarjetaCredito", "ugTarjetaCredito");
             fila.Cells["Valor"].Value = 49.5;
 
             Assert.Equal(400m, Convert.ToDecimal(Numero(f, "txtValorRecupero").Value));
@@ -128,9 +126,8 @@ namespace Tests
         public void LaExpiracionDeTarjetaSeEscribeAñoMes()
         {
             var f = Nuevo("Recuperos", "971");
+            var fila = Agregar(f, "btonTarjetaCredito", "ugTarjetaCredito");
             var grilla = Control<UltraGrid>(f, "ugTarjetaCredito");
-            var fila = grilla.DisplayLayout.Bands[0].AddNew();
-            grilla.ActiveRow = fila;
             grilla.ActiveCell = fila.Cells["Fecha Expiración"];
             grilla.PerformAction(UltraGridAction.EnterEditMode, false, false);
             grilla.EditingControl.Text = "2027/13";
@@ -140,17 +137,20 @@ namespace Tests
             Assert.True(fila.Cells["Fecha Expiración"].Value is DBNull);
         }
 
-        /// <summary>Abre el formulario, pulsa Nuevo, elige el siniestro en la búsqueda y pone la fecha del recibo.</summary>
+        /// <summary>
+        /// Abre el formulario (que abre listo para ingresar), elige el siniestro en la búsqueda y pone la fecha del recibo.
+        /// </summary>
         private frmRecuperos Nuevo(string entrada, string reclamo)
         {
             var f = Abrir<frmRecuperos>("Movimientos", entrada);
-            Assert.True(f.ClickBoton("Nuevo"));
             Control<Button>(f, "btnSiniestro").PerformClick();
             Application.DoEvents();
             var busqueda = Application.OpenForms.OfType<FrmBusquedaSiniestro>().Last();
             Control<Control>(busqueda, "uneReclamo").Text = reclamo;
-            Control<Button>(busqueda, "ubtnBuscar").PerformClick();
+            busqueda.GetType().GetMethod("ubtnBuscar_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(busqueda, new object[] { busqueda, EventArgs.Empty });
             var grilla = Control<UltraGrid>(busqueda, "ugResultado");
+            Assert.True(grilla.Rows.Count > 0, string.Join("|", Mensajes));
             grilla.ActiveRow = grilla.Rows[0];
             busqueda.Aceptar();
             Application.DoEvents();
@@ -159,9 +159,22 @@ namespace Tests
             return f;
         }
 
+        /// <summary>
+        /// Abre la pestaña de la forma de pago con su botón y agrega una fila con el botón "+" de la barra.
+        /// </summary>
+        private static UltraGridRow Agregar(frmRecuperos f, string boton, string grilla)
+        {
+            Control<Button>(f, boton).PerformClick();
+            var barra = Control<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(f, "usbFormaPago");
+            barra.Items[barra.Panels.ToList().FindIndex(p => p.Key == "btonMas")].PerformClick();
+            var g = Control<UltraGrid>(f, grilla);
+            g.UpdateData();
+            return g.ActiveRow;
+        }
+
         private static void AgregarCheque(frmRecuperos f, double valor)
         {
-            var fila = Control<UltraGrid>(f, "ugCheques").DisplayLayout.Bands[0].AddNew();
+            var fila = Agregar(f, "btonCheque", "ugCheques");
             fila.Cells["Banco"].Value = 1;
             fila.Cells["No. Cta."].Value = "3004561";
             fila.Cells["No. Cheque"].Value = "000123";

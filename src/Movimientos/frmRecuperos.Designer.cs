@@ -759,7 +759,6 @@ namespace MdlSiniestro.Movimientos
             //
             // ugCheques
             //
-            this.ugCheques.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
             this.ugCheques.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ugCheques.Name = "ugCheques";
             this.ugCheques.TabIndex = 0;
@@ -776,7 +775,6 @@ namespace MdlSiniestro.Movimientos
             //
             // ugTarjetaCredito
             //
-            this.ugTarjetaCredito.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
             this.ugTarjetaCredito.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ugTarjetaCredito.Name = "ugTarjetaCredito";
             this.ugTarjetaCredito.TabIndex = 0;
@@ -793,7 +791,6 @@ namespace MdlSiniestro.Movimientos
             //
             // ugTranferencias
             //
-            this.ugTranferencias.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
             this.ugTranferencias.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ugTranferencias.Name = "ugTranferencias";
             this.ugTranferencias.TabIndex = 0;

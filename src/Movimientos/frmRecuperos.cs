@@ -216,7 +216,7 @@ namespace MdlSiniestro.Movimientos
             {
                 // Payment rows can be added or removed only while the form is in edit mode. In any
                 // other mode the status bar buttons do nothing.
-                if (AccionVar != AccionEnum.Editar) return;
+                if (AccionVar != AccionEnum.Editar && AccionVar != AccionEnum.Insertar && AccionVar != AccionEnum.Nuevo) return;
                 var tag = (string)e.Panel.Key;
                 switch (tag)
                 {
