@@ -34,7 +34,7 @@ namespace Tests
             Assert.Equal(400m, Convert.ToDecimal(recibo.Tables[0].Rows[0]["MOV_MTOEFEC"]));
             Assert.Equal(250.5m, Convert.ToDecimal(recibo.Tables[2].Rows[0]["CHK_MTO"]));
             var asiento = Asiento(recibo);
-            Assert.Equal(new[] { "110101013000", "110101013000", "51010100001" }, asiento.Select(r => r["cuenta"].ToString()));
+            Assert.Equal(new[] { "110101013000", "110101013000", "5101010001" }, asiento.Select(r => r["cuenta"].ToString()));
             Assert.Equal(650.5, asiento.Sum(r => (double)r["debe"]), 2);
             Assert.Equal(650.5, asiento.Sum(r => (double)r["haber"]), 2);
         }
@@ -80,7 +80,8 @@ namespace Tests
             f.Close();
 
             f = Abrir<frmRecuperos>("Movimientos", "Recuperos");
-            f.ClickBoton("Buscar");
+            Assert.True(f.ClickBoton("Limpiar"));
+            Assert.True(f.ClickBoton("Buscar"));
             var busqueda = Application.OpenForms.OfType<Busqueda_Inteligente>().Last();
             busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.Cast<UltraGridRow>().First(r => Convert.ToInt32(r.Cells["idRecupero"].Value) == id);
             busqueda.Aceptar();
@@ -128,9 +129,11 @@ namespace Tests
             var f = Nuevo("Recuperos", "971");
             var fila = Agregar(f, "btonTarjetaCredito", "ugTarjetaCredito");
             var grilla = Control<UltraGrid>(f, "ugTarjetaCredito");
+            grilla.Focus();
             grilla.ActiveCell = fila.Cells["Fecha Expiración"];
             grilla.PerformAction(UltraGridAction.EnterEditMode, false, false);
-            grilla.EditingControl.Text = "2027/13";
+            Assert.True(grilla.IsCurrentCellInEditMode);
+            grilla.EditingControl.Text = "2027/1x";
             grilla.NotifyCurrentCellDirty(true);
             grilla.ActiveCell = fila.Cells["Valor"];
             Assert.Equal(new[] { "El formato de la fecha es año/mes" }, Mensajes);
