@@ -134,8 +134,11 @@ namespace Tests
             grilla.PerformAction(UltraGridAction.EnterEditMode, false, false);
             Assert.True(grilla.IsCurrentCellInEditMode);
             grilla.EditingControl.Text = "2027/1x";
-            grilla.NotifyCurrentCellDirty(true);
-            grilla.ActiveCell = fila.Cells["Valor"];
+            // El usuario sale de la celda: el evento que el diseñador conecta a la grilla.
+            var salida = new BeforeExitEditModeEventArgs();
+            f.GetType().GetMethod("ugTarjetaCredito_BeforeExitEditMode", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f, new object[] { grilla, salida });
+            Assert.True(salida.Cancel);
             Assert.Equal(new[] { "El formato de la fecha es año/mes" }, Mensajes);
             Assert.True(fila.Cells["Fecha Expiración"].Value is DBNull);
         }
