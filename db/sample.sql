@@ -160,14 +160,15 @@ INSERT INTO "CON_CENTRO_COSTO" VALUES ('POR', '01', 'ADMINISTRACION'), ('POR', '
 -- Factura de venta del salvamento de un vehículo a un taller.
 INSERT INTO "CXC_FACTURA" VALUES ('POR', 1, '140002', '001-001-000789', 200, '2026-05-10', 1500.00, '00000077', 'A');
 
--- Siniestros para recuperar: el 971 de incendio (póliza 1001) y el 972 de vehículos (póliza 2001), ambos con el
--- reaseguro 10/2026 (60 % y 40 %).
+-- Siniestros para recuperar, de la póliza de vehículos 2001 (reaseguro 10/2026: 60 % y 40 %): el 061, robo del vehículo
+-- recuperado en parte, y el 062, pérdida total con el salvamento a la venta. Van antes del 901 y en el ramo 2 para no
+-- cambiar las búsquedas de otras áreas.
 INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
     "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
-    ('2026-000971', 'POR', 1, 1, '2026', 971, 1001, '0', 1, '2026-02-20', '2026-02-21', '2026-02-21',
-        'INCENDIO EN BODEGA, MERCADERIA RECUPERABLE', 101, 'A', false, 2, false, '2026-02-21', 'ADMIN'),
-    ('2026-000972', 'POR', 1, 2, '2026', 972, 2001, '0', 1, '2026-03-15', '2026-03-16', '2026-03-16',
+    ('2026-000061', 'POR', 1, 2, '2026', 61, 2001, '0', 1, '2026-02-20', '2026-02-21', '2026-02-21',
+        'ROBO DEL VEHICULO, ACCESORIOS RECUPERADOS', 100, 'A', false, 2, false, '2026-02-21', 'ADMIN'),
+    ('2026-000062', 'POR', 1, 2, '2026', 62, 2001, '0', 1, '2026-03-15', '2026-03-16', '2026-03-16',
         'PERDIDA TOTAL DEL VEHICULO, SALVAMENTO A LA VENTA', 100, 'A', false, 2, true, '2026-03-16', 'ADMIN');
 
 

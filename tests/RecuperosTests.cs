@@ -21,20 +21,20 @@ namespace Tests
         [Fact]
         public void RegistraUnRecuperoEnEfectivoYChequeConSuReciboYAsiento()
         {
-            var f = Nuevo("Recuperos", "971");
+            var f = Nuevo("Recuperos", "2026-000061");
             Numero(f, "txtEfectivo").Value = 400m;
             AgregarCheque(f, 250.5);
             f.ClickBoton("Guardar");
 
             Assert.Equal("Datos Guardados con Éxito", Mensajes.Last());
-            var recupero = Ultimo("2026-000971");
+            var recupero = Ultimo("2026-000061");
             Assert.Equal("RECUPERO", recupero["tipo"]);
             Assert.Equal(650.5m, Convert.ToDecimal(recupero["valor_recupero"]));
             var recibo = Recibo(recupero);
             Assert.Equal(400m, Convert.ToDecimal(recibo.Tables[0].Rows[0]["MOV_MTOEFEC"]));
             Assert.Equal(250.5m, Convert.ToDecimal(recibo.Tables[2].Rows[0]["CHK_MTO"]));
             var asiento = Asiento(recibo);
-            Assert.Equal(new[] { "110101013000", "110101013000", "5101010001" }, asiento.Select(r => r["cuenta"].ToString()));
+            Assert.Equal(new[] { "110101013000", "110101013000", "5101020001" }, asiento.Select(r => r["cuenta"].ToString()));
             Assert.Equal(650.5, asiento.Sum(r => (double)r["debe"]), 2);
             Assert.Equal(650.5, asiento.Sum(r => (double)r["haber"]), 2);
         }
@@ -42,7 +42,7 @@ namespace Tests
         [Fact]
         public void RegistraUnSalvamentoContraSuFactura()
         {
-            var f = Nuevo("Salvamentos", "972");
+            var f = Nuevo("Salvamentos", "2026-000062");
             Assert.True(Control<Panel>(f, "panelFactura").Visible);
             Assert.Equal("No. Salv.", Control<Control>(f, "lblNo").Text);
             Control<Button>(f, "btnFactSalv").PerformClick();
@@ -61,7 +61,7 @@ namespace Tests
             f.ClickBoton("Guardar");
 
             Assert.Equal("Datos Guardados con Éxito", Mensajes.Last());
-            var recupero = Ultimo("2026-000972");
+            var recupero = Ultimo("2026-000062");
             Assert.Equal("SALVAMENTO", recupero["tipo"]);
             var recibo = Recibo(recupero);
             Assert.Equal("2100123456", recibo.Tables[5].Rows[0]["TRANSF_CUENTA"]);
@@ -72,11 +72,11 @@ namespace Tests
         [Fact]
         public void ConsultaUnReciboConSusPagosYSuAsiento()
         {
-            var f = Nuevo("Recuperos", "971");
+            var f = Nuevo("Recuperos", "2026-000061");
             Numero(f, "txtEfectivo").Value = 100m;
             AgregarCheque(f, 80);
             f.ClickBoton("Guardar");
-            var id = (int)Ultimo("2026-000971")["idRecupero"];
+            var id = (int)Ultimo("2026-000061")["idRecupero"];
             f.Close();
 
             f = Abrir<frmRecuperos>("Movimientos", "Recuperos");
@@ -87,7 +87,7 @@ namespace Tests
             busqueda.Aceptar();
 
             Assert.Equal(id.ToString(), Control<UltraTextEditor>(f, "txtRecupero").Text);
-            Assert.Equal("2026-000971", Control<UltraTextEditor>(f, "txtSiniestro").Text);
+            Assert.Equal("2026-000061", Control<UltraTextEditor>(f, "txtSiniestro").Text);
             Assert.Equal(180m, Convert.ToDecimal(Numero(f, "txtValorRecupero").Value));
             Assert.Equal(1, Control<UltraGrid>(f, "ugCheques").Rows.Count);
             Assert.True(Control<UltraCheckEditor>(f, "uckeContabilizado").Checked);
@@ -100,7 +100,7 @@ namespace Tests
         [Fact]
         public void ElTotalSumaLosPagosYSeRepartePorParticipacion()
         {
-            var f = Nuevo("Recuperos", "971");
+            var f = Nuevo("Recuperos", "2026-000061");
             Numero(f, "txtEfectivo").Value = 100m;
             AgregarCheque(f, 250.5);
             var fila = Agregar(f, "btonTarjetaCredito", "ugTarjetaCredito");
@@ -117,7 +117,7 @@ namespace Tests
         [Fact]
         public void ElEfectivoSobreElLimiteSeRechaza()
         {
-            var f = Nuevo("Recuperos", "971");
+            var f = Nuevo("Recuperos", "2026-000061");
             Numero(f, "txtEfectivo").Value = 1500m;
             Assert.Equal(new[] { "Solo se permiten valores en efectivo hasta por el monto de 1000.00" }, Mensajes);
             Assert.Equal(0m, Convert.ToDecimal(Numero(f, "txtEfectivo").Value));
@@ -126,7 +126,7 @@ namespace Tests
         [Fact]
         public void LaExpiracionDeTarjetaSeEscribeAñoMes()
         {
-            var f = Nuevo("Recuperos", "971");
+            var f = Nuevo("Recuperos", "2026-000061");
             var fila = Agregar(f, "btonTarjetaCredito", "ugTarjetaCredito");
             var grilla = Control<UltraGrid>(f, "ugTarjetaCredito");
             grilla.Focus();
@@ -160,7 +160,7 @@ namespace Tests
             grilla.ActiveRow = grilla.Rows[0];
             busqueda.Aceptar();
             Application.DoEvents();
-            Assert.Equal("2026-" + reclamo.PadLeft(6, '0'), Control<UltraTextEditor>(f, "txtSiniestro").Text);
+            Assert.Equal(reclamo, Control<UltraTextEditor>(f, "txtSiniestro").Text);
             Control<UltraDateTimeEditor>(f, "dtpRecupero").Value = new DateTime(2026, 6, 1);
             return f;
         }
