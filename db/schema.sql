@@ -27,6 +27,7 @@ CREATE TABLE dbo."SOL_BCO_CTAS" (
     "CTA_COD" varchar NOT NULL,
     "CTA_SUC" int4 NOT NULL,
     "CTA_CTA" varchar,
+    "CTA_BCO" int4, -- banco de la cuenta (lo lee BCOCAJ_RECIBO_DR)
     PRIMARY KEY ("CTA_COD", "CTA_SUC")
 );
 
@@ -45,6 +46,8 @@ CREATE TABLE dbo."SOL_SEGURI_USUARIO" (
     "seguri_apellidom" varchar,
     "seguri_nombre1" varchar,
     "seguri_nombre2" varchar,
+    -- Correo del usuario: solo lo lee SEGURI_SEND_CORREOS_GRUPO.
+    "seguri_email" varchar,
     PRIMARY KEY ("seguri_codigo")
 );
 
@@ -582,6 +585,8 @@ CREATE TABLE dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" (
     "USER_INSERTA" varchar,
     "DATE_INSERTA" timestamp,
     "HOST_INSERTA" varchar,
+    -- Código del asiento de cierre (reparto de reaseguro); solo lo leen y escriben las funciones.
+    "asientoCierre" varchar,
     PRIMARY KEY ("orden_pago")
 );
 
@@ -1096,7 +1101,8 @@ RETURNS TABLE("id" int, "titulo" text, "tipo1" text) LANGUAGE sql AS $$
     FROM dbo."SOL_SEGURO_REF_RAMOS" WHERE "estado" = 'A' ORDER BY "titulo" $$;
 
 -- Búsqueda paginada de siniestros por sucursal y filtros opcionales (ramo, número, ejercicio, póliza, anexo y una parte
--- del nombre del asegurado, que llega con las comillas duplicadas); la segunda tabla da el total de páginas.
+-- del nombre del asegurado, que llega con las comillas duplicadas; un texto vacío no filtra); la segunda tabla da el
+-- total de páginas.
 CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CA"(p_sucursal bigint, p_ramo int, p_num_reclamo text, p_ejercicio int,
     p_poliza int, p_anexo text, p_asegurado text, p_registros int, p_pagina int)
 RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
@@ -1114,7 +1120,7 @@ BEGIN
         WHERE s."sucursal" = p_sucursal AND (p_ramo IS NULL OR s."ramoFK" = p_ramo)
           AND (p_num_reclamo IS NULL OR s."num_reclamo" LIKE '%' || p_num_reclamo || '%')
           AND (p_ejercicio IS NULL OR s."ejercicio" = p_ejercicio::text) AND (p_poliza IS NULL OR s."polizaFK" = p_poliza)
-          AND (p_anexo IS NULL OR s."anexoFK" = p_anexo)
+          AND (coalesce(p_anexo, '') = '' OR s."anexoFK" = p_anexo)
           AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || replace(p_asegurado, '''''', '''') || '%');
     OPEN siniestros FOR SELECT * FROM busqueda ORDER BY "RECLAMO #" DESC
         LIMIT p_registros OFFSET (greatest(p_pagina, 1) - 1) * p_registros;
@@ -1135,11 +1141,195 @@ END $$;
 -- Siniestros
 -- ---------------------------------------------------------------------------------------------------
 
+-- Usuarios que reciben los avisos de correo de cada grupo (SEGURI_SEND_CORREOS_GRUPO).
+CREATE TABLE dbo."SEGURI_CORREOS_GRUPO" (
+    "ciaId" varchar NOT NULL,
+    "grupo" varchar NOT NULL,
+    "seguri_codigo" varchar NOT NULL,
+    PRIMARY KEY ("ciaId", "grupo", "seguri_codigo")
+);
+
+-- Servidor de correo de cada compañía (columnas que lee MdlSiniestro.Utilidad.EnvioAlertas).
+CREATE TABLE dbo."SEGURI_CORREOS_SERVIDOR" (
+    "ciaId" varchar NOT NULL,
+    "server" varchar NOT NULL,
+    "port" int4,
+    "user" varchar,
+    "password" varchar,
+    "sender" varchar,
+    "ssl" bool,
+    PRIMARY KEY ("ciaId")
+);
+
+-- Anexos de la póliza en que el ítem existe y que están vigentes a la fecha del siniestro; el último anexo primero.
+CREATE FUNCTION dbo."SOL_SEGURO_ITEM_MOVIMIENTOS"(p_cia text, p_sucursal bigint, p_ramo int, p_poliza int,
+    p_secuencia int, p_fecha timestamp)
+RETURNS TABLE("anexo" text) LANGUAGE sql AS $$
+    SELECT p."anexo" FROM dbo."SOL_SEGURO_POLIZAS" p
+    JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = p."ciaId" AND i."sucursal" = p."sucursal" AND i."ramo" = p."ramo"
+        AND i."poliza" = p."poliza" AND i."anexo" = p."anexo" AND i."secuencia" = p_secuencia
+    WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo AND p."poliza" = p_poliza
+        AND p_fecha BETWEEN p."vigencia_desde" AND p."vigencia_hasta"
+    ORDER BY p."fecha_emision" DESC, p."anexo" DESC $$;
+
+-- Valor y primas del ítem sumados sobre los anexos de la póliza hasta el anexo dado; con objeto, el valor es el
+-- valor asegurado acumulado de ese objeto del ítem.
+CREATE FUNCTION dbo."SOL_SEGURO_POLIZAS_VALOR_ITEM_ACUMULADO"(p_cia text, p_sucursal bigint, p_ramo int, p_poliza int,
+    p_anexo text, p_secuencia_item int, p_objeto int)
+RETURNS TABLE("valor" numeric, "prima" numeric, "prima1" numeric, "prima_cobertura" numeric) LANGUAGE sql AS $$
+    SELECT CASE WHEN p_objeto IS NULL THEN sum(i."valor") ELSE
+               (SELECT sum(o."valorAsegurado") FROM dbo."SOL_SEGURO_ITEMS_OBJETOS" o
+                WHERE o."ciaId" = p_cia AND o."sucursal" = p_sucursal AND o."ramo" = p_ramo AND o."poliza" = p_poliza
+                    AND o."anexo" <= p_anexo AND o."secuenciaItem" = p_secuencia_item AND o."objetoId" = p_objeto) END,
+           coalesce(sum(i."prima"), 0), coalesce(sum(i."prima1"), 0), coalesce(sum(i."prima_cobertura_clausula"), 0)
+    FROM dbo."SOL_SEGURO_ITEMS" i
+    WHERE i."ciaId" = p_cia AND i."sucursal" = p_sucursal AND i."ramo" = p_ramo AND i."poliza" = p_poliza
+        AND i."anexo" <= p_anexo AND i."secuencia" = p_secuencia_item $$;
+
+-- Valor de un subrubro de objeto sumado sobre los anexos hasta el dado (nulo si el subrubro no tiene valor).
+CREATE FUNCTION dbo."SOL_SEGURO_POLIZAS_VALOR_ITEM_OBJETODETALLE_ACUMULADO"(p_cia text, p_sucursal bigint, p_ramo int,
+    p_poliza int, p_anexo text, p_secuencia_item int, p_objeto int, p_secuencia_detalle int)
+RETURNS TABLE("valor" numeric) LANGUAGE sql AS $$
+    SELECT sum(s."valor") FROM dbo."SOL_SEGURO_ITEMS_OBJETOS_SUBRUBROS" s
+    WHERE s."ciaId" = p_cia AND s."sucursal" = p_sucursal AND s."ramo" = p_ramo AND s."poliza" = p_poliza
+        AND s."anexo" <= p_anexo AND s."secuenciaItem" = p_secuencia_item AND s."objetoId" = p_objeto
+        AND s."secuencia" = p_secuencia_detalle $$;
+
+-- Asiento de reserva de una línea de reserva pendiente (R, sin asiento): guarda el código del asiento en la línea.
+-- Devuelve 1, o 0 si la línea no existe o ya tiene asiento.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA"(id_reserva int, id_detalle int)
+RETURNS TABLE("resultado" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE
+    filas int;
+BEGIN
+    UPDATE dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_reserva" = 'RES-' || lpad(d."id_detalle"::text, 6, '0')
+    WHERE d."id_reservaFK" = id_reserva AND d."id_detalle" = id_detalle AND d."estadoReserva" = 'R'
+        AND d."asiento_reserva" IS NULL;
+    GET DIAGNOSTICS filas = ROW_COUNT;
+    RETURN QUERY SELECT filas;
+END $$;
+
+-- Asiento de liberación de una línea de reserva que no lo tiene: guarda su código y deja la línea liberada (L).
+-- Devuelve 1, o 0 si la línea no existe o ya fue liberada.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA_LIBERACION"(id_reserva int, id_detalle int)
+RETURNS TABLE("resultado" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE
+    filas int;
+BEGIN
+    UPDATE dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_liberacion" = 'LIB-' || lpad(d."id_detalle"::text, 6, '0'),
+        "estadoReserva" = 'L'
+    WHERE d."id_reservaFK" = id_reserva AND d."id_detalle" = id_detalle AND d."asiento_liberacion" IS NULL;
+    GET DIAGNOSTICS filas = ROW_COUNT;
+    RETURN QUERY SELECT filas;
+END $$;
+
+-- Correos de un grupo: tabla 0 los destinatarios (seguri_email), tabla 1 el servidor de correo de la compañía.
+CREATE FUNCTION dbo."SEGURI_SEND_CORREOS_GRUPO"(p_cia text, p_grupo text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    destinatarios refcursor;
+    servidor refcursor;
+BEGIN
+    OPEN destinatarios FOR
+        SELECT u."seguri_email" FROM dbo."SEGURI_CORREOS_GRUPO" g
+        JOIN dbo."SOL_SEGURI_USUARIO" u ON u."seguri_codigo" = g."seguri_codigo"
+        WHERE g."ciaId" = p_cia AND g."grupo" = p_grupo AND coalesce(u."seguri_email", '') <> '';
+    RETURN NEXT destinatarios;
+    OPEN servidor FOR
+        SELECT s."server", s."port", s."user", s."password", s."sender", s."ssl"
+        FROM dbo."SEGURI_CORREOS_SERVIDOR" s WHERE s."ciaId" = p_cia;
+    RETURN NEXT servidor;
+END $$;
+
+-- Ítems de las pólizas del ramo vigentes a la fecha del siniestro (frmBusquedaItem); póliza y anexo son opcionales.
+CREATE FUNCTION dbo."SOL_SEGURO_ITEMS_SINIESTROS"(p_cia text, p_sucursal int, p_ramo int, p_poliza int, p_anexo text,
+    p_fecha timestamp)
+RETURNS TABLE("sucursal" bigint, "ramo" int, "poliza" int, "anexo" text, "secuencia" int, "codigo_poliza" text,
+    "descripcion" text, "fecha_emision" timestamp, "vigencia_desde" timestamp, "vigencia_hasta" timestamp, "status" text)
+LANGUAGE sql AS $$
+    SELECT p."sucursal", p."ramo", p."poliza", p."anexo", i."secuencia", p."codigo_poliza", i."descripcion",
+           p."fecha_emision", p."vigencia_desde", p."vigencia_hasta", p."status"
+    FROM dbo."SOL_SEGURO_POLIZAS" p
+    JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = p."ciaId" AND i."sucursal" = p."sucursal" AND i."ramo" = p."ramo"
+        AND i."poliza" = p."poliza" AND i."anexo" = p."anexo"
+    WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo
+        AND (p_poliza IS NULL OR p."poliza" = p_poliza) AND (p_anexo IS NULL OR p."anexo" = p_anexo)
+        AND (p_fecha IS NULL OR p_fecha BETWEEN p."vigencia_desde" AND p."vigencia_hasta")
+    ORDER BY p."poliza", p."anexo", i."secuencia" $$;
+
+-- Búsqueda de ítems por criterios (BusquedaItem.frmBusquedaItem, tabla SOL_SEGURO_ITEMS_CA): filtra por compañía,
+-- sucursal, ramo, póliza, anexo, asegurado y descripción del ítem. Los criterios de ubicación y de vehículo no tienen
+-- tablas en el modelo y no filtran; la placa sale vacía.
+CREATE FUNCTION dbo."SOL_SEGURO_ITEMS_CA"(p_cia text, p_sucursal int, p_ramo int, p_poliza int, p_anexo int,
+    p_descripcion text, p_nombre_fidelidad text, p_aplicacion_transporte text, p_asegurado text, p_provincia int,
+    p_ciudad int, p_parroquia int, p_sector int, p_catastro text, p_calle_principal text, p_interseccion1 text,
+    p_interseccion2 text, p_edificio text, p_piso int, p_oficina int, p_ciudadela text, p_manzana text, p_villa int,
+    p_marca int, p_modelo int, p_chasis text, p_motor text, p_carroceria int, p_color int, p_asistencia int,
+    p_servicio int, p_clase int, p_ocupantes int, p_conductor_nombre text, p_conductor_identificacion text, p_ano int,
+    p_placa text)
+RETURNS TABLE("sucursal" bigint, "ramo" int, "poliza" int, "anexo" text, "titulo" text, "codigo_poliza" text,
+    "secuencia" int, "fecha_emision" timestamp, "vigencia_desde" timestamp, "vigencia_hasta" timestamp,
+    "descripcion" text, "razonSocial" text, "status" text, "valor" float8, "prima_cobertura_clausula" float8,
+    "prima" float8, "prima1" float8, "placa" text)
+LANGUAGE sql AS $$
+    SELECT p."sucursal", p."ramo", p."poliza", p."anexo", r."titulo", p."codigo_poliza", i."secuencia",
+           p."fecha_emision", p."vigencia_desde", p."vigencia_hasta", i."descripcion", e."razonSocial", p."status",
+           i."valor"::float8, i."prima_cobertura_clausula"::float8, i."prima"::float8, i."prima1"::float8, NULL::text
+    FROM dbo."SOL_SEGURO_POLIZAS" p
+    JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = p."ciaId" AND i."sucursal" = p."sucursal" AND i."ramo" = p."ramo"
+        AND i."poliza" = p."poliza" AND i."anexo" = p."anexo"
+    JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = p."ramo"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = p."codigo_asegurado"
+    WHERE p."ciaId" = p_cia AND (p_sucursal IS NULL OR p_sucursal = 0 OR p."sucursal" = p_sucursal)
+        AND (p_ramo IS NULL OR p."ramo" = p_ramo) AND (p_poliza IS NULL OR p."poliza" = p_poliza)
+        AND (p_anexo IS NULL OR p."anexo" = p_anexo::text)
+        AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || p_asegurado || '%')
+        AND (coalesce(p_descripcion, '') = '' OR i."descripcion" ILIKE '%' || p_descripcion || '%')
+    ORDER BY p."poliza", p."anexo", i."secuencia" $$;
+
 
 
 -- ---------------------------------------------------------------------------------------------------
 -- Reservas
 -- ---------------------------------------------------------------------------------------------------
+
+-- Asiento de reserva que frmReservas pide con un DbCommand de tipo StoredProcedure. Npgsql arma esa llamada como
+-- SELECT * FROM SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA("id_reserva" := $1, "id_detalle" := $2): el nombre va sin
+-- comillas, PostgreSQL lo pasa a minúsculas y lo busca en el search_path (public). Por eso esta función vive en public
+-- con el nombre en minúsculas y los nombres de parámetro del código. Devuelve la tabla de errores que el formulario
+-- busca (columnas Error y CUENTA): una fila por cuenta que falta en la plantilla de asientos de reserva (codigoP 20,
+-- etiqueta POR RAMO, de la sucursal del siniestro), y entonces no genera el asiento; sin filas cuando el asiento se
+-- generó con dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA" (la función que usa el modelo de datos).
+CREATE FUNCTION public.sol_seguro_siniestro_asiento_reserva(id_reserva int, id_detalle int)
+RETURNS TABLE("Error" text, "CUENTA" text) LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE
+    v_sucursal bigint;
+BEGIN
+    SELECT r."sucursalFK" INTO v_sucursal
+    FROM dbo."SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d
+    JOIN dbo."SOL_SEGURO_SINIESTRO_RESERVA" r ON r."id_reserva" = d."id_reservaFK"
+    WHERE d."id_reservaFK" = id_reserva AND d."id_detalle" = id_detalle;
+    IF NOT FOUND THEN
+        RETURN QUERY SELECT 'No existe la línea de reserva ' || id_detalle, NULL::text;
+        RETURN;
+    END IF;
+    RETURN QUERY
+        SELECT 'No hay cuenta contable de ' || c.clasificacion || ' en la sucursal ' || v_sucursal, c.clasificacion
+        FROM (VALUES ('GASTO SINIESTROS'), ('RESERVA SINIESTROS')) c(clasificacion)
+        WHERE NOT EXISTS (SELECT 1 FROM dbo."SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" p
+            WHERE p."codigoP" = 20 AND p."localidad" = v_sucursal AND p."etiqueta" = 'POR RAMO'
+                AND p."clasificacion" = c.clasificacion AND coalesce(p."cuenta", '') <> '');
+    IF FOUND THEN
+        RETURN;
+    END IF;
+    IF (SELECT a."resultado" FROM dbo."SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA"(id_reserva, id_detalle) a) = 0 THEN
+        RETURN QUERY SELECT 'La línea de reserva ' || id_detalle || ' ya tiene asiento o no está reservada', NULL::text;
+    END IF;
+END $$;
 
 
 
@@ -1153,17 +1343,664 @@ END $$;
 -- Recuperos y salvamentos
 -- ---------------------------------------------------------------------------------------------------
 
+-- Parámetros generales del ERP por compañía y sucursal (el 24 es el monto máximo que se recibe en efectivo).
+CREATE TABLE dbo."GEN_PARAMETROS" (
+    "ciaId" varchar(10) NOT NULL,
+    "sucursal" int NOT NULL,
+    "codigo" int NOT NULL,
+    "descripcion" varchar(200),
+    "contenido1" varchar(200),
+    PRIMARY KEY ("ciaId", "sucursal", "codigo"));
+
+-- Bancos.
+CREATE TABLE dbo."BCO_BANCOS" (
+    "codigo" int PRIMARY KEY,
+    "descripcion" varchar(100) NOT NULL,
+    "siglas" varchar(10));
+
+-- Referencias de caja por compañía: documentos (DOC), otros tipos de pago (OTP) y tipos de tarjeta (TAR).
+CREATE TABLE dbo."BCOCAJ_REFERENCIAS" (
+    "ciaId" varchar(10) NOT NULL,
+    "tipo" varchar(3) NOT NULL,
+    "codigo" varchar(10) NOT NULL,
+    "descripcion" varchar(100) NOT NULL,
+    PRIMARY KEY ("ciaId", "tipo", "codigo"));
+
+-- Recibos de caja (cabecera): pagador, montos por forma de pago, estado y asiento generado.
+CREATE TABLE dbo."BCOCAJ_MOV" (
+    "MOV_CIA" varchar(10) NOT NULL,
+    "MOV_SUC" int8 NOT NULL,
+    "MOV_DOC" varchar(10) NOT NULL,
+    "MOV_COD" varchar(20) NOT NULL,
+    "MOV_TIPOPAGADOR" varchar(1),
+    "MOV_PAGADOR" varchar(200),
+    "MOV_ENTIDAD" varchar(20),
+    "MOV_OBSERVACION" varchar(500),
+    "MOV_FECHA" timestamp,
+    "MOV_MTOEFEC" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_MTOCHK" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_MTOTCREDITO" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_MTOOTIPPAGOS" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_MTOTRANFERIDO" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_MTOAPLICACIONNC" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_MTOAPLICACIONDEV" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_MTOUTILIDAD" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_VALORNUEVANC" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_VALORDEVOLUCION" numeric(18,2) NOT NULL DEFAULT 0,
+    "MOV_AFECTOCXC" bool NOT NULL DEFAULT false,
+    "MOV_GENASI" bool NOT NULL DEFAULT false,
+    "MOV_ANULADO" bool NOT NULL DEFAULT false,
+    "MOV_CODASI" varchar(20),
+    PRIMARY KEY ("MOV_CIA", "MOV_SUC", "MOV_DOC", "MOV_COD"));
+
+-- Cheques recibidos en un recibo.
+CREATE TABLE dbo."BCOCAJ_CHEQUES" (
+    "CHK_ID" int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    "CHK_CIA" varchar(10) NOT NULL,
+    "CHK_SUC" int8 NOT NULL,
+    "CHK_DOC" varchar(10) NOT NULL,
+    "CHK_COD" varchar(20) NOT NULL,
+    "CHK_BCO" int,
+    "CHK_CTA" varchar(15),
+    "CHK_NUMCHEQ" varchar(15),
+    "CHK_MTO" numeric(18,2) NOT NULL,
+    "CHK_FEC" timestamp);
+
+-- Pagos con tarjeta de crédito de un recibo.
+CREATE TABLE dbo."BCOCAJ_TARJETAS" (
+    "TCR_ID" int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    "TCR_CIA" varchar(10) NOT NULL,
+    "TCR_SUC" int8 NOT NULL,
+    "TCR_DOC" varchar(10) NOT NULL,
+    "TCR_COD" varchar(20) NOT NULL,
+    "TCR_TARJETABIENTE" varchar(60),
+    "TCR_TIPOTARJETA" int,
+    "TCR_FECHAEXPIRACION" timestamp,
+    "TCR_NUMEROTARJETA" varchar(25),
+    "TCR_NUMEROAUTORIZACION" varchar(25),
+    "TCR_VALOR" numeric(18,2) NOT NULL,
+    "TCR_PAGADO" bool NOT NULL DEFAULT false);
+
+-- Transferencias y depósitos de un recibo, a una cuenta bancaria de la compañía.
+CREATE TABLE dbo."BCOCAJ_TRANSFERENCIAS" (
+    "TRANSF_ID" int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    "TRANSF_CIA" varchar(10) NOT NULL,
+    "TRANSF_SUC" int8 NOT NULL,
+    "TRANSF_DOC" varchar(10) NOT NULL,
+    "TRANSF_COD" varchar(20) NOT NULL,
+    "TRANSF_CUENTA" varchar(20),
+    "TRANSF_VALOR" numeric(18,2) NOT NULL,
+    "TRANSF_TIPO" varchar(20),
+    "TRANSF_NUMERO" int,
+    "TRANSF_FECHA" timestamp);
+
+-- Plan de cuentas y centros de costo de cada compañía.
+CREATE TABLE dbo."CON_PLAN_CUENTAS" (
+    "ciaId" varchar(10) NOT NULL,
+    "cuenta" varchar(20) NOT NULL,
+    "descripcion" varchar(150) NOT NULL,
+    PRIMARY KEY ("ciaId", "cuenta"));
+CREATE TABLE dbo."CON_CENTRO_COSTO" (
+    "ciaId" varchar(10) NOT NULL,
+    "codigo" varchar(10) NOT NULL,
+    "descripcion" varchar(100) NOT NULL,
+    PRIMARY KEY ("ciaId", "codigo"));
+
+-- Asientos contables (cabecera) y sus líneas.
+CREATE TABLE dbo."CON_ASIENTO" (
+    "cia" varchar(10) NOT NULL,
+    "cod" varchar(20) NOT NULL,
+    "suc" int8 NOT NULL,
+    "des" varchar(500),
+    "fecha" timestamp,
+    "debe" numeric(18,2) NOT NULL,
+    "haber" numeric(18,2) NOT NULL,
+    "doc" varchar(10),
+    "modulo" int,
+    "codRecibo" varchar(20),
+    "usuario" varchar(50),
+    "host_ip" varchar(50),
+    PRIMARY KEY ("cia", "cod"));
+CREATE TABLE dbo."CON_ASIENTO_DETALLE" (
+    "cia" varchar(10) NOT NULL,
+    "cod" varchar(20) NOT NULL,
+    "linea" int NOT NULL,
+    "sucursal" int,
+    "tipo" varchar(10),
+    "cuenta" varchar(30) NOT NULL,
+    "centroCosto" varchar(10),
+    "debe" numeric(18,2) NOT NULL,
+    "haber" numeric(18,2) NOT NULL,
+    "glosa" varchar(500),
+    PRIMARY KEY ("cia", "cod", "linea"));
+
+-- Facturas de cuentas por cobrar (140002: factura de venta de salvamento).
+CREATE TABLE dbo."CXC_FACTURA" (
+    "ciaId" varchar(10) NOT NULL,
+    "sucursal" int NOT NULL,
+    "doc" varchar(10) NOT NULL,
+    "factura" varchar(20) NOT NULL,
+    "cliente" int NOT NULL,
+    "fecha" timestamp NOT NULL,
+    "total" numeric(18,2) NOT NULL,
+    "asiento" varchar(20),
+    "estado" varchar(1) NOT NULL DEFAULT 'A',
+    PRIMARY KEY ("ciaId", "sucursal", "doc", "factura"));
+
+-- Código contable de broker y reaseguradora de cada ramo (parte de la cuenta de salvamentos por ramo).
+CREATE TABLE dbo."SOL_SEGURO_RAMO_CODIGO_REASEGURO" (
+    "ramo" int PRIMARY KEY,
+    "codigo" varchar(10) NOT NULL);
+
+-- Copia en sc de los archivos adjuntos: la transacción del recupero solo llega a esta base, así que
+-- InsertaDocumentosAdjuntos los guarda aquí (la consulta del recupero los lee de archivo_digital).
+CREATE TABLE dbo."Archivos_SIN" (
+    "id" int4 GENERATED BY DEFAULT AS IDENTITY,
+    "cia" varchar,
+    "suc" int8 NOT NULL,
+    "tipo" varchar,
+    "cod" varchar,
+    "nombre" varchar,
+    "extension" varchar,
+    "archivo" bytea,
+    PRIMARY KEY ("id"));
+
+-- Monto máximo en efectivo (parámetro 24) u otro parámetro general de la compañía y sucursal.
+CREATE FUNCTION dbo."SOL_GEN_PARAMETROS_C"(p_cia text, p_sucursal int, p_codigo int)
+RETURNS TABLE("CODIGO" int, "DESCRIPCION" text, "CONTENIDO1" text) LANGUAGE sql AS $$
+    SELECT "codigo", "descripcion", "contenido1" FROM dbo."GEN_PARAMETROS"
+    WHERE "ciaId" = p_cia AND "sucursal" = p_sucursal AND "codigo" = p_codigo $$;
+
+-- Referencias del recibo de caja: documentos, bancos, otros pagos, tipos de tarjeta y cuentas bancarias de la sucursal.
+CREATE FUNCTION dbo."BCOCAJ_RECIBO_DR"(p_cia text, p_sucursal int) RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE c1 refcursor; c2 refcursor; c3 refcursor; c4 refcursor; c5 refcursor;
+BEGIN
+    OPEN c1 FOR SELECT "codigo"::text AS "CODIGO", "descripcion"::text AS "DESCRIPCION" FROM dbo."BCOCAJ_REFERENCIAS"
+        WHERE "ciaId" = p_cia AND "tipo" = 'DOC' ORDER BY "codigo";
+    RETURN NEXT c1;
+    OPEN c2 FOR SELECT "codigo" AS "CODIGO", "descripcion"::text AS "DESCRIPCION", "siglas"::text AS "SIGLAS"
+        FROM dbo."BCO_BANCOS" ORDER BY "descripcion";
+    RETURN NEXT c2;
+    OPEN c3 FOR SELECT "codigo"::text AS "CODIGO", "descripcion"::text AS "DESCRIPCION" FROM dbo."BCOCAJ_REFERENCIAS"
+        WHERE "ciaId" = p_cia AND "tipo" = 'OTP' ORDER BY "codigo";
+    RETURN NEXT c3;
+    OPEN c4 FOR SELECT "codigo"::int AS "CODIGO", "descripcion"::text AS "DESCRIPCION" FROM dbo."BCOCAJ_REFERENCIAS"
+        WHERE "ciaId" = p_cia AND "tipo" = 'TAR' ORDER BY "codigo";
+    RETURN NEXT c4;
+    OPEN c5 FOR SELECT c."CTA_COD"::text AS "CUENTA", b."descripcion"::text AS "BANCO", c."CTA_CTA"::text AS "CONTABLE"
+        FROM dbo."SOL_BCO_CTAS" c LEFT JOIN dbo."BCO_BANCOS" b ON b."codigo" = c."CTA_BCO"
+        WHERE c."CTA_SUC" = p_sucursal ORDER BY c."CTA_COD";
+    RETURN NEXT c5;
+END $$;
+
+-- Datos del control de asientos: cuentas (filtradas por el comienzo del código), sucursales y centros de costo.
+CREATE FUNCTION dbo."CON_ASI_DECO"(p_cia text, p_sucursal int, p_cuenta text) RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE c1 refcursor; c2 refcursor; c3 refcursor;
+BEGIN
+    OPEN c1 FOR SELECT "cuenta"::text AS "CUENTA", "descripcion"::text AS "DESCRIPCION" FROM dbo."CON_PLAN_CUENTAS"
+        WHERE "ciaId" = p_cia AND "cuenta" LIKE coalesce(p_cuenta, '') || '%' ORDER BY "cuenta";
+    RETURN NEXT c1;
+    OPEN c2 FOR SELECT "seguri_codigo" AS "CODIGO", "seguri_descripcion"::text AS "DESCRIPCION" FROM dbo."SEGURI_METODOTRABAJO"
+        WHERE "seguri_cia" = p_cia ORDER BY "seguri_codigo";
+    RETURN NEXT c2;
+    OPEN c3 FOR SELECT "codigo"::text AS "CODIGO", "descripcion"::text AS "DESCRIPCION" FROM dbo."CON_CENTRO_COSTO"
+        WHERE "ciaId" = p_cia ORDER BY "codigo";
+    RETURN NEXT c3;
+END $$;
+
+-- Código contable de broker y reaseguradora del ramo. El código la llama sin comillas, así que va en minúsculas.
+CREATE FUNCTION dbo.getcodigoramobrokerreaseguradora(p_ramo int) RETURNS text LANGUAGE sql AS $$
+    SELECT "codigo"::text FROM dbo."SOL_SEGURO_RAMO_CODIGO_REASEGURO" WHERE "ramo" = p_ramo $$;
+
+-- Transacción "Recuperos": cada tabla del DataSet llama a la función de su nombre, fila por fila y en orden. El recibo,
+-- el asiento y el recupero creados se recuerdan hasta el fin de la transacción (set_config local) para que las
+-- filas siguientes se enlacen con ellos.
+
+-- Recibo de caja: sin código se crea uno nuevo (el siguiente número del documento); devuelve su código.
+CREATE FUNCTION dbo."Recibo"(p_cia text, p_suc bigint, p_doc text, p_cod text, p_tipopagador text, p_pagador text,
+    p_entidad text, p_observacion text, p_fecha timestamp, p_efectivo float8, p_cheques float8, p_tarjetas float8,
+    p_otros float8, p_transferencias float8, p_aplicacion_nc float8, p_aplicacion_dev float8, p_utilidad float8,
+    p_nueva_nc float8, p_devolucion float8, p_aplicado bool, p_contabilizado bool, p_anulado bool, p_accion text)
+RETURNS TABLE("COD" text) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE v_cod text := nullif(p_cod, '');
+BEGIN
+    IF v_cod IS NULL THEN
+        SELECT lpad((coalesce(max("MOV_COD"::bigint), 0) + 1)::text, 9, '0') INTO v_cod FROM dbo."BCOCAJ_MOV"
+        WHERE "MOV_CIA" = p_cia AND "MOV_SUC" = p_suc AND "MOV_DOC" = p_doc;
+    END IF;
+    INSERT INTO dbo."BCOCAJ_MOV" VALUES (p_cia, p_suc, p_doc, v_cod, p_tipopagador, p_pagador, p_entidad, p_observacion,
+        p_fecha, p_efectivo, p_cheques, p_tarjetas, p_otros, p_transferencias, p_aplicacion_nc, p_aplicacion_dev,
+        p_utilidad, p_nueva_nc, p_devolucion, p_aplicado, p_contabilizado, p_anulado, NULL)
+    ON CONFLICT ("MOV_CIA", "MOV_SUC", "MOV_DOC", "MOV_COD") DO UPDATE SET "MOV_FECHA" = EXCLUDED."MOV_FECHA",
+        "MOV_OBSERVACION" = EXCLUDED."MOV_OBSERVACION", "MOV_MTOEFEC" = EXCLUDED."MOV_MTOEFEC",
+        "MOV_MTOCHK" = EXCLUDED."MOV_MTOCHK", "MOV_MTOTCREDITO" = EXCLUDED."MOV_MTOTCREDITO",
+        "MOV_MTOTRANFERIDO" = EXCLUDED."MOV_MTOTRANFERIDO", "MOV_ANULADO" = EXCLUDED."MOV_ANULADO";
+    PERFORM set_config('recuperos.cia', p_cia, true), set_config('recuperos.suc', p_suc::text, true),
+        set_config('recuperos.doc', p_doc, true), set_config('recuperos.recibo', v_cod, true);
+    RETURN QUERY SELECT v_cod;
+END $$;
+
+-- Un cheque del recibo en curso.
+CREATE FUNCTION dbo."Cheques"(p_banco int, p_cuenta text, p_numero text, p_valor float8, p_emision timestamp)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo."BCOCAJ_CHEQUES" ("CHK_CIA", "CHK_SUC", "CHK_DOC", "CHK_COD", "CHK_BCO", "CHK_CTA", "CHK_NUMCHEQ", "CHK_MTO", "CHK_FEC")
+    VALUES (current_setting('recuperos.cia'), current_setting('recuperos.suc')::bigint, current_setting('recuperos.doc'),
+        current_setting('recuperos.recibo'), p_banco, p_cuenta, p_numero, p_valor, p_emision) $$;
+
+-- Un pago con tarjeta del recibo en curso.
+CREATE FUNCTION dbo."TarjetaCredito"(p_indice int, p_tarjetabiente text, p_tipo int, p_expiracion timestamp,
+    p_numero text, p_autorizacion text, p_valor float8, p_pagado bool)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo."BCOCAJ_TARJETAS" ("TCR_CIA", "TCR_SUC", "TCR_DOC", "TCR_COD", "TCR_TARJETABIENTE", "TCR_TIPOTARJETA",
+        "TCR_FECHAEXPIRACION", "TCR_NUMEROTARJETA", "TCR_NUMEROAUTORIZACION", "TCR_VALOR", "TCR_PAGADO")
+    VALUES (current_setting('recuperos.cia'), current_setting('recuperos.suc')::bigint, current_setting('recuperos.doc'),
+        current_setting('recuperos.recibo'), p_tarjetabiente, p_tipo, p_expiracion, p_numero, p_autorizacion, p_valor,
+        coalesce(p_pagado, false)) $$;
+
+-- Una transferencia o depósito del recibo en curso.
+CREATE FUNCTION dbo."TransferenciasDepositos"(p_indice int, p_cuenta text, p_valor float8, p_tipo text, p_numero int,
+    p_fecha timestamp)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo."BCOCAJ_TRANSFERENCIAS" ("TRANSF_CIA", "TRANSF_SUC", "TRANSF_DOC", "TRANSF_COD", "TRANSF_CUENTA",
+        "TRANSF_VALOR", "TRANSF_TIPO", "TRANSF_NUMERO", "TRANSF_FECHA")
+    VALUES (current_setting('recuperos.cia'), current_setting('recuperos.suc')::bigint, current_setting('recuperos.doc'),
+        current_setting('recuperos.recibo'), p_cuenta, p_valor, p_tipo, p_numero, p_fecha) $$;
+
+-- Cabecera del asiento del recibo en curso: toma el siguiente número de la compañía, pone el código del recibo en
+-- la descripción ({0}) y lo anota en el recibo como contabilizado; devuelve el número.
+CREATE FUNCTION dbo."ASIENTO"(p_cia text, p_suc bigint, p_cod text, p_des text, p_fecha timestamp, p_debe float8,
+    p_haber float8, p_doc text, p_modulo int, p_cod_recibo text, p_usuario text, p_host text)
+RETURNS TABLE("cod" text) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    v_cod text := nullif(p_cod, '');
+    v_recibo text := coalesce(nullif(p_cod_recibo, ''), nullif(current_setting('recuperos.recibo', true), ''));
+BEGIN
+    IF v_cod IS NULL THEN
+        SELECT lpad((coalesce(max("cod"::bigint), 0) + 1)::text, 8, '0') INTO v_cod FROM dbo."CON_ASIENTO" WHERE "cia" = p_cia;
+    END IF;
+    INSERT INTO dbo."CON_ASIENTO" VALUES (p_cia, v_cod, p_suc, replace(p_des, '{0}', coalesce(v_recibo, '')), p_fecha,
+        p_debe, p_haber, p_doc, p_modulo, v_recibo, p_usuario, p_host);
+    UPDATE dbo."BCOCAJ_MOV" SET "MOV_CODASI" = v_cod, "MOV_GENASI" = true
+    WHERE "MOV_CIA" = p_cia AND "MOV_DOC" = p_doc AND "MOV_COD" = v_recibo
+      AND "MOV_SUC" = current_setting('recuperos.suc')::bigint;
+    PERFORM set_config('recuperos.asiento', v_cod, true);
+    RETURN QUERY SELECT v_cod;
+END $$;
+
+-- Una línea del asiento en curso (la descripción de la cuenta no se guarda: sale del plan de cuentas).
+CREATE FUNCTION dbo."ASIENTODETALLE"(p_sucursal int, p_tipo text, p_linea text, p_cuenta text, p_descripcion text,
+    p_centro_costo text, p_debe float8, p_haber float8, p_glosa text)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo."CON_ASIENTO_DETALLE" VALUES (current_setting('recuperos.cia'), current_setting('recuperos.asiento'),
+        p_linea::int, p_sucursal, p_tipo, p_cuenta, p_centro_costo, coalesce(p_debe, 0), coalesce(p_haber, 0), p_glosa) $$;
+
+-- El recupero (o salvamento) del siniestro, con el recibo y el asiento en curso; devuelve su número.
+CREATE FUNCTION dbo."Recupero"(p_id int, p_num_reclamo text, p_cia text, p_sucursal bigint, p_ramo int, p_ejercicio text,
+    p_fecha timestamp, p_valor numeric, p_asiento text, p_recibo text, p_reaseguro int, p_usuario text, p_host text,
+    p_accion text, p_tipo text)
+RETURNS TABLE("idRecupero" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE v_id int;
+BEGIN
+    INSERT INTO dbo."SOL_SEGURO_SINIESTRO_RECUPERO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio",
+        "fecha_recupero", "valor_recupero", "codigo_asiento", "codigo_recibo", "reaseguro_codigo", "usuario", "host", "tipo")
+    VALUES (p_num_reclamo, p_cia, p_sucursal, p_ramo, p_ejercicio, p_fecha, p_valor,
+        coalesce(nullif(p_asiento, ''), nullif(current_setting('recuperos.asiento', true), '')),
+        coalesce(nullif(p_recibo, ''), nullif(current_setting('recuperos.recibo', true), '')),
+        p_reaseguro, p_usuario, p_host, p_tipo)
+    RETURNING "idRecupero" INTO v_id;
+    PERFORM set_config('recuperos.id', v_id::text, true);
+    RETURN QUERY SELECT v_id;
+END $$;
+
+-- Un archivo adjunto del recupero en curso, en la copia de sc de Archivos_SIN (tipo = documento, cod = recupero).
+CREATE FUNCTION dbo."InsertaDocumentosAdjuntos"(p_id int, p_cia text, p_suc bigint, p_doc text, p_tipo text, p_cod text,
+    p_nombre text, p_extension text, p_archivo bytea, p_modulo text, p_accion text)
+RETURNS TABLE("id" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE v_id int;
+BEGIN
+    IF coalesce(p_id, 0) > 0 THEN
+        UPDATE dbo."Archivos_SIN" SET "nombre" = p_nombre WHERE "id" = p_id RETURNING "id" INTO v_id;
+    ELSE
+        INSERT INTO dbo."Archivos_SIN" ("cia", "suc", "tipo", "cod", "nombre", "extension", "archivo")
+        VALUES (p_cia, p_suc, coalesce(p_doc, p_tipo),
+            coalesce(nullif(p_cod, ''), nullif(current_setting('recuperos.id', true), '')), p_nombre, p_extension, p_archivo)
+        RETURNING "id" INTO v_id;
+    END IF;
+    RETURN QUERY SELECT v_id;
+END $$;
+
+-- Consulta de un recibo (ESPECIFICO3): 0 cabecera, 1 otros pagos, 2 cheques, 3 tarjetas, 4 notas de crédito aplicadas,
+-- 5 transferencias. Este recibo no guarda otros pagos ni notas de crédito: esas dos tablas van vacías.
+CREATE FUNCTION dbo."BCOCAJ_RECIBO_S2"(p_cia text, p_suc bigint, p_doc text, p_cod text, p_consulta text)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE c0 refcursor; c1 refcursor; c2 refcursor; c3 refcursor; c4 refcursor; c5 refcursor;
+BEGIN
+    OPEN c0 FOR SELECT "MOV_CIA", "MOV_SUC", "MOV_DOC", "MOV_COD", "MOV_PAGADOR", "MOV_ENTIDAD", "MOV_OBSERVACION",
+        "MOV_FECHA", "MOV_MTOEFEC", "MOV_MTOCHK", "MOV_MTOTCREDITO", "MOV_MTOOTIPPAGOS", "MOV_MTOTRANFERIDO",
+        "MOV_AFECTOCXC", "MOV_GENASI", "MOV_ANULADO", "MOV_CODASI"
+        FROM dbo."BCOCAJ_MOV" WHERE "MOV_CIA" = p_cia AND "MOV_SUC" = p_suc AND "MOV_DOC" = p_doc AND "MOV_COD" = p_cod;
+    RETURN NEXT c0;
+    OPEN c1 FOR SELECT NULL::text AS "OTP_TIPO", NULL::numeric AS "OTP_VALOR" WHERE false;
+    RETURN NEXT c1;
+    OPEN c2 FOR SELECT "CHK_BCO", "CHK_CTA", "CHK_NUMCHEQ", "CHK_MTO", "CHK_FEC" FROM dbo."BCOCAJ_CHEQUES"
+        WHERE "CHK_CIA" = p_cia AND "CHK_SUC" = p_suc AND "CHK_DOC" = p_doc AND "CHK_COD" = p_cod ORDER BY "CHK_ID";
+    RETURN NEXT c2;
+    OPEN c3 FOR SELECT "TCR_TARJETABIENTE", "TCR_TIPOTARJETA", "TCR_NUMEROTARJETA", "TCR_NUMEROAUTORIZACION", "TCR_VALOR",
+        "TCR_FECHAEXPIRACION" FROM dbo."BCOCAJ_TARJETAS"
+        WHERE "TCR_CIA" = p_cia AND "TCR_SUC" = p_suc AND "TCR_DOC" = p_doc AND "TCR_COD" = p_cod ORDER BY "TCR_ID";
+    RETURN NEXT c3;
+    OPEN c4 FOR SELECT NULL::text AS "NC_CODIGO", NULL::numeric AS "NC_VALOR" WHERE false;
+    RETURN NEXT c4;
+    OPEN c5 FOR SELECT "TRANSF_CUENTA", "TRANSF_VALOR", "TRANSF_TIPO", "TRANSF_NUMERO", "TRANSF_FECHA"
+        FROM dbo."BCOCAJ_TRANSFERENCIAS"
+        WHERE "TRANSF_CIA" = p_cia AND "TRANSF_SUC" = p_suc AND "TRANSF_DOC" = p_doc AND "TRANSF_COD" = p_cod ORDER BY "TRANSF_ID";
+    RETURN NEXT c5;
+END $$;
+
+-- Líneas de un asiento de la compañía (el método no cambia nada: el número es único por compañía).
+CREATE FUNCTION dbo."SOL_CON_ASI_DETALLE_C"(p_asiento text, p_cia text, p_metodo int)
+RETURNS TABLE("sucursal" int, "tipo" text, "linea" text, "cuenta" text, "descripcion" text, "centroCosto" text,
+    "debe" float8, "haber" float8, "glosa" text) LANGUAGE sql AS $$
+    SELECT d."sucursal", d."tipo"::text, d."linea"::text, d."cuenta"::text, p."descripcion"::text, d."centroCosto"::text,
+        d."debe"::float8, d."haber"::float8, d."glosa"::text
+    FROM dbo."CON_ASIENTO_DETALLE" d
+    LEFT JOIN dbo."CON_PLAN_CUENTAS" p ON p."ciaId" = d."cia" AND p."cuenta" = d."cuenta"
+    WHERE d."cia" = p_cia AND d."cod" = p_asiento ORDER BY d."linea" $$;
+
+-- Búsqueda de facturas de salvamento (documento p_doc): p_campo es la columna del resultado por la que se filtra
+-- (0 NOMBRE, 1 RUC/CEDULA, 2 FACTURA, 3 FECHA, 4 TOTAL, 5 ASIENTO, 6 Estado) con el patrón p_valor; p_activas deja
+-- solo las activas; p_max es la cantidad de filas.
+CREATE FUNCTION dbo."SOL_CXC_FACT_SALVAMENTO_CI"(p_campo text, p_valor text, p_activas text, p_max int, p_cia text,
+    p_sucursal int, p_doc text)
+RETURNS TABLE("NOMBRE" text, "RUC/CEDULA" text, "FACTURA" text, "FECHA" timestamp, "TOTAL" numeric, "ASIENTO" text,
+    "Estado" text, "CLIENTE" int) LANGUAGE sql AS $$
+    SELECT * FROM (
+        SELECT e."razonSocial"::text AS n, e."num_Id"::text AS r, f."factura"::text AS fa, f."fecha" AS fe, f."total" AS t,
+            f."asiento"::text AS a, CASE f."estado" WHEN 'A' THEN 'ACTIVA' ELSE 'ANULADA' END AS es, f."cliente" AS c
+        FROM dbo."CXC_FACTURA" f LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = f."cliente"
+        WHERE f."ciaId" = p_cia AND f."sucursal" = p_sucursal AND f."doc" = p_doc
+          AND (coalesce(lower(p_activas), 'false') <> 'true' OR f."estado" = 'A')) x
+    WHERE p_valor IS NULL OR (CASE coalesce(nullif(p_campo, ''), '2')
+        WHEN '0' THEN x.n WHEN '1' THEN x.r WHEN '3' THEN to_char(x.fe, 'DD/MM/YYYY') WHEN '4' THEN x.t::text
+        WHEN '5' THEN x.a WHEN '6' THEN x.es ELSE x.fa END) ILIKE p_valor
+    ORDER BY x.fe DESC, x.fa
+    LIMIT p_max $$;
+
+-- Búsqueda de recuperos y salvamentos: p_tipo filtra por tipo ('' todos); p_campo es la columna del resultado por la
+-- que se filtra (0 idRecupero, 1 num_reclamo, 2 fecha, 3 tipo, 4 valor_recupero, 5 asegurado) con el patrón p_valor;
+-- p_anulados incluye los de recibo anulado; p_max es la cantidad de filas.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_RECUPERO_CS"(p_cia text, p_metodo int, p_tipo text, p_campo text, p_valor text,
+    p_anulados bool, p_max int)
+RETURNS TABLE("idRecupero" int, "num_reclamo" text, "fecha" timestamp, "tipo" text, "valor_recupero" numeric,
+    "asegurado" text, "anulado" bool, "contabilizado" bool, "aplicado" bool, "codigo_recibo" text) LANGUAGE sql AS $$
+    SELECT * FROM (
+        SELECT r."idRecupero", r."num_reclamo"::text, r."fecha_recupero", r."tipo"::text, r."valor_recupero",
+            e."razonSocial"::text, coalesce(m."MOV_ANULADO", false), coalesce(m."MOV_GENASI", false),
+            coalesce(m."MOV_AFECTOCXC", false), r."codigo_recibo"::text
+        FROM dbo."SOL_SEGURO_SINIESTRO_RECUPERO" r
+        JOIN dbo."SOL_SEGURO_SINIESTRO" s ON s."num_reclamo" = r."num_reclamo" AND s."ciaId" = r."ciaId"
+            AND s."sucursal" = r."sucursal" AND s."ramoFK" = r."ramoFK" AND s."ejercicio" = r."ejercicio"
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."asegurado"
+        LEFT JOIN dbo."BCOCAJ_MOV" m ON m."MOV_CIA" = r."ciaId" AND m."MOV_SUC" = r."sucursal" AND m."MOV_DOC" = '210006'
+            AND m."MOV_COD" = r."codigo_recibo"
+        WHERE r."ciaId" = p_cia AND (coalesce(p_tipo, '') = '' OR r."tipo" = p_tipo)) x ("idRecupero", "num_reclamo", "fecha",
+            "tipo", "valor_recupero", "asegurado", "anulado", "contabilizado", "aplicado", "codigo_recibo")
+    WHERE (coalesce(p_anulados, false) OR NOT x."anulado")
+      AND (p_valor IS NULL OR (CASE coalesce(nullif(p_campo, ''), '0')
+        WHEN '1' THEN x."num_reclamo" WHEN '2' THEN to_char(x."fecha", 'DD/MM/YYYY') WHEN '3' THEN x."tipo"
+        WHEN '4' THEN x."valor_recupero"::text WHEN '5' THEN x."asegurado" ELSE x."idRecupero"::text END) ILIKE p_valor)
+    ORDER BY x."idRecupero" DESC
+    LIMIT p_max $$;
+
 
 
 -- ---------------------------------------------------------------------------------------------------
 -- Control de documentos y cierre de órdenes
 -- ---------------------------------------------------------------------------------------------------
 
+-- Número de un reclamo sin el año: los dígitos finales de "YYYY-NNNNNN" ("2026-000901" da 901). FrmControlDocumentos
+-- lee "RECLAMO #" como entero y lo devuelve así a las funciones de abajo, que buscan el reclamo por este número más
+-- compañía, sucursal, ramo y ejercicio (el año).
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_NUMERO"(p_num_reclamo text)
+RETURNS int LANGUAGE sql IMMUTABLE AS $$
+    SELECT substring(p_num_reclamo FROM '(\d+)$')::int $$;
+
+-- Búsqueda de siniestros de la sucursal: p_campo es la posición de la columna por la que se filtra y p_valor el patrón
+-- (LIKE); p_activo llega siempre en True.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_C"(p_campo int, p_valor text, p_activo bool, p_sucursal bigint)
+RETURNS TABLE("RECLAMO #" int, "NUMERO" text, "POLIZA" int, "ASEGURADO" text, "RAMO" text, "FECHA SINIESTRO" timestamp,
+    "ciaId" text, "sucursalCodigo" int, "ramoFK" int, "EJERCICIO" text, "CODIGO RAMO" int)
+LANGUAGE sql AS $$
+    SELECT * FROM (
+        SELECT dbo."SOL_SEGURO_SINIESTRO_NUMERO"(s."num_reclamo") AS n, s."num_reclamo"::text, s."polizaFK",
+            e."razonSocial"::text, r."titulo"::text, s."fecha_siniestro", s."ciaId"::text, s."sucursal"::int, s."ramoFK",
+            s."ejercicio"::text, s."ramoFK"
+        FROM dbo."SOL_SEGURO_SINIESTRO" s
+        LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."asegurado"
+        LEFT JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = s."ramoFK"
+        WHERE s."sucursal" = p_sucursal) b
+    WHERE (CASE p_campo WHEN 1 THEN b."num_reclamo" WHEN 2 THEN b."polizaFK"::text WHEN 3 THEN b."razonSocial"
+        WHEN 4 THEN b."titulo" WHEN 5 THEN b."fecha_siniestro"::text ELSE b.n::text END) ILIKE coalesce(p_valor, '%')
+    ORDER BY b."ejercicio" DESC, b.n DESC $$;
+
+-- Un siniestro por su número (sin el año) y su clave, con la descripción del ítem afectado.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CT"(p_num_reclamo int, p_cia text, p_sucursal bigint, p_ramo int, p_ejercicio text)
+RETURNS TABLE("anexoFK" text, "secuenciaFK" int, "ASEGURADO" int, "detalle_reclamo" text, "polizaFK" int,
+    "fecha_siniestro" timestamp, "fecha_sistema" timestamp, "fecha_denuncia" timestamp, "estadoSiniestro" int,
+    "descripcion" text)
+LANGUAGE sql AS $$
+    SELECT s."anexoFK", s."secuenciaFK", s."asegurado", s."detalle_reclamo", s."polizaFK", s."fecha_siniestro",
+        s."fecha_sistema", s."fecha_denuncia", s."estadoSiniestro", i."descripcion"
+    FROM dbo."SOL_SEGURO_SINIESTRO" s
+    LEFT JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = s."ciaId" AND i."sucursal" = s."sucursal" AND i."ramo" = s."ramoFK"
+        AND i."poliza" = s."polizaFK" AND i."anexo" = s."anexoFK" AND i."secuencia" = s."secuenciaFK"
+    WHERE dbo."SOL_SEGURO_SINIESTRO_NUMERO"(s."num_reclamo") = p_num_reclamo AND s."ciaId" = p_cia
+      AND s."sucursal" = p_sucursal AND s."ramoFK" = p_ramo AND s."ejercicio" = p_ejercicio $$;
+
+-- Vigencia, asegurado y ramo de una póliza (anexo).
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_C_POLIZA"(p_cia text, p_sucursal bigint, p_ramo int, p_poliza int, p_anexo text)
+RETURNS TABLE("vigencia_desde" timestamp, "vigencia_hasta" timestamp, "codigo_asegurado" int, "razonSocial" text,
+    "apellidoPaterno" text, "apellidoMaterno" text, "nombres" text, "titulo" text)
+LANGUAGE sql AS $$
+    SELECT p."vigencia_desde", p."vigencia_hasta", p."codigo_asegurado", e."razonSocial", e."apellidoPaterno",
+        e."apellidoMaterno", e."nombres", r."titulo"
+    FROM dbo."SOL_SEGURO_POLIZAS" p
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = p."codigo_asegurado"
+    LEFT JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = p."ramo"
+    WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo AND p."poliza" = p_poliza
+      AND p."anexo" = p_anexo $$;
+
+-- Documentos que se piden en un ramo (la compañía y la sucursal no los cambian).
+CREATE FUNCTION dbo."SOL_SEGURO_CD_DOCUMENTO_RAMO_C"(p_ramo int, p_cia text, p_sucursal bigint)
+RETURNS TABLE("id" int, "documento" text) LANGUAGE sql AS $$
+    SELECT d."id", d."documento" FROM dbo."SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" r
+    JOIN dbo."SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" d ON d."id" = r."documento"
+    WHERE r."ramo" = p_ramo ORDER BY d."id" $$;
+
+-- Documentos del siniestro, uno por documento (la clave del modelo): tipo 'S' es pedido (solicitado), 'N' no
+-- incluido; estado 'P' pendiente, 'I' ingresado (recibido), 'E' devuelto (entregado), 'R' rechazado, 'N' no incluido.
+-- Las listas de FrmControlDocumentos: p_tipo 'S' da los pedidos, 'I' los recibidos, 'E' los devueltos.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS_C"(p_num_reclamo int, p_cia text, p_sucursal bigint, p_ramo int,
+    p_ejercicio text, p_tipo text)
+RETURNS TABLE("id_documento" int, "fecha" timestamp, "descripcion" text, "usuario" text, "documento" text)
+LANGUAGE sql AS $$
+    SELECT d."id_documento", d."fecha", r."documento", d."usuario", r."documento"
+    FROM dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS" d
+    LEFT JOIN dbo."SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" r ON r."id" = d."id_documento"
+    WHERE dbo."SOL_SEGURO_SINIESTRO_NUMERO"(d."num_reclamo") = p_num_reclamo AND d."ciaId" = p_cia
+      AND d."sucursal" = p_sucursal AND d."ramoFK" = p_ramo AND d."ejercicio" = p_ejercicio
+      AND CASE p_tipo WHEN 'S' THEN d."tipo" = 'S' ELSE d."estado" = p_tipo END
+    ORDER BY d."id_documento" $$;
+
+-- Agrega o modifica (ADDED, MODIFIED) o quita (DELETED) un documento del siniestro. Pedir ('S') lo deja pedido y
+-- pendiente si no estaba recibido ni devuelto; recibir ('I') o devolver ('E') lo deja pedido con ese estado. Quitar un
+-- pedido borra el documento; quitarlo de recibidos o devueltos lo deja pendiente.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS_AME"(p_num_reclamo int, p_cia text, p_sucursal bigint, p_ramo int,
+    p_ejercicio text, p_tipo text, p_id_documento int, p_fecha timestamp, p_usuario text, p_estado text, p_accion text)
+RETURNS void LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    v_num text;
+BEGIN
+    SELECT s."num_reclamo" INTO v_num FROM dbo."SOL_SEGURO_SINIESTRO" s
+    WHERE dbo."SOL_SEGURO_SINIESTRO_NUMERO"(s."num_reclamo") = p_num_reclamo AND s."ciaId" = p_cia
+      AND s."sucursal" = p_sucursal AND s."ramoFK" = p_ramo AND s."ejercicio" = p_ejercicio;
+    IF v_num IS NULL THEN
+        RAISE EXCEPTION 'No existe el siniestro % del ejercicio %', p_num_reclamo, p_ejercicio;
+    END IF;
+    IF upper(p_accion) = 'DELETED' THEN
+        IF p_tipo = 'S' THEN
+            DELETE FROM dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS" d
+            WHERE d."num_reclamo" = v_num AND d."ciaId" = p_cia AND d."sucursal" = p_sucursal AND d."ramoFK" = p_ramo
+              AND d."ejercicio" = p_ejercicio AND d."id_documento" = p_id_documento;
+        ELSE
+            UPDATE dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS" d SET "estado" = 'P'
+            WHERE d."num_reclamo" = v_num AND d."ciaId" = p_cia AND d."sucursal" = p_sucursal AND d."ramoFK" = p_ramo
+              AND d."ejercicio" = p_ejercicio AND d."id_documento" = p_id_documento AND d."estado" = p_tipo;
+        END IF;
+        RETURN;
+    END IF;
+    INSERT INTO dbo."SOL_SEGURO_SINIESTRO_DOCUMENTOS" AS d ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio",
+        "id_documento", "tipo", "estado", "usuario", "fecha")
+    VALUES (v_num, p_cia, p_sucursal, p_ramo, p_ejercicio, p_id_documento, 'S',
+        coalesce(p_estado, CASE p_tipo WHEN 'S' THEN 'P' ELSE p_tipo END), p_usuario, p_fecha)
+    ON CONFLICT ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id_documento") DO UPDATE
+    SET "tipo" = 'S',
+        "estado" = coalesce(p_estado, CASE WHEN p_tipo <> 'S' THEN p_tipo WHEN d."estado" IN ('I', 'E') THEN d."estado"
+            ELSE 'P' END),
+        "usuario" = p_usuario, "fecha" = p_fecha;
+END $$;
+
+-- Órdenes de pago directas (tipo P) pagadas hasta la fecha y todavía sin asiento de cierre, para marcarlas y cerrarlas.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CIERRE_ORDENES_DIRECTAS"(p_hasta timestamp, p_cia text)
+RETURNS TABLE("num_orden" int, "num_reclamo" text, "codigo_poliza" text, "fecha_pago" timestamp, "beneficiario" text,
+    "neto_pagar" numeric, "marcar" bool, "concepto_pago" text)
+LANGUAGE sql AS $$
+    SELECT o."orden_pago", o."num_reclamoFK", p."codigo_poliza", o."fecha_pago", e."razonSocial", o."neto_pagar", false,
+        o."concepto_pago"
+    FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
+    JOIN dbo."SOL_SEGURO_POLIZAS" p ON p."ciaId" = o."ciaIdFK" AND p."sucursal" = o."sucursalFK" AND p."ramo" = o."ramoFK"
+        AND p."poliza" = o."polizaFK" AND p."anexo" = o."anexoFK"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = o."beneficiarioFK"
+    WHERE o."ciaIdFK" = p_cia AND o."tipo_orden" = 'P' AND o."estado" = 'PAGADO' AND o."asientoCierre" IS NULL
+      AND o."fecha_pago" IS NOT NULL AND o."neto_pagar" IS NOT NULL AND o."fecha_pago"::date <= p_hasta::date
+    ORDER BY o."fecha_pago", o."orden_pago" $$;
+
+-- Asiento de cierre de una orden directa: reparte su valor neto entre los reaseguradores del contrato de la póliza
+-- (según su participación) al debe de la cuenta de cada uno, contra la cuenta de gastos del concepto de pago en la
+-- sucursal. Con p_generar falso solo lo devuelve (vista previa); con verdadero además guarda el reparto en los movimientos
+-- de reaseguro cedido y deja el código del asiento en la orden. Cursores: cabecera (codigoAsiento), detalle (codigoAsiento)
+-- y logotipo; si falta algo, un solo cursor con las columnas "error" y "valor" (y al generar, una excepción).
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_CIERRE_ORDENES_DIRECTAS_ASIENTO"(p_codigo_poliza text, p_num_reclamo text,
+    p_neto_pagar numeric, p_fecha_pago timestamp, p_generar bool, p_num_orden int)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    o dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO";
+    pol dbo."SOL_SEGURO_POLIZAS";
+    v_codigo text := 'CIE-' || lpad(p_num_orden::text, 6, '0');
+    v_cuenta text;
+    v_errores text[] := '{}';
+    c1 refcursor;
+    c2 refcursor;
+    c3 refcursor;
+BEGIN
+    SELECT * INTO o FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" x WHERE x."orden_pago" = p_num_orden;
+    SELECT * INTO pol FROM dbo."SOL_SEGURO_POLIZAS" x WHERE x."codigo_poliza" = p_codigo_poliza AND x."ciaId" = o."ciaIdFK"
+        AND x."sucursal" = o."sucursalFK" AND x."ramo" = o."ramoFK" AND x."poliza" = o."polizaFK" AND x."anexo" = o."anexoFK";
+    IF o."orden_pago" IS NULL OR o."num_reclamoFK" IS DISTINCT FROM p_num_reclamo THEN
+        v_errores := v_errores || format('No existe la orden %s del siniestro %s', p_num_orden, p_num_reclamo);
+    ELSIF o."asientoCierre" IS NOT NULL THEN
+        v_errores := v_errores || format('La orden %s ya está cerrada con el asiento %s', p_num_orden, o."asientoCierre");
+    ELSIF pol."poliza" IS NULL THEN
+        v_errores := v_errores || format('No existe la póliza %s de la orden %s', p_codigo_poliza, p_num_orden);
+    ELSE
+        SELECT g."cuenta" INTO v_cuenta FROM dbo."SOL_SEGURO_SINIESTRO_CTA_GASTOS" g
+        WHERE g."ciaId" = o."ciaIdFK" AND g."sucursal" = o."sucursalFK" AND g."conceptoPago" = upper(left(o."concepto_pago", 2))
+        ORDER BY g."tipoMovimiento" LIMIT 1;
+        IF v_cuenta IS NULL THEN
+            v_errores := v_errores || format('No hay cuenta de gastos del concepto %s en la sucursal %s', o."concepto_pago",
+                o."sucursalFK");
+        END IF;
+        IF NOT EXISTS (SELECT 1 FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" s
+                       WHERE s."id_reaseguro_cedidoFK" = pol."reaseguro_codigo" AND s."ejercicioFK" = pol."reaseguro_ejercicio") THEN
+            v_errores := v_errores || format('La póliza %s no tiene reaseguradores en su contrato', p_codigo_poliza);
+        END IF;
+        SELECT v_errores || array_agg(format('El reasegurador %s no tiene cuenta contable', s."id_security")) INTO v_errores
+        FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" s
+        LEFT JOIN dbo."SOL_SEGURO_REASEGURADORA" r ON r."codigo" = s."id_security"
+        WHERE s."id_reaseguro_cedidoFK" = pol."reaseguro_codigo" AND s."ejercicioFK" = pol."reaseguro_ejercicio"
+          AND coalesce(r."codAuxContable", '') = '';
+        v_errores := coalesce(v_errores, '{}');
+    END IF;
+
+    IF cardinality(v_errores) > 0 THEN
+        IF p_generar THEN
+            RAISE EXCEPTION '%', array_to_string(v_errores, E'\n');
+        END IF;
+        OPEN c1 FOR SELECT 'error'::text AS "error", e AS "valor" FROM unnest(v_errores) e;
+        RETURN NEXT c1;
+        RETURN;
+    END IF;
+
+    CREATE TEMP TABLE IF NOT EXISTS cierre_reparto ("id_reasegurador" int, "reasegurador" text, "cuenta" text,
+        "participacion" numeric, "valor" numeric) ON COMMIT DROP;
+    DELETE FROM cierre_reparto;
+    INSERT INTO cierre_reparto
+    SELECT s."id_security", e."razonSocial", r."codAuxContable", s."participacion",
+        round(p_neto_pagar * s."participacion" / 100, 2)
+    FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" s
+    JOIN dbo."SOL_SEGURO_REASEGURADORA" r ON r."codigo" = s."id_security"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = s."id_security"
+    WHERE s."id_reaseguro_cedidoFK" = pol."reaseguro_codigo" AND s."ejercicioFK" = pol."reaseguro_ejercicio";
+
+    IF p_generar THEN
+        INSERT INTO dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO" ("ciaId", "sucursal", "ramo", "poliza", "anexo", "secuencia",
+            "ejercicio_reaseguro", "ejercicio_siniestro", "id_reaseguro_cedido", "num_reclamo", "tipo_movimiento",
+            "id_reasegurador", "participacion", "valor_participacion_suma", "fecha_emision", "codigo_asiento", "tipo_orden",
+            "orden_pago", "codigoPoliza")
+        SELECT o."ciaIdFK", o."sucursalFK", o."ramoFK", o."polizaFK", o."anexoFK", o."secuenciaItemFK",
+            pol."reaseguro_ejercicio", o."ejercicioFK", pol."reaseguro_codigo", o."num_reclamoFK", 'CIERRE',
+            c."id_reasegurador", c."participacion", c."valor", p_fecha_pago, v_codigo, o."tipo_orden", o."orden_pago",
+            p_codigo_poliza
+        FROM cierre_reparto c;
+        UPDATE dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" x SET "asientoCierre" = v_codigo WHERE x."orden_pago" = p_num_orden;
+    END IF;
+
+    OPEN c1 FOR SELECT v_codigo AS "codigoAsiento", p_fecha_pago AS "fecha",
+        format('Reparto de reaseguro de la orden %s, siniestro %s, póliza %s', p_num_orden, p_num_reclamo, p_codigo_poliza)
+            AS "glosa", p_neto_pagar AS "total";
+    RETURN NEXT c1;
+    OPEN c2 FOR
+        SELECT v_codigo AS "codigoAsiento", c."cuenta" AS "CUENTA",
+            format('Siniestros por cobrar a %s (%s%%)', c."reasegurador", round(c."participacion", 2)) AS "DESCRIPCION",
+            c."valor" AS "DEBE", 0::numeric AS "HABER"
+        FROM cierre_reparto c
+        UNION ALL
+        SELECT v_codigo, v_cuenta, format('Recuperación de reaseguro cedido, %s', o."concepto_pago"), 0::numeric,
+            sum(c."valor") FROM cierre_reparto c;
+    RETURN NEXT c2;
+    OPEN c3 FOR SELECT i."logo" FROM dbo."IMAGEN" i WHERE i."ciaId" = o."ciaIdFK";
+    RETURN NEXT c3;
+END $$;
+
 
 
 -- ---------------------------------------------------------------------------------------------------
 -- Parámetros
 -- ---------------------------------------------------------------------------------------------------
+
+-- Coberturas del catálogo: una por id, o todas cuando el id es nulo.
+CREATE FUNCTION dbo."SOL_SEGURO_REF_COBERTURAS_C"(p_id int)
+RETURNS TABLE("id" int, "titulo" text) LANGUAGE sql AS $$
+    SELECT "id", "titulo"::text FROM dbo."SOL_SEGURO_REF_COBERTURAS" WHERE p_id IS NULL OR "id" = p_id ORDER BY "id" $$;
 
 
 

@@ -66,14 +66,25 @@ namespace MdlSiniestro
             // Siniestros
 
             // Reservas
+            Entrada(movimientos, "Reservas", () => new Movimientos.frmReservas(_acceso, _traerFiltrado));
+            Entrada(dialogos, "Detalle de reserva", () => new Dialogo.frmDetalleReserva());
 
             // Órdenes de pago y actas de finiquito
 
             // Recuperos y salvamentos
+            Entrada(movimientos, "Recuperos", () => new Movimientos.frmRecuperos(_acceso, _traerFiltrado, _transaction, _transaction, "RECUPERO"));
+            Entrada(movimientos, "Salvamentos", () => new Movimientos.frmRecuperos(_acceso, _traerFiltrado, _transaction, _transaction, "SALVAMENTO"));
 
             // Control de documentos y cierre de órdenes
+            Entrada(movimientos, "Control de documentos", () => new Movimientos.FrmControlDocumentos(_acceso.Empresa.ToString(),
+                Convert.ToInt64(_acceso.Metodo), _acceso.Usuario.ToString(), _traerFiltrado, _transaction, _transactionList));
+            Entrada(movimientos, "Cierre de órdenes", () => new Movimientos.FrmCierreOrdenesSiniestros(_acceso, _traerFiltrado, _transaction));
 
             // Parámetros
+            Entrada(parametros, "Cuentas por sucursal",
+                () => new Parametros.frmCuentasSucursal(_traerFiltrado, _transaction, _acceso.Empresa.ToString(), Convert.ToInt64(_acceso.Metodo)));
+            Entrada(parametros, "Opciones", () => new Parametros.frmOpciones(_acceso, _traerFiltrado, _transaction));
+            Entrada(parametros, "Reserva mínima por ramo", () => new Parametros.frmReservaMinimaRamo(_acceso));
 
             // Reportes
             Entrada(reportes, "Detalle de siniestro", () => new Reportes.Consultas.FrmDetalleSiniestro(_acceso, _traerFiltrado));

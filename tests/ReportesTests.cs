@@ -275,7 +275,7 @@ namespace Tests
             var transacciones = new MdlSiniestro.Clases.Transacciones(Datos.Transaction, Datos.TraerFiltrado);
             Assert.True(transacciones.ValidaCierreSiniestro(90, "PROV-1", Acceso, false));
             var vista = VistaPrevia();
-            Assert.Contains("VISTA PREVIA DE ASIENTOS CONTABLES", vista);
+            Assert.Contains("Vista Previa del Asiento Contable", vista);
             Assert.Contains("dtAsientoDetalle (4)|dtAsientoCabecera (1)", vista);
 
             Assert.True(transacciones.CierreSiniestro(90, "PROV-1", Desde2025, Hasta2025));
