@@ -334,13 +334,14 @@ INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_detalle", "id_reservaFK"
 INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("orden_pago", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
     "polizaFK", "anexoFK", "secuenciaItemFK", "tipo_orden", "estado", "tipo_entidad", "beneficiarioFK", "fecha_emision",
     "fecha_pago", "tipo_pago", "observacion", "concepto_pago", "subTotalTecnico", "subtotal", "impuestos", "retenciones",
-    "neto_pagar", "valor_deducibles", "valor_depreciacion", "valor_rasa", "USER_INSERTA", "DATE_INSERTA", "HOST_INSERTA") VALUES
+    "neto_pagar", "valor_deducibles", "valor_depreciacion", "valor_rasa", "USER_INSERTA", "DATE_INSERTA", "HOST_INSERTA",
+    "asientoCierre") VALUES
     (9001, '2025-900001', 'POR', 1, 1, '2025', 1001, '0', 1, 'P', 'PAGADO', 'ASEGURADO', 101, '2025-11-20', '2025-11-25', 'PARCIAL',
-        'ANTICIPO DE INDEMNIZACION', 'INDEMNIZACION', 3000, 3000, 0, 0, 3000, 0, 0, 0, 'ADMIN', '2025-11-20', '127.0.0.1'),
+        'ANTICIPO DE INDEMNIZACION', 'INDEMNIZACION', 3000, 3000, 0, 0, 3000, 0, 0, 0, 'ADMIN', '2025-11-20', '127.0.0.1', 'ASI-OP-9001'),
     (9002, '2025-900001', 'POR', 1, 1, '2025', 1001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 201, '2025-11-22', '2025-11-28', 'TOTAL',
-        'HONORARIOS DEL AJUSTADOR', 'HONORARIOS', 500, 500, 75, 10, 565, 0, 0, 0, 'ADMIN', '2025-11-22', '127.0.0.1'),
+        'HONORARIOS DEL AJUSTADOR', 'HONORARIOS', 500, 500, 75, 10, 565, 0, 0, 0, 'ADMIN', '2025-11-22', '127.0.0.1', 'ASI-OP-9002'),
     (9003, '2025-900002', 'POR', 1, 2, '2025', 2001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 200, '2025-11-28', '2025-12-02', 'PARCIAL',
-        'REPARACION DEL VEHICULO', 'INDEMNIZACION', 1200, 1200, 0, 0, 1200, 0, 0, 0, 'ADMIN', '2025-11-28', '127.0.0.1');
+        'REPARACION DEL VEHICULO', 'INDEMNIZACION', 1200, 1200, 0, 0, 1200, 0, 0, 0, 'ADMIN', '2025-11-28', '127.0.0.1', 'ASI-OP-9003');
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO_RESERVA" VALUES (9001, 9001, 9001), (9002, 9001, 9002), (9003, 9002, 9003);
 

@@ -2026,7 +2026,8 @@ CREATE VIEW dbo."SOL_SEGURO_SINIESTRO_REPORTE_V" AS
 
 -- Movimientos de cada siniestro, uno por fila: líneas de reserva (RESERVA, y LIBERACION cuando se liberaron), órdenes de
 -- pago (OP - INDEMNIZACION, OP - GASTOS para honorarios y gastos) y recuperos. numero es la orden o el recupero; en las
--- reservas es reserva-línea ("0005-02"). El asiento de cierre de una orden es el movimiento de cuentas por pagar que generó.
+-- reservas es reserva-línea ("0005-02"). Una orden lleva como asiento su movimiento de cuentas por pagar y como asiento de
+-- cierre el del cierre de órdenes.
 CREATE VIEW dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" AS
     SELECT r."num_reclamoFK" AS "num_reclamo", r."ciaIdFK" AS "ciaId", r."sucursalFK" AS "sucursal", r."ramoFK",
         r."ejercicioFK" AS "ejercicio", 'RESERVA'::text AS "tipo", r."id_reserva" AS "numero", d."id_detalle" AS "linea",
@@ -2043,8 +2044,8 @@ CREATE VIEW dbo."SOL_SEGURO_SINIESTRO_MOVIMIENTOS_V" AS
     UNION ALL
     SELECT o."num_reclamoFK", o."ciaIdFK", o."sucursalFK", o."ramoFK", o."ejercicioFK",
         CASE WHEN upper(o."concepto_pago") = 'INDEMNIZACION' THEN 'OP - INDEMNIZACION' ELSE 'OP - GASTOS' END,
-        o."orden_pago", 0, o."concepto_pago", o."neto_pagar", NULL,
-        (SELECT min(c."MOV_Cod") FROM dbo."SOL_CXP_MOV" c WHERE c."MOV_CODDOCGEN" = o."orden_pago"::text),
+        o."orden_pago", 0, o."concepto_pago", o."neto_pagar",
+        (SELECT min(c."MOV_Cod") FROM dbo."SOL_CXP_MOV" c WHERE c."MOV_CODDOCGEN" = o."orden_pago"::text), o."asientoCierre",
         o."fecha_emision", o."observacion", o."beneficiarioFK", o."estado"
     FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
     UNION ALL
