@@ -214,9 +214,10 @@ namespace MdlSiniestro.Movimientos
         {
             try
             {
-                // Payment rows can be added or removed only while the form is in edit mode. In any
-                // other mode the status bar buttons do nothing.
-                if (AccionVar != AccionEnum.Editar && AccionVar != AccionEnum.Insertar && AccionVar != AccionEnum.Nuevo) return;
+                // Payment rows can be added or removed only while a receipt is being entered (the
+                // form opens in Insertar; Nuevo starts another). In any other mode the status bar
+                // buttons do nothing.
+                if (AccionVar != AccionEnum.Insertar && AccionVar != AccionEnum.Nuevo) return;
                 var tag = (string)e.Panel.Key;
                 switch (tag)
                 {
