@@ -172,6 +172,39 @@ INSERT INTO "SEGURI_CORREOS_SERVIDOR" VALUES ('POR', 'localhost', 25, NULL, NULL
 -- Reservas
 -- ---------------------------------------------------------------------------------------------------
 
+-- Plantilla de asientos de reserva (codigoP 20): cuentas de gasto y de reserva de siniestros por sucursal.
+INSERT INTO "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" VALUES
+    (2001, 20, 1, 'POR RAMO', 'GASTO SINIESTROS', '510301001'), (2002, 20, 1, 'POR RAMO', 'RESERVA SINIESTROS', '250101001'),
+    (2003, 20, 2, 'POR RAMO', 'GASTO SINIESTROS', '510301002'), (2004, 20, 2, 'POR RAMO', 'RESERVA SINIESTROS', '250101002');
+
+-- Reservas de dos siniestros de la búsqueda: el 901 (incendio) con una línea de indemnización y una de reserva ya
+-- contabilizadas, el objeto siniestrado (20000), la cobertura básica y dos documentos; el 903 (vehículos) con una línea
+-- de reserva contabilizada.
+INSERT INTO "SOL_SEGURO_SINIESTRO_OBJETOS" VALUES ('2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 1, 0, 20000);
+INSERT INTO "SOL_SEGURO_SINIESTRO_COBERTURAXPOLIZA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "cobertura_polizaFK", "cobertura_anexoFK", "cobertura_idFK", "secuenciaItem") VALUES
+    ('2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 1);
+INSERT INTO "SOL_SEGURO_SINIESTRO_DOCUMENTOS" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id_documento",
+    "tipo", "estado", "nombreArchivo", "extension", "usuario", "fecha") VALUES
+    ('2026-000901', 'POR', 1, 1, '2026', 1, 'S', 'R', 'carta_reclamo', 'pdf', 'ADMIN', '2026-03-03'),
+    ('2026-000901', 'POR', 1, 1, '2026', 2, 'S', 'P', NULL, NULL, 'ADMIN', NULL);
+INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "total_estimacion", "total_pago", "fecha_estimacion", "movimiento", "estadoSiniestro", "USER_INSERTA", "DATE_INSERTA") VALUES
+    ('2026-000901', 'POR', 1, 1, '2026', 13000, 0, '2026-03-03', 'ESTIMACION', 1, 'ADMIN', '2026-03-03'),
+    ('2026-000903', 'POR', 1, 2, '2026', 3000, 0, '2026-05-21', 'ESTIMACION', 1, 'ADMIN', '2026-05-21');
+INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento",
+    "movimiento", "estadoReserva", "observaciones")
+    SELECT r."id_reserva", v.valor, v.tipo, r."fecha_estimacion", 'ESTIMACION', 'R', v.obs
+    FROM "SOL_SEGURO_SINIESTRO_RESERVA" r
+    JOIN (VALUES ('2026-000901', 8000, 'INDEMNIZACION', 'ESTIMACION INICIAL', 1),
+                 ('2026-000901', 5000, 'RESERVA', 'RESERVA INICIAL', 2),
+                 ('2026-000903', 3000, 'RESERVA', 'RESERVA INICIAL', 3)) v(reclamo, valor, tipo, obs, orden)
+        ON v.reclamo = r."num_reclamoFK"
+    ORDER BY v.orden;
+UPDATE "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_reserva" = 'RES-' || lpad(d."id_detalle"::text, 6, '0')
+    FROM "SOL_SEGURO_SINIESTRO_RESERVA" r
+    WHERE r."id_reserva" = d."id_reservaFK" AND r."num_reclamoFK" IN ('2026-000901', '2026-000903');
+
 
 
 -- ---------------------------------------------------------------------------------------------------
@@ -184,11 +217,83 @@ INSERT INTO "SEGURI_CORREOS_SERVIDOR" VALUES ('POR', 'localhost', 25, NULL, NULL
 -- Recuperos y salvamentos
 -- ---------------------------------------------------------------------------------------------------
 
+-- Monto máximo que se recibe en efectivo (parámetro 24) en las dos sucursales.
+INSERT INTO "GEN_PARAMETROS" VALUES ('POR', 1, 24, 'MONTO MAXIMO EN EFECTIVO', '1000.00'), ('POR', 2, 24, 'MONTO MAXIMO EN EFECTIVO', '1000.00');
+
+-- Bancos, referencias de caja (documento de recibo por recupero, otros pagos, tipos de tarjeta) y cuentas bancarias.
+INSERT INTO "BCO_BANCOS" VALUES (1, 'BANCO PICHINCHA', 'PIC'), (2, 'BANCO DEL PACIFICO', 'PAC'), (3, 'BANCO GUAYAQUIL', 'GYE');
+INSERT INTO "BCOCAJ_REFERENCIAS" VALUES
+    ('POR', 'DOC', '210006', 'RECIBO DE CAJA POR RECUPERO'), ('POR', 'OTP', 'RET', 'RETENCIONES'),
+    ('POR', 'TAR', '1', 'VISA'), ('POR', 'TAR', '2', 'MASTERCARD'), ('POR', 'TAR', '3', 'DINERS CLUB');
+INSERT INTO "SOL_BCO_CTAS" ("CTA_COD", "CTA_SUC", "CTA_CTA", "CTA_BCO") VALUES
+    ('2100123456', 1, '1101020101', 1), ('0712345678', 1, '1101020102', 2);
+
+-- Plantillas de asiento del recibo (15: efectivo, tarjetas, clientes) y de salvamentos por ramo (21), y el código
+-- contable de broker y reaseguradora de cada ramo.
+INSERT INTO "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" VALUES
+    (1501, 15, 1, 'EFECTIVO', 'EFECTIVO', '11010101'), (1502, 15, 1, 'TARJETA CREDITO', 'TARJETA CREDITO', '1102030101'),
+    (1503, 15, 1, 'CLIENTES', 'CLIENTES', '1102010101'), (1504, 21, 1, 'POR RAMO', 'SALVAMENTOS', '5101');
+INSERT INTO "SOL_SEGURO_RAMO_CODIGO_REASEGURO" VALUES (1, '01'), (2, '02'), (3, '03'), (4, '04'), (5, '05');
+
+-- Plan de cuentas y centros de costo.
+INSERT INTO "CON_PLAN_CUENTAS" VALUES
+    ('POR', '110101013000', 'CAJA GENERAL MATRIZ'), ('POR', '1101020101', 'BANCO PICHINCHA CTA. 2100123456'),
+    ('POR', '1101020102', 'BANCO DEL PACIFICO CTA. 0712345678'), ('POR', '1102030101', 'TARJETAS DE CREDITO POR COBRAR'),
+    ('POR', '1102010101', 'CLIENTES'), ('POR', '5101010001', 'SALVAMENTOS Y RECUPEROS INCENDIO'),
+    ('POR', '5101020001', 'SALVAMENTOS Y RECUPEROS VEHICULOS');
+INSERT INTO "CON_CENTRO_COSTO" VALUES ('POR', '01', 'ADMINISTRACION'), ('POR', '02', 'SINIESTROS');
+
+-- Factura de venta del salvamento de un vehículo a un taller.
+INSERT INTO "CXC_FACTURA" VALUES ('POR', 1, '140002', '001-001-000789', 200, '2026-05-10', 1500.00, '00000077', 'A');
+
+-- Siniestros para recuperar, de la póliza de vehículos 2001 (reaseguro 10/2026: 60 % y 40 %): el 061, robo del vehículo
+-- recuperado en parte, y el 062, pérdida total con el salvamento a la venta. Van antes del 901 y en el ramo 2 para no
+-- cambiar las búsquedas de otras áreas.
+INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
+    "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
+    "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
+    ('2026-000061', 'POR', 1, 2, '2026', 61, 2001, '0', 1, '2026-02-20', '2026-02-21', '2026-02-21',
+        'ROBO DEL VEHICULO, ACCESORIOS RECUPERADOS', 100, 'A', false, 2, false, '2026-02-21', 'ADMIN'),
+    ('2026-000062', 'POR', 1, 2, '2026', 62, 2001, '0', 1, '2026-03-15', '2026-03-16', '2026-03-16',
+        'PERDIDA TOTAL DEL VEHICULO, SALVAMENTO A LA VENTA', 100, 'A', false, 2, true, '2026-03-16', 'ADMIN');
+
 
 
 -- ---------------------------------------------------------------------------------------------------
 -- Control de documentos y cierre de órdenes
 -- ---------------------------------------------------------------------------------------------------
+
+-- Documentos que se piden en cada ramo (los mismos que trae el área de siniestros).
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" VALUES (1, 'CARTA DE RECLAMO'), (2, 'INFORME DE BOMBEROS'),
+    (3, 'DENUNCIA POLICIAL'), (4, 'COPIA DE LA MATRICULA') ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (2, 1), (2, 3), (2, 4) ON CONFLICT DO NOTHING;
+
+-- Dos siniestros abiertos de vehículos: el 51 (sin documentos) y el 52 (con la carta recibida y la denuncia pedida).
+INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
+    "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
+    "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
+    ('2026-000051', 'POR', 1, 2, '2026', 51, 2001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02',
+     'ROBO DE ACCESORIOS DEL VEHICULO', 100, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
+    ('2026-000052', 'POR', 1, 2, '2026', 52, 2001, '0', 1, '2026-03-05', '2026-03-05', '2026-03-06',
+     'CHOQUE EN LA AV. AMAZONAS', 100, 'A', false, 1, false, '2026-03-06', 'ADMIN');
+INSERT INTO "SOL_SEGURO_SINIESTRO_DOCUMENTOS" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id_documento",
+    "tipo", "estado", "usuario", "fecha") VALUES
+    ('2026-000052', 'POR', 1, 2, '2026', 1, 'S', 'I', 'ADMIN', '2026-03-06'),
+    ('2026-000052', 'POR', 1, 2, '2026', 3, 'S', 'P', 'ADMIN', '2026-03-06');
+
+-- Órdenes de pago directas: tres pagadas sin cierre (951 hasta 953) y una pendiente (954), que no se cierra.
+INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("orden_pago", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "polizaFK", "anexoFK", "secuenciaItemFK", "tipo_orden", "estado", "tipo_entidad", "beneficiarioFK", "fecha_emision",
+    "fecha_pago", "tipo_pago", "concepto_pago", "subtotal", "impuestos", "retenciones", "neto_pagar", "USER_INSERTA",
+    "DATE_INSERTA") VALUES
+    (951, '2026-000051', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '1', 100, '2026-03-18', '2026-03-20', 'PARCIAL',
+     'INDEMNIZACION', 5000, 0, 0, 5000, 'ADMIN', '2026-03-18'),
+    (952, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 200, '2026-03-24', '2026-03-25', 'TOTAL',
+     'INDEMNIZACION', 1200, 180, 12, 1368, 'ADMIN', '2026-03-24'),
+    (953, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 201, '2026-04-01', '2026-04-05', 'TOTAL',
+     'HONORARIOS', 300, 45, 3, 342, 'ADMIN', '2026-04-01'),
+    (954, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PENDIENTE', '2', 200, '2026-04-10', NULL, 'PARCIAL',
+     'INDEMNIZACION', 500, 0, 0, 500, 'ADMIN', '2026-04-10');
 
 
 
@@ -201,5 +306,56 @@ INSERT INTO "SEGURI_CORREOS_SERVIDOR" VALUES ('POR', 'localhost', 25, NULL, NULL
 -- ---------------------------------------------------------------------------------------------------
 -- Reportes
 -- ---------------------------------------------------------------------------------------------------
+
+-- Siniestros de los reportes (ejercicio 2025): 900001 incendio con reserva (una línea liberada), una orden de
+-- indemnización y una de honorarios pagadas y un salvamento; 900002 vehículo con una orden pagada al taller; 900003
+-- incendio con una línea de reserva sin asiento y otra migrada.
+INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
+    "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
+    "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
+    ('2025-900001', 'POR', 1, 1, '2025', 9001, 1001, '0', 1, '2025-11-05', '2025-11-06', '2025-11-06', 'INCENDIO EN BODEGA PRINCIPAL', 101, 'A', false, 1, false, '2025-11-06', 'ADMIN'),
+    ('2025-900002', 'POR', 1, 2, '2025', 9002, 2001, '0', 1, '2025-11-15', '2025-11-17', '2025-11-17', 'COLISION EN AV. OCCIDENTAL', 100, 'A', false, 4, false, '2025-11-17', 'ADMIN'),
+    ('2025-900003', 'POR', 1, 1, '2025', 9003, 1001, '0', 2, '2025-12-10', '2025-12-11', '2025-12-12', 'FILTRACION EN OFICINAS', 101, 'A', false, 1, false, '2025-12-12', 'ADMIN');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("id_reserva", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "total_estimacion", "total_pago", "fecha_estimacion", "observacion", "movimiento", "estadoSiniestro", "USER_INSERTA", "DATE_INSERTA") VALUES
+    (9001, '2025-900001', 'POR', 1, 1, '2025', 8500, 3500, '2025-11-06', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-11-06'),
+    (9002, '2025-900002', 'POR', 1, 2, '2025', 2500, 1200, '2025-11-17', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-11-17'),
+    (9003, '2025-900003', 'POR', 1, 1, '2025', 2200, 0, '2025-12-12', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-12-12');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_detalle", "id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento",
+    "movimiento", "estadoReserva", "asiento_reserva", "asiento_liberacion", "observaciones") VALUES
+    (9001, 9001, 8000, 'INDEMNIZACION', '2025-11-06', 'ESTIMACION', 'R', 'ASI-RS-9001', NULL, 'RESERVA INICIAL'),
+    (9002, 9001, 500, 'HONORARIOS', '2025-11-06', 'ESTIMACION', 'L', 'ASI-RS-9002', 'ASI-LB-9002', 'HONORARIOS DE AJUSTE'),
+    (9003, 9002, 2500, 'INDEMNIZACION', '2025-11-17', 'ESTIMACION', 'R', 'ASI-RS-9003', NULL, 'RESERVA INICIAL'),
+    (9004, 9003, 1500, 'INDEMNIZACION', '2025-12-12', 'ESTIMACION', 'R', NULL, NULL, 'RESERVA SIN ASIENTO'),
+    (9005, 9003, 700, 'GASTOS', '2025-12-12', 'ESTIMACION', 'R', 'MIGRADO', NULL, 'RESERVA MIGRADA');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("orden_pago", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
+    "polizaFK", "anexoFK", "secuenciaItemFK", "tipo_orden", "estado", "tipo_entidad", "beneficiarioFK", "fecha_emision",
+    "fecha_pago", "tipo_pago", "observacion", "concepto_pago", "subTotalTecnico", "subtotal", "impuestos", "retenciones",
+    "neto_pagar", "valor_deducibles", "valor_depreciacion", "valor_rasa", "USER_INSERTA", "DATE_INSERTA", "HOST_INSERTA",
+    "asientoCierre") VALUES
+    (9001, '2025-900001', 'POR', 1, 1, '2025', 1001, '0', 1, 'P', 'PAGADO', 'ASEGURADO', 101, '2025-11-20', '2025-11-25', 'PARCIAL',
+        'ANTICIPO DE INDEMNIZACION', 'INDEMNIZACION', 3000, 3000, 0, 0, 3000, 0, 0, 0, 'ADMIN', '2025-11-20', '127.0.0.1', 'ASI-OP-9001'),
+    (9002, '2025-900001', 'POR', 1, 1, '2025', 1001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 201, '2025-11-22', '2025-11-28', 'TOTAL',
+        'HONORARIOS DEL AJUSTADOR', 'HONORARIOS', 500, 500, 75, 10, 565, 0, 0, 0, 'ADMIN', '2025-11-22', '127.0.0.1', 'ASI-OP-9002'),
+    (9003, '2025-900002', 'POR', 1, 2, '2025', 2001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 200, '2025-11-28', '2025-12-02', 'PARCIAL',
+        'REPARACION DEL VEHICULO', 'INDEMNIZACION', 1200, 1200, 0, 0, 1200, 0, 0, 0, 'ADMIN', '2025-11-28', '127.0.0.1', 'ASI-OP-9003');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO_RESERVA" VALUES (9001, 9001, 9001), (9002, 9001, 9002), (9003, 9002, 9003);
+
+INSERT INTO "SOL_CXP_MOV" ("MOV_Suc", "MOV_Doc", "MOV_TipMov", "MOV_Cod", "MOV_CODDOCGEN") VALUES
+    (1, '120004', '000301', '0000009001', '9001'), (1, '120004', '000301', '0000009002', '9002'),
+    (1, '120004', '000301', '0000009003', '9003');
+
+INSERT INTO "SOL_SEGURO_SINIESTRO_RECUPERO" ("idRecupero", "num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio",
+    "fecha_recupero", "valor_recupero", "codigo_asiento", "codigo_recibo", "reaseguro_codigo", "usuario", "host", "tipo") VALUES
+    (9001, '2025-900001', 'POR', 1, 1, '2025', '2025-12-01', 400, 'ASI-RC-9001', 'REC-9001', 10, 'ADMIN', '127.0.0.1', 'SALVAMENTO');
+
+-- Plantillas del asiento de provisión de reaseguradoras: la 90 completa, la 91 sin cuenta al haber.
+INSERT INTO "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" VALUES
+    (9001, 90, 1, 'PROVISION SINIESTROS', 'D', '1105010'), (9002, 90, 1, 'REASEGURADORES POR PAGAR', 'H', '2104'),
+    (9003, 91, 1, 'PROVISION SINIESTROS', 'D', '1105010');
 
 

@@ -74,16 +74,37 @@ namespace MdlSiniestro
             Entrada(dialogos, "Información de Reaseguro", () => ConSiniestro(InfoReaseguro));
 
             // Reservas
+            Entrada(movimientos, "Reservas", () => new Movimientos.frmReservas(_acceso, _traerFiltrado));
+            Entrada(dialogos, "Detalle de reserva", () => new Dialogo.frmDetalleReserva());
 
             // Órdenes de pago y actas de finiquito
 
             // Recuperos y salvamentos
+            Entrada(movimientos, "Recuperos", () => new Movimientos.frmRecuperos(_acceso, _traerFiltrado, _transaction, _transaction, "RECUPERO"));
+            Entrada(movimientos, "Salvamentos", () => new Movimientos.frmRecuperos(_acceso, _traerFiltrado, _transaction, _transaction, "SALVAMENTO"));
 
             // Control de documentos y cierre de órdenes
+            Entrada(movimientos, "Control de documentos", () => new Movimientos.FrmControlDocumentos(_acceso.Empresa.ToString(),
+                Convert.ToInt64(_acceso.Metodo), _acceso.Usuario.ToString(), _traerFiltrado, _transaction, _transactionList));
+            Entrada(movimientos, "Cierre de órdenes", () => new Movimientos.FrmCierreOrdenesSiniestros(_acceso, _traerFiltrado, _transaction));
 
             // Parámetros
+            Entrada(parametros, "Cuentas por sucursal",
+                () => new Parametros.frmCuentasSucursal(_traerFiltrado, _transaction, _acceso.Empresa.ToString(), Convert.ToInt64(_acceso.Metodo)));
+            Entrada(parametros, "Opciones", () => new Parametros.frmOpciones(_acceso, _traerFiltrado, _transaction));
+            Entrada(parametros, "Reserva mínima por ramo", () => new Parametros.frmReservaMinimaRamo(_acceso));
 
             // Reportes
+            Entrada(reportes, "Detalle de siniestro", () => new Reportes.Consultas.FrmDetalleSiniestro(_acceso, _traerFiltrado));
+            Entrada(reportes, "Resumen de siniestros", () => new Reportes.Consultas.FrmResumenSiniestros(_traerFiltrado, _acceso));
+            Entrada(reportes, "Listado de siniestros", () => new Reportes.Consultas.Listado_Siniestro(_acceso, _traerFiltrado, _transaction));
+            Entrada(reportes, "Perfiles de siniestros", () => new Reportes.Consultas.PerfilesSiniestro(_acceso, _traerFiltrado));
+            Entrada(reportes, "Inventario de reservas", () => new Reportes.Consultas.RptInventarioReserva(_acceso, _traerFiltrado, _transaction, "normal"));
+            Entrada(reportes, "Inventario de reservas (contabilidad)", () => new Reportes.Consultas.RptInventarioReserva(_acceso, _traerFiltrado, _transaction, "contabilidad"));
+            Entrada(reportes, "Siniestros pagados generales", () => new Reportes.Consultas.RptInventarioReserva(_acceso, _traerFiltrado, _transaction, "PagadosGenerales"));
+            Entrada(reportes, "Movimientos de siniestros", () => new Reportes.Consultas.frmMovimientosSiniestro(_acceso, _traerFiltrado, _transaction));
+            Entrada(reportes, "Siniestros pagados por beneficiario", () => new Reportes.Consultas.frmMovimientosSiniestro(_acceso, _traerFiltrado, _transaction, "PagadosGenerales"));
+            Entrada(reportes, "Facturas de siniestros", () => new Reportes.Consultas.frmFacturaSiniestro(_traerFiltrado, _transaction, _acceso));
 
             Menu("Salir").Click += (s, e) => Close();
         }
