@@ -154,7 +154,8 @@ namespace Tests
                 Campo<Button>(d, "_btnAceptar").PerformClick();
             });
             Campo<SimpleButton>(forma, "btnAddObjetos").PerformClick();
-            Assert.Equal(1000.0, Convert.ToDouble(Campo<UltraNumericEditor>(forma, "txtReserva").Value));
+            var minima = Convert.ToDouble(Consulta("select \"reservaMinima\" from dbo.\"SOL_SEGURO_REF_SINIESTRO_RESERVARAMO\" where \"idRamo\" = 1").Rows[0][0]);
+            Assert.Equal(minima, Convert.ToDouble(Campo<UltraNumericEditor>(forma, "txtReserva").Value));
 
             Campo<UltraNumericEditor>(forma, "txtReserva").Value = 45000;
             Assert.Contains("La reserva no puede ser mayor al monto máximo del amparo adicional seleccionado", Mensajes);
@@ -330,9 +331,19 @@ namespace Tests
             })));
         }
 
+        /// <summary>El mayor id de siniestro antes de la prueba: los siniestros que la prueba crea se borran al final.</summary>
+        private readonly int _ultimoId = Convert.ToInt32(Consulta("select coalesce(max(id), 0) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
+
         public override void Dispose()
         {
             base.Dispose();
+            var nuevos = "(select num_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" where id > " + _ultimoId + ")";
+            Datos.EjecutaString(
+                "delete from dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" where \"id_reservaFK\" in (select id_reserva from dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" where \"num_reclamoFK\" in " + nuevos + ");" +
+                string.Concat(new[] { "SOL_SEGURO_SINIESTRO_RESERVA:num_reclamoFK", "SOL_SEGURO_SINIESTRO_OBJETOS:num_reclamo", "SOL_SEGURO_SINIESTRO_COBERTURAXPOLIZA:num_reclamoFK",
+                    "SOL_SEGURO_SINIESTRO_CAUSA_EFECTO:num_reclamoFK", "SOL_SEGURO_SINIESTRO_ACC_CON:num_reclamoFK", "SOL_SEGURO_SINIESTRO_DOCUMENTOS:num_reclamo",
+                    "SOL_SEGURO_SINIESTRO_DEDUCIBLES:num_reclamo" }.Select(t => "delete from dbo.\"" + t.Split(':')[0] + "\" where \"" + t.Split(':')[1] + "\" in " + nuevos + ";")) +
+                "delete from dbo.\"SOL_SEGURO_SINIESTRO\" where id > " + _ultimoId);
             if (_errorDialogo != null) throw new Exception("Error en un diálogo", _errorDialogo);
         }
 
