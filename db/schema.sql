@@ -36,6 +36,16 @@ CREATE TABLE dbo."SOL_CXP_MOV" (
     "MOV_TipMov" varchar NOT NULL,
     "MOV_Cod" varchar NOT NULL,
     "MOV_CODDOCGEN" varchar,
+    -- Columnas sin propiedad en el modelo: las escribe CXP_MOV_AME.
+    "MOV_Cia" varchar,
+    "MOV_Entidad" varchar,
+    "MOV_Observacion" text,
+    "MOV_FechaEmision" timestamp,
+    "MOV_FechaRegistro" timestamp,
+    "MOV_Modulo" int4,
+    "MOV_Tipo" varchar,
+    "MOV_Valor" float8,
+    "MOV_Saldo" float8,
     PRIMARY KEY ("MOV_Suc", "MOV_Doc", "MOV_TipMov", "MOV_Cod")
 );
 
@@ -972,6 +982,251 @@ END $$;
 -- ---------------------------------------------------------------------------------------------------
 -- Órdenes de pago y actas de finiquito
 -- ---------------------------------------------------------------------------------------------------
+
+-- Límites de retención de reaseguro por ramo y subsección, vigentes entre dos fechas (porcentaje retenido).
+CREATE TABLE dbo."SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO" (
+    "ciaId" varchar(10) NOT NULL,
+    "ramo" int NOT NULL,
+    "codigo_subseccion" int NOT NULL,
+    "vigencia_desde" timestamp NOT NULL,
+    "vigencia_hasta" timestamp NOT NULL,
+    "retencion" numeric(9,4) NOT NULL,
+    "limite" numeric(18,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY ("ciaId", "ramo", "codigo_subseccion", "vigencia_desde"));
+
+-- Búsqueda de entidades (SegurosBusqueda): p_campo es la columna del resultado por la que se filtra (0 código,
+-- 1 cédula/RUC, 2 y 3 nombre) y p_valor su patrón LIKE; p_activos 'True' deja fuera las entidades eliminadas (E).
+CREATE FUNCTION dbo."SOL_SEGURO_ENTIDAD_C"(p_campo text, p_valor text, p_activos text)
+RETURNS TABLE("CODIGO" int, "CEDULA/RUC" text, "RAZON SOCIAL" text, "NOMBRE" text) LANGUAGE sql AS $$
+    SELECT e."codigo", e."num_Id", e."razonSocial", e."razonSocial" FROM dbo."SOL_SEGURO_ENTIDAD" e
+    WHERE (p_activos IS DISTINCT FROM 'True' OR coalesce(e."status", 'A') <> 'E')
+      AND coalesce(CASE coalesce(p_campo, '0') WHEN '0' THEN e."codigo"::text WHEN '1' THEN e."num_Id"
+          ELSE e."razonSocial" END, '') ILIKE coalesce(p_valor, '%')
+    ORDER BY e."razonSocial" $$;
+
+-- Búsqueda de órdenes de pago de la compañía y sucursal: p_campo es la columna del resultado por la que se filtra,
+-- p_valor su patrón LIKE; p_activos 'True' deja fuera las órdenes anuladas.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO_CI"(p_campo text, p_valor text, p_activos text, p_cia text, p_metodo text)
+RETURNS TABLE("No. ORDEN" int, "SINIESTRO" text, "ENTIDAD" text, "CONCEPTO" text, "TIPO PAGO" text, "VALOR" numeric,
+    "FECHA" timestamp, "ESTADO" text) LANGUAGE sql AS $$
+    SELECT o."orden_pago", o."num_reclamoFK", e."razonSocial", o."concepto_pago", o."tipo_pago", o."neto_pagar",
+        o."fecha_emision", o."estado"
+    FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = o."beneficiarioFK"
+    WHERE o."ciaIdFK" = p_cia AND (p_metodo IS NULL OR o."sucursalFK"::text = p_metodo)
+      AND (p_activos IS DISTINCT FROM 'True' OR coalesce(o."estado", '') <> 'ANULADA')
+      AND coalesce(CASE coalesce(p_campo, '0') WHEN '0' THEN o."orden_pago"::text WHEN '1' THEN o."num_reclamoFK"
+          WHEN '2' THEN e."razonSocial" WHEN '3' THEN o."concepto_pago" WHEN '4' THEN o."tipo_pago"
+          WHEN '5' THEN o."neto_pagar"::text WHEN '6' THEN o."fecha_emision"::text ELSE o."estado" END, '') ILIKE coalesce(p_valor, '%')
+    ORDER BY o."orden_pago" DESC $$;
+
+-- Búsqueda de actas de finiquito de la compañía y sucursal (una por siniestro), con el mismo filtro por columna.
+CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_ACT_FINIQ_CI"(p_campo text, p_valor text, p_activos text, p_cia text, p_metodo text)
+RETURNS TABLE("SINIESTRO" text, "ENTIDAD" text, "CONCEPTO" text, "VALOR" numeric, "FECHA" timestamp, "ESTADO" text)
+LANGUAGE sql AS $$
+    SELECT a."num_reclamoFK", e."razonSocial", a."concepto", a."total_acta", a."fecha_emision", a."estado"
+    FROM dbo."SOL_SEGURO_SINIESTRO_ACTA_FINIQ" a LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = a."beneficiarioFK"
+    WHERE a."ciaIdFK" = p_cia AND (p_metodo IS NULL OR a."sucursalFK"::text = p_metodo)
+      AND (p_activos IS DISTINCT FROM 'True' OR coalesce(a."estado", '') <> 'ANULADA')
+      AND coalesce(CASE coalesce(p_campo, '0') WHEN '0' THEN a."num_reclamoFK" WHEN '1' THEN e."razonSocial"
+          WHEN '2' THEN a."concepto" WHEN '3' THEN a."total_acta"::text WHEN '4' THEN a."fecha_emision"::text
+          ELSE a."estado" END, '') ILIKE coalesce(p_valor, '%')
+    ORDER BY a."fecha_emision" DESC, a."num_reclamoFK" $$;
+
+-- Movimiento de cuentas por pagar (la orden de pago de un siniestro genera uno por el neto a pagar). NUEVO le da el
+-- código siguiente del documento y tipo de movimiento en la sucursal; otra acción actualiza el movimiento p_cod.
+-- Devuelve el código y la fecha de registro (los parámetros de salida Cod y Fecha). Los argumentos que el código
+-- siempre envía vacíos no se guardan.
+CREATE FUNCTION dbo."CXP_MOV_AME"(p_cia text, p_suc bigint, p_doc text, p_cod text, p_tipmov text, p_entidad text,
+    p_7 text, p_observacion text, p_fecha timestamp, p_fecha_emision timestamp, p_11 text, p_fecha_registro timestamp,
+    p_13 bool, p_14 bool, p_modulo int, p_16 text, p_coddocgen text, p_18 text, p_19 text, p_tipo text, p_21 text,
+    p_22 text, p_23 text, p_24 text, p_25 text, p_26 text, p_valor float8, p_saldo float8, p_29 text, p_30 text,
+    p_accion text, p_32 bool, p_33 text)
+RETURNS TABLE("Cod" text, "Fecha" timestamp) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    v_cod text := p_cod;
+    v_fecha timestamp := coalesce(p_fecha_registro, now()::timestamp);
+BEGIN
+    IF upper(coalesce(p_accion, 'NUEVO')) = 'NUEVO' OR v_cod IS NULL THEN
+        SELECT lpad((coalesce(max(nullif(regexp_replace(m."MOV_Cod", '\D', '', 'g'), '')::bigint), 0) + 1)::text, 10, '0')
+        INTO v_cod FROM dbo."SOL_CXP_MOV" m
+        WHERE m."MOV_Suc" = p_suc AND m."MOV_Doc" = p_doc AND m."MOV_TipMov" = p_tipmov;
+        INSERT INTO dbo."SOL_CXP_MOV" ("MOV_Suc", "MOV_Doc", "MOV_TipMov", "MOV_Cod", "MOV_CODDOCGEN", "MOV_Cia",
+            "MOV_Entidad", "MOV_Observacion", "MOV_FechaEmision", "MOV_FechaRegistro", "MOV_Modulo", "MOV_Tipo",
+            "MOV_Valor", "MOV_Saldo")
+        VALUES (p_suc, p_doc, p_tipmov, v_cod, p_coddocgen, p_cia, p_entidad, p_observacion, p_fecha_emision, v_fecha,
+            p_modulo, p_tipo, p_valor, p_saldo);
+    ELSE
+        UPDATE dbo."SOL_CXP_MOV" SET "MOV_Entidad" = p_entidad, "MOV_Observacion" = p_observacion,
+            "MOV_FechaEmision" = p_fecha_emision, "MOV_Valor" = p_valor, "MOV_Saldo" = p_saldo
+        WHERE "MOV_Suc" = p_suc AND "MOV_Doc" = p_doc AND "MOV_TipMov" = p_tipmov AND "MOV_Cod" = v_cod;
+    END IF;
+    RETURN QUERY SELECT v_cod, v_fecha;
+END $$;
+
+-- Inserta un endoso de la póliza con los valores dados (en el orden de las columnas de SOL_SEGURO_POLIZAS; p_endoso es
+-- su tipo de documento) bajo el anexo siguiente de la póliza, y devuelve ese anexo.
+CREATE FUNCTION dbo."SOL_SEGURO_POLIZA_A_F"(p_cia text, p_sucursal bigint, p_ramo int, p_poliza int, p_anexo text,
+    p_anexo_referencia text, p_endoso smallint, p_signo int, p_tipo_negocio int, p_fecha_emision timestamp,
+    p_vigencia_desde timestamp, p_vigencia_hasta timestamp, p_vigencia_dias int, p_prorrateo bool,
+    p_facultativo_codigo int, p_facultativo_ejercicio text, p_reaseguro_codigo int, p_reaseguro_ejercicio text,
+    p_codigo_subseccion int, p_codigo_en_calidad_de int, p_codigo_asegurado int, p_codigo_afianzado int,
+    p_codigo_solicitante int, p_codigo_beneficiario int, p_codigo_pagador int, p_codigo_ejecutivo_negocio int,
+    p_forma_pago int, p_plan_de_pagos int, p_tipo_documento_comercial int, p_numero_documento_comercial text,
+    p_comienza_produccion timestamp, p_suma_asegurada float8, p_prima_incendio float8, p_prima_terremoto float8,
+    p_prima_cobertura_clausula float8, p_prima_neta float8, p_tasa_comision_incendio float8,
+    p_tasa_comision_terremoto float8, p_comision_incendio float8, p_comision_terremoto float8, p_tasa_sib float8,
+    p_tasa_ssc float8, p_tasa_iva float8, p_superintendencia_bancos float8, p_seguro_social_campesino float8,
+    p_derecho_de_emision float8, p_otros_servicios float8, p_otros_servicios_iva float8, p_cargos_financiacion float8,
+    p_base_imponible float8, p_base_imponible_iva float8, p_iva float8, p_total_contado float8, p_total float8,
+    p_codigo_compania_lider text, p_negocio_giro int, p_negocio_naturaleza int, p_tipo_contrato int,
+    p_codigo_beneficiario_contrato int, p_codigo_asiento text, p_status text, p_codigo_poliza text, p_reversado bool,
+    p_estado_autorizacion text, p_comentario text, p_66 text, p_67 int)
+RETURNS TABLE("anexo" text) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    v_anexo text;
+BEGIN
+    SELECT (coalesce(max(p."anexo"::int) FILTER (WHERE p."anexo" ~ '^[0-9]+$'), -1) + 1)::text INTO v_anexo
+    FROM dbo."SOL_SEGURO_POLIZAS" p
+    WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo AND p."poliza" = p_poliza;
+    INSERT INTO dbo."SOL_SEGURO_POLIZAS" VALUES (p_cia, p_sucursal, p_ramo, p_poliza, v_anexo, p_anexo_referencia,
+        p_endoso, p_signo, p_tipo_negocio, p_fecha_emision, p_vigencia_desde, p_vigencia_hasta, p_vigencia_dias,
+        p_prorrateo, p_facultativo_codigo, p_facultativo_ejercicio, p_reaseguro_codigo, p_reaseguro_ejercicio,
+        p_codigo_subseccion, p_codigo_en_calidad_de, p_codigo_asegurado, p_codigo_afianzado, p_codigo_solicitante,
+        p_codigo_beneficiario, p_codigo_pagador, p_codigo_ejecutivo_negocio, p_forma_pago, p_plan_de_pagos,
+        p_tipo_documento_comercial, p_numero_documento_comercial, p_comienza_produccion, p_suma_asegurada,
+        p_prima_incendio, p_prima_terremoto, p_prima_cobertura_clausula, p_prima_neta, p_tasa_comision_incendio,
+        p_tasa_comision_terremoto, p_comision_incendio, p_comision_terremoto, p_tasa_sib, p_tasa_ssc, p_tasa_iva,
+        p_superintendencia_bancos, p_seguro_social_campesino, p_derecho_de_emision, p_otros_servicios,
+        p_otros_servicios_iva, p_cargos_financiacion, p_base_imponible, p_base_imponible_iva, p_iva, p_total_contado,
+        p_total, p_codigo_compania_lider, p_negocio_giro, p_negocio_naturaleza, p_tipo_contrato,
+        p_codigo_beneficiario_contrato, p_codigo_asiento, p_status, p_codigo_poliza, p_reversado,
+        p_estado_autorizacion, p_comentario);
+    RETURN QUERY SELECT v_anexo;
+END $$;
+
+-- Agrega (A) un movimiento de reaseguro cedido con los valores dados, en el orden de las columnas de
+-- SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO (orden_pago y tipo_registro llegan como texto; vacío es nulo); con otra
+-- acción actualiza el movimiento p_id. Los argumentos 39 a 44 no se guardan. Devuelve el id del movimiento.
+CREATE FUNCTION dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_AME"(p_id int, p_cia text, p_sucursal int, p_ramo int,
+    p_poliza int, p_anexo text, p_secuencia int, p_ejercicio_reaseguro text, p_ejercicio_siniestro text,
+    p_id_reaseguro_cedido int, p_num_reclamo text, p_tipo_movimiento text, p_id_reasegurador int,
+    p_participacion numeric, p_valor_participacion_suma numeric, p_comision1 numeric, p_valor_comision1 numeric,
+    p_comision2 numeric, p_valor_comision2 numeric, p_prima_neta numeric, p_valor_prima_neta numeric,
+    p_prima_incendio numeric, p_valor_prima_incendio numeric, p_prima_terremoto numeric,
+    p_valor_prima_terremoto numeric, p_impuestos numeric, p_valor_impuestos numeric, p_valor_gastos numeric,
+    p_id_facultativo int, p_fecha_emision timestamp, p_fecha_produccion timestamp, p_fecha_produccion_original timestamp,
+    p_cadena_codigo_contrato text, p_codigo_asiento text, p_tipo_orden text, p_orden_pago text, p_tipo_registro text,
+    p_codigo_poliza text, p_39 int, p_40 int, p_41 int, p_42 bool, p_43 int, p_44 int, p_accion text)
+RETURNS TABLE("id_movimiento" int) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    v_id int := p_id;
+BEGIN
+    IF upper(coalesce(p_accion, 'A')) = 'A' OR coalesce(p_id, 0) = 0 THEN
+        INSERT INTO dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO" ("ciaId", "sucursal", "ramo", "poliza", "anexo",
+            "secuencia", "ejercicio_reaseguro", "ejercicio_siniestro", "id_reaseguro_cedido", "num_reclamo",
+            "tipo_movimiento", "id_reasegurador", "participacion", "valor_participacion_suma", "comision1",
+            "valor_comision1", "comision2", "valor_comision2", "prima_neta", "valor_prima_neta", "prima_incendio",
+            "valor_prima_incendio", "prima_terremoto", "valor_prima_terremoto", "impuestos", "valor_impuestos",
+            "valor_gastos", "id_facultativo", "fecha_emision", "fecha_produccion", "fecha_produccion_original",
+            "cadena_codigo_contrato", "codigo_asiento", "tipo_orden", "orden_pago", "tipo_registro", "codigoPoliza")
+        VALUES (p_cia, p_sucursal, p_ramo, p_poliza, p_anexo, p_secuencia, p_ejercicio_reaseguro, p_ejercicio_siniestro,
+            p_id_reaseguro_cedido, p_num_reclamo, p_tipo_movimiento, p_id_reasegurador, p_participacion,
+            p_valor_participacion_suma, p_comision1, p_valor_comision1, p_comision2, p_valor_comision2, p_prima_neta,
+            p_valor_prima_neta, p_prima_incendio, p_valor_prima_incendio, p_prima_terremoto, p_valor_prima_terremoto,
+            p_impuestos, p_valor_impuestos, p_valor_gastos, p_id_facultativo, p_fecha_emision, p_fecha_produccion,
+            p_fecha_produccion_original, p_cadena_codigo_contrato, p_codigo_asiento, p_tipo_orden,
+            nullif(p_orden_pago, '')::int, nullif(p_tipo_registro, '')::int, p_codigo_poliza)
+        RETURNING "id_movimiento" INTO v_id;
+    ELSE
+        UPDATE dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO" SET "participacion" = p_participacion,
+            "valor_participacion_suma" = p_valor_participacion_suma, "valor_prima_neta" = p_valor_prima_neta,
+            "valor_prima_incendio" = p_valor_prima_incendio, "orden_pago" = nullif(p_orden_pago, '')::int
+        WHERE "id_movimiento" = p_id;
+    END IF;
+    RETURN QUERY SELECT v_id;
+END $$;
+
+-- Movimientos de reaseguro de una orden de pago de siniestro: una fila por reasegurador del contrato de la póliza del
+-- siniestro, con su parte del neto a pagar. Devuelve 'OK', o 'error' y el motivo cuando la orden no existe.
+CREATE FUNCTION dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_SINIESTRO"(p_num_reclamo text, p_orden_pago int,
+    p_codigo_poliza text)
+RETURNS TABLE("resultado" text) LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
+                   WHERE o."orden_pago" = p_orden_pago AND o."num_reclamoFK" = p_num_reclamo) THEN
+        RETURN QUERY SELECT 'error'::text UNION ALL SELECT 'No existe la orden de pago ' || p_orden_pago || ' del siniestro ' || p_num_reclamo;
+        RETURN;
+    END IF;
+    INSERT INTO dbo."SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO" ("ciaId", "sucursal", "ramo", "poliza", "anexo", "secuencia",
+        "ejercicio_reaseguro", "ejercicio_siniestro", "id_reaseguro_cedido", "num_reclamo", "tipo_movimiento",
+        "id_reasegurador", "participacion", "valor_participacion_suma", "fecha_emision", "tipo_orden", "orden_pago",
+        "tipo_registro", "codigoPoliza")
+    SELECT o."ciaIdFK", o."sucursalFK", o."ramoFK", o."polizaFK", o."anexoFK", o."secuenciaItemFK", p."reaseguro_ejercicio",
+        o."ejercicioFK", p."reaseguro_codigo", o."num_reclamoFK", 'SINIESTRO', c."id_security", c."participacion",
+        round(o."neto_pagar" * c."participacion" / 100, 2), now(), o."tipo_orden", o."orden_pago", 1, p_codigo_poliza
+    FROM dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO" o
+    JOIN dbo."SOL_SEGURO_POLIZAS" p ON p."ciaId" = o."ciaIdFK" AND p."sucursal" = o."sucursalFK" AND p."ramo" = o."ramoFK"
+        AND p."poliza" = o."polizaFK" AND p."anexo" = o."anexoFK"
+    JOIN dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" c ON c."id_reaseguro_cedidoFK" = p."reaseguro_codigo"
+        AND c."ejercicioFK" = p."reaseguro_ejercicio"
+    WHERE o."orden_pago" = p_orden_pago;
+    RETURN QUERY SELECT 'OK'::text;
+END $$;
+
+-- Retención del contrato de reaseguro para el ramo y la subsección de la póliza, vigente a la fecha.
+CREATE FUNCTION dbo."SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO_C"(p_cia text, p_sucursal bigint, p_poliza int, p_ramo int,
+    p_fecha timestamp, p_subseccion int)
+RETURNS TABLE("retencion" numeric, "limite" numeric) LANGUAGE sql AS $$
+    SELECT l."retencion", l."limite" FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO" l
+    WHERE l."ciaId" = p_cia AND l."ramo" = p_ramo AND l."codigo_subseccion" = coalesce(p_subseccion, l."codigo_subseccion")
+      AND p_fecha BETWEEN l."vigencia_desde" AND l."vigencia_hasta"
+    ORDER BY l."vigencia_desde" DESC $$;
+
+-- Reaseguradores (securities) de un contrato de reaseguro cedido y su participación (porcentaje).
+CREATE FUNCTION dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY_C"(p_cia text, p_ejercicio text, p_codigo int)
+RETURNS TABLE("id_reaseguradoraFK" int, "reasegurador" text, "participacion" numeric) LANGUAGE sql AS $$
+    SELECT c."id_security", e."razonSocial", c."participacion" FROM dbo."SOL_SEGURO_REASEGURO_CEDIDO_SECURITY" c
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = c."id_security"
+    WHERE c."id_reaseguro_cedidoFK" = p_codigo AND trim(c."ejercicioFK") = trim(p_ejercicio)
+    ORDER BY c."id_security" $$;
+
+-- Datos de impresión de un anexo (endoso) de póliza: cabecera con asegurado, ramo, vigencia y valores.
+CREATE FUNCTION dbo."SOL_SEGURO_POLIZA_ENDOSO_IMP"(p_cia text, p_sucursal bigint, p_ramo int, p_poliza int, p_anexo text)
+RETURNS TABLE("codigo_poliza" text, "anexo" text, "anexoReferencia" text, "tipo_documento" int, "ramo" text,
+    "asegurado" text, "fecha_emision" timestamp, "vigencia_desde" timestamp, "vigencia_hasta" timestamp,
+    "suma_asegurada" float8, "prima_neta" float8, "superintendencia_bancos" float8, "seguro_social_campesino" float8,
+    "derecho_de_emision" float8, "iva" float8, "total" float8) LANGUAGE sql AS $$
+    SELECT p."codigo_poliza", p."anexo", p."anexoReferencia", p."tipo_documento", r."titulo", e."razonSocial",
+        p."fecha_emision", p."vigencia_desde", p."vigencia_hasta", p."suma_asegurada", p."prima_neta",
+        p."superintendencia_bancos", p."seguro_social_campesino", p."derecho_de_emision", p."iva", p."total"
+    FROM dbo."SOL_SEGURO_POLIZAS" p
+    LEFT JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = p."ramo"
+    LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = p."codigo_asegurado"
+    WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo AND p."poliza" = p_poliza
+      AND p."anexo" = p_anexo $$;
+
+-- Aviso por correo de la orden de pago: si el área de siniestros no definió los grupos de correo, esta versión no
+-- devuelve destinatarios (tabla 0 vacía) ni servidor (tabla 1 vacía).
+DO $do$
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
+                   WHERE n.nspname = 'dbo' AND p.proname = 'SEGURI_SEND_CORREOS_GRUPO') THEN
+        CREATE FUNCTION dbo."SEGURI_SEND_CORREOS_GRUPO"(p_cia text, p_grupo text)
+        RETURNS SETOF refcursor LANGUAGE plpgsql AS $f$
+        DECLARE destinatarios refcursor; servidor refcursor;
+        BEGIN
+            OPEN destinatarios FOR SELECT NULL::text AS "seguri_email" WHERE false;
+            RETURN NEXT destinatarios;
+            OPEN servidor FOR SELECT NULL::text AS "server" WHERE false;
+            RETURN NEXT servidor;
+        END $f$;
+    END IF;
+END $do$;
+
 
 
 
