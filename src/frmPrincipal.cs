@@ -44,6 +44,9 @@ namespace MdlSiniestro
             // Reservas
 
             // Órdenes de pago y actas de finiquito
+            var cn = new ConnectionInformation(_traerFiltrado, _transaction, new SeguroAcceso(_acceso));
+            Entrada(movimientos, "Órdenes de pago", () => new Movimientos.frmOrdenPago(_acceso, _traerFiltrado, _transaction, cn));
+            Entrada(movimientos, "Actas de finiquito", () => new Movimientos.frmActaFiniquito(cn));
 
             // Recuperos y salvamentos
 
