@@ -120,7 +120,7 @@ INSERT INTO "SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO" VALUES
     ('POR', 1, 1, '2026-01-01', '2026-12-31 23:59:59', 30, 500000), ('POR', 2, 1, '2026-01-01', '2026-12-31 23:59:59', 30, 100000);
 
 -- Siniestros con reserva para pagar: 901 y 902 (incendio, abiertos), 903 (vehículo, abierto), 904 (con una orden de
--- pago parcial pendiente) y 905 (con un acta de finiquito ingresada).
+-- pago parcial pendiente), 905 (con un acta de finiquito ingresada) y 906 (incendio, abierto, para su acta).
 INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
     "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
@@ -128,18 +128,20 @@ INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK"
     ('2026-000902', 'POR', 1, 1, '2026', 902, 1001, '0', 2, '2026-03-10', '2026-03-11', '2026-03-11', 'INUNDACION EN OFICINAS', 101, 'A', false, 1, false, '2026-03-11', 'ADMIN'),
     ('2026-000903', 'POR', 1, 2, '2026', 903, 2001, '0', 1, '2026-04-05', '2026-04-06', '2026-04-06', 'CHOQUE EN LA VIA A LA COSTA', 100, 'A', false, 1, false, '2026-04-06', 'ADMIN'),
     ('2026-000904', 'POR', 1, 1, '2026', 904, 1001, '0', 1, '2026-02-15', '2026-02-16', '2026-02-16', 'CORTO CIRCUITO EN BODEGA', 101, 'A', false, 4, false, '2026-02-16', 'ADMIN'),
-    ('2026-000905', 'POR', 1, 2, '2026', 905, 2001, '0', 1, '2026-04-20', '2026-04-21', '2026-04-21', 'ROTURA DE PARABRISAS', 100, 'A', false, 1, false, '2026-04-21', 'ADMIN');
+    ('2026-000905', 'POR', 1, 2, '2026', 905, 2001, '0', 1, '2026-04-20', '2026-04-21', '2026-04-21', 'ROTURA DE PARABRISAS', 100, 'A', false, 1, false, '2026-04-21', 'ADMIN'),
+    ('2026-000906', 'POR', 1, 1, '2026', 906, 1001, '0', 2, '2026-05-02', '2026-05-03', '2026-05-03', 'DANOS POR INCENDIO EN OFICINAS', 101, 'A', false, 1, false, '2026-05-03', 'ADMIN');
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_OBJETOS" VALUES
     ('2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 901, 0, 8000),
     ('2026-000902', 'POR', 1, 1, '2026', 1001, '0', 2, 901, 0, 6000),
     ('2026-000903', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 4000),
     ('2026-000904', 'POR', 1, 1, '2026', 1001, '0', 1, 901, 0, 5000),
-    ('2026-000905', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 900);
+    ('2026-000905', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 900),
+    ('2026-000906', 'POR', 1, 1, '2026', 1001, '0', 2, 901, 0, 7000);
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_DEDUCIBLES" ("num_reclamo", "ciaId", "sucursal", "ramo", "ejercicio", "poliza", "anexo", "deducibleId")
 SELECT "num_reclamo", 'POR', 1, 1, '2026', 1001, '0', 901 FROM "SOL_SEGURO_SINIESTRO"
-WHERE "num_reclamo" IN ('2026-000901', '2026-000902', '2026-000904');
+WHERE "num_reclamo" IN ('2026-000901', '2026-000902', '2026-000904', '2026-000906');
 
 -- Una reserva por siniestro (ESTIMACION) con sus líneas reservadas (R).
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK", "total_estimacion",
@@ -147,14 +149,14 @@ INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("num_reclamoFK", "ciaIdFK", "sucursa
 SELECT "num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", v.total, 0, "fecha_denuncia", 'RESERVA INICIAL', 'ESTIMACION', 1,
     'ADMIN', "fecha_denuncia"
 FROM "SOL_SEGURO_SINIESTRO" s JOIN (VALUES ('2026-000901', 11500), ('2026-000902', 6000), ('2026-000903', 4000),
-    ('2026-000904', 5000), ('2026-000905', 900)) v(num, total) ON v.num = s."num_reclamo";
+    ('2026-000904', 5000), ('2026-000905', 900), ('2026-000906', 7000)) v(num, total) ON v.num = s."num_reclamo";
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento", "movimiento",
     "estadoReserva", "observaciones")
 SELECT r."id_reserva", v.valor, v.tipo, r."fecha_estimacion", 'ESTIMACION', 'R', 'RESERVA INICIAL'
 FROM "SOL_SEGURO_SINIESTRO_RESERVA" r JOIN (VALUES ('2026-000901', 1, 10000, 'INDEMNIZACION'), ('2026-000901', 2, 1500, 'HONORARIOS'),
     ('2026-000902', 1, 6000, 'INDEMNIZACION'), ('2026-000903', 1, 4000, 'INDEMNIZACION'), ('2026-000904', 1, 5000, 'INDEMNIZACION'),
-    ('2026-000905', 1, 900, 'INDEMNIZACION')) v(num, orden, valor, tipo) ON v.num = r."num_reclamoFK"
+    ('2026-000905', 1, 900, 'INDEMNIZACION'), ('2026-000906', 1, 7000, 'INDEMNIZACION')) v(num, orden, valor, tipo) ON v.num = r."num_reclamoFK"
 ORDER BY v.num, v.orden;
 
 -- Orden de pago parcial pendiente del siniestro 904, con su línea de reserva y su movimiento de cuentas por pagar.
