@@ -514,6 +514,8 @@ namespace Utilidad_Base
             _barra.Name = "tsBarra";
             _barra.Dock = DockStyle.Fill;
             _barra.GripStyle = ToolStripGripStyle.Hidden;
+            // Sin botón de desborde: en ventanas angostas Mono lo dibuja con alto 0 y falla al pintar la barra.
+            _barra.CanOverflow = false;
 
             utbm_menu.DockWithinContainer = this;
             utbm_menu.MdiMergeable = true;

@@ -733,6 +733,7 @@ namespace MdlSiniestro.Movimientos
                 .First(c => c.orden_pago == ordPago);
 
             if (_ordenPago == null) return;
+            _siniestro = _ordenPago.SOL_SEGURO_SINIESTRO;
             // Handlers are detached while a stored order is loaded, so that the loaded values are
             // not written back and no deductible is recalculated.
             dtpFechaOrden.ValueChanged -= dtpFechaOrden_ValueChanged;
@@ -782,6 +783,7 @@ namespace MdlSiniestro.Movimientos
             txtImpuestos.Value = _ordenPago.impuestos;
             txtRetenciones.Value = _ordenPago.retenciones;
             txtTotalAPagar.Value = _ordenPago.neto_pagar;
+            txtTotalTipoPago.Value = _ordenPago.neto_pagar;
             txtNumFactura.ValueChanged += txtNumFactura_ValueChanged;
             dtpFechaPago.ValueChanged += dtpFechaPago_ValueChanged;
             dtpFechaVenc.ValueChanged += dtpFechaVenc_ValueChanged;
