@@ -650,6 +650,7 @@ namespace MdlSiniestro.Movimientos
                     _acta.subtotal = Convert.ToDecimal(txtValorOrden.Value);
                     _acta.deducibles = Convert.ToDecimal(txtDeducible.Value);
                     _acta.depreciaciones = Convert.ToDecimal(txtDepreciacion.Value);
+                    _acta.rasa = Convert.ToDecimal(txtRasa.Value);
                     _acta.total_acta = Convert.ToDecimal(txtTotalTipoPago.Value);
                     // AddOrUpdate matches on the entity key, so a record loaded through the search
                     // is updated rather than inserted again.
