@@ -580,7 +580,8 @@ namespace Utilidad_Base
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            var falta = _barra.PreferredSize.Height - _frm_Base_Toolbars_Dock_Area_Top.Height;
+            // Mono da alto preferido 0 a la barra mientras su área mide 0: se toma al menos el alto normal de una barra (25).
+            var falta = Math.Max(_barra.PreferredSize.Height, 25) - _frm_Base_Toolbars_Dock_Area_Top.Height;
             if (falta > 0)
             {
                 _frm_Base_Toolbars_Dock_Area_Top.Height += falta;
