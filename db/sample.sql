@@ -227,68 +227,68 @@ INSERT INTO "SOL_SEGURO_POLIZAS_DEDUCIBLES" VALUES ('POR', 1, 1, 1001, '0', 901,
 INSERT INTO "SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO" VALUES
     ('POR', 1, 1, '2026-01-01', '2026-12-31 23:59:59', 30, 500000), ('POR', 2, 1, '2026-01-01', '2026-12-31 23:59:59', 30, 100000);
 
--- Siniestros con reserva para pagar: 901 y 902 (incendio, abiertos), 903 (vehículo, abierto), 904 (con una orden de
--- pago parcial pendiente), 905 (con un acta de finiquito ingresada) y 906 (incendio, abierto, para su acta).
+-- Siniestros con reserva para pagar: 971 y 972 (incendio, abiertos), 973 (vehículo, abierto), 974 (con una orden de
+-- pago parcial pendiente), 975 (con un acta de finiquito ingresada) y 976 (incendio, abierto, para su acta).
 INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
     "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
-    ('2026-000901', 'POR', 1, 1, '2026', 901, 1001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02', 'INCENDIO PARCIAL EN BODEGA', 101, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
-    ('2026-000902', 'POR', 1, 1, '2026', 902, 1001, '0', 2, '2026-03-10', '2026-03-11', '2026-03-11', 'INUNDACION EN OFICINAS', 101, 'A', false, 1, false, '2026-03-11', 'ADMIN'),
-    ('2026-000903', 'POR', 1, 2, '2026', 903, 2001, '0', 1, '2026-04-05', '2026-04-06', '2026-04-06', 'CHOQUE EN LA VIA A LA COSTA', 100, 'A', false, 1, false, '2026-04-06', 'ADMIN'),
-    ('2026-000904', 'POR', 1, 1, '2026', 904, 1001, '0', 1, '2026-02-15', '2026-02-16', '2026-02-16', 'CORTO CIRCUITO EN BODEGA', 101, 'A', false, 4, false, '2026-02-16', 'ADMIN'),
-    ('2026-000905', 'POR', 1, 2, '2026', 905, 2001, '0', 1, '2026-04-20', '2026-04-21', '2026-04-21', 'ROTURA DE PARABRISAS', 100, 'A', false, 1, false, '2026-04-21', 'ADMIN'),
-    ('2026-000906', 'POR', 1, 1, '2026', 906, 1001, '0', 2, '2026-05-02', '2026-05-03', '2026-05-03', 'DANOS POR INCENDIO EN OFICINAS', 101, 'A', false, 1, false, '2026-05-03', 'ADMIN');
+    ('2026-000971', 'POR', 1, 1, '2026', 971, 1001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02', 'INCENDIO PARCIAL EN BODEGA', 101, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
+    ('2026-000972', 'POR', 1, 1, '2026', 972, 1001, '0', 2, '2026-03-10', '2026-03-11', '2026-03-11', 'INUNDACION EN OFICINAS', 101, 'A', false, 1, false, '2026-03-11', 'ADMIN'),
+    ('2026-000973', 'POR', 1, 2, '2026', 973, 2001, '0', 1, '2026-04-05', '2026-04-06', '2026-04-06', 'CHOQUE EN LA VIA A LA COSTA', 100, 'A', false, 1, false, '2026-04-06', 'ADMIN'),
+    ('2026-000974', 'POR', 1, 1, '2026', 974, 1001, '0', 1, '2026-02-15', '2026-02-16', '2026-02-16', 'CORTO CIRCUITO EN BODEGA', 101, 'A', false, 4, false, '2026-02-16', 'ADMIN'),
+    ('2026-000975', 'POR', 1, 2, '2026', 975, 2001, '0', 1, '2026-04-20', '2026-04-21', '2026-04-21', 'ROTURA DE PARABRISAS', 100, 'A', false, 1, false, '2026-04-21', 'ADMIN'),
+    ('2026-000976', 'POR', 1, 1, '2026', 976, 1001, '0', 2, '2026-05-02', '2026-05-03', '2026-05-03', 'DANOS POR INCENDIO EN OFICINAS', 101, 'A', false, 1, false, '2026-05-03', 'ADMIN');
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_OBJETOS" VALUES
-    ('2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 901, 0, 8000),
-    ('2026-000902', 'POR', 1, 1, '2026', 1001, '0', 2, 901, 0, 6000),
-    ('2026-000903', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 4000),
-    ('2026-000904', 'POR', 1, 1, '2026', 1001, '0', 1, 901, 0, 5000),
-    ('2026-000905', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 900),
-    ('2026-000906', 'POR', 1, 1, '2026', 1001, '0', 2, 901, 0, 7000);
+    ('2026-000971', 'POR', 1, 1, '2026', 1001, '0', 1, 901, 0, 8000),
+    ('2026-000972', 'POR', 1, 1, '2026', 1001, '0', 2, 901, 0, 6000),
+    ('2026-000973', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 4000),
+    ('2026-000974', 'POR', 1, 1, '2026', 1001, '0', 1, 901, 0, 5000),
+    ('2026-000975', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 900),
+    ('2026-000976', 'POR', 1, 1, '2026', 1001, '0', 2, 901, 0, 7000);
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_DEDUCIBLES" ("num_reclamo", "ciaId", "sucursal", "ramo", "ejercicio", "poliza", "anexo", "deducibleId")
 SELECT "num_reclamo", 'POR', 1, 1, '2026', 1001, '0', 901 FROM "SOL_SEGURO_SINIESTRO"
-WHERE "num_reclamo" IN ('2026-000901', '2026-000902', '2026-000904', '2026-000906');
+WHERE "num_reclamo" IN ('2026-000971', '2026-000972', '2026-000974', '2026-000976');
 
 -- Una reserva por siniestro (ESTIMACION) con sus líneas reservadas (R).
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK", "total_estimacion",
     "total_pago", "fecha_estimacion", "observacion", "movimiento", "estadoSiniestro", "USER_INSERTA", "DATE_INSERTA")
 SELECT "num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", v.total, 0, "fecha_denuncia", 'RESERVA INICIAL', 'ESTIMACION', 1,
     'ADMIN', "fecha_denuncia"
-FROM "SOL_SEGURO_SINIESTRO" s JOIN (VALUES ('2026-000901', 11500), ('2026-000902', 6000), ('2026-000903', 4000),
-    ('2026-000904', 5000), ('2026-000905', 900), ('2026-000906', 7000)) v(num, total) ON v.num = s."num_reclamo";
+FROM "SOL_SEGURO_SINIESTRO" s JOIN (VALUES ('2026-000971', 11500), ('2026-000972', 6000), ('2026-000973', 4000),
+    ('2026-000974', 5000), ('2026-000975', 900), ('2026-000976', 7000)) v(num, total) ON v.num = s."num_reclamo";
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento", "movimiento",
     "estadoReserva", "observaciones")
 SELECT r."id_reserva", v.valor, v.tipo, r."fecha_estimacion", 'ESTIMACION', 'R', 'RESERVA INICIAL'
-FROM "SOL_SEGURO_SINIESTRO_RESERVA" r JOIN (VALUES ('2026-000901', 1, 10000, 'INDEMNIZACION'), ('2026-000901', 2, 1500, 'HONORARIOS'),
-    ('2026-000902', 1, 6000, 'INDEMNIZACION'), ('2026-000903', 1, 4000, 'INDEMNIZACION'), ('2026-000904', 1, 5000, 'INDEMNIZACION'),
-    ('2026-000905', 1, 900, 'INDEMNIZACION'), ('2026-000906', 1, 7000, 'INDEMNIZACION')) v(num, orden, valor, tipo) ON v.num = r."num_reclamoFK"
+FROM "SOL_SEGURO_SINIESTRO_RESERVA" r JOIN (VALUES ('2026-000971', 1, 10000, 'INDEMNIZACION'), ('2026-000971', 2, 1500, 'HONORARIOS'),
+    ('2026-000972', 1, 6000, 'INDEMNIZACION'), ('2026-000973', 1, 4000, 'INDEMNIZACION'), ('2026-000974', 1, 5000, 'INDEMNIZACION'),
+    ('2026-000975', 1, 900, 'INDEMNIZACION'), ('2026-000976', 1, 7000, 'INDEMNIZACION')) v(num, orden, valor, tipo) ON v.num = r."num_reclamoFK"
 ORDER BY v.num, v.orden;
 
--- Orden de pago parcial pendiente del siniestro 904, con su línea de reserva y su movimiento de cuentas por pagar.
+-- Orden de pago parcial pendiente del siniestro 974, con su línea de reserva y su movimiento de cuentas por pagar.
 INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK", "polizaFK", "anexoFK",
     "secuenciaItemFK", "tipo_orden", "estado", "tipo_entidad", "beneficiarioFK", "fecha_emision", "tipo_pago", "observacion",
     "concepto_pago", "subTotalTecnico", "subtotal", "impuestos", "retenciones", "neto_pagar", "valor_deducibles",
     "valor_depreciacion", "valor_rasa", "USER_INSERTA", "DATE_INSERTA", "HOST_INSERTA")
-VALUES ('2026-000904', 'POR', 1, 1, '2026', 1001, '0', 1, 'P', 'PENDIENTE', 'ASEGURADO', 101, '2026-03-20', 'PARCIAL',
+VALUES ('2026-000974', 'POR', 1, 1, '2026', 1001, '0', 1, 'P', 'PENDIENTE', 'ASEGURADO', 101, '2026-03-20', 'PARCIAL',
     'ANTICIPO DE INDEMNIZACION', 'INDEMNIZACION', 3000, 2700, 0, 0, 2700, 300, 0, 0, 'ADMIN', '2026-03-20', '127.0.0.1');
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO_RESERVA"
 SELECT o."orden_pago", d."id_reservaFK", d."id_detalle" FROM "SOL_SEGURO_SINIESTRO_ORDENPAGO" o
 JOIN "SOL_SEGURO_SINIESTRO_RESERVA" r ON r."num_reclamoFK" = o."num_reclamoFK"
 JOIN "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d ON d."id_reservaFK" = r."id_reserva"
-WHERE o."num_reclamoFK" = '2026-000904';
+WHERE o."num_reclamoFK" = '2026-000974';
 
 INSERT INTO "SOL_CXP_MOV" ("MOV_Suc", "MOV_Doc", "MOV_TipMov", "MOV_Cod", "MOV_CODDOCGEN", "MOV_Cia", "MOV_Entidad",
     "MOV_Observacion", "MOV_FechaEmision", "MOV_FechaRegistro", "MOV_Modulo", "MOV_Tipo", "MOV_Valor", "MOV_Saldo")
 SELECT 1, '120004', '000301', '0000000001', o."orden_pago"::text, 'POR', '101', o."observacion", o."fecha_emision",
     o."fecha_emision", 10, 'P', 2700, 2700
-FROM "SOL_SEGURO_SINIESTRO_ORDENPAGO" o WHERE o."num_reclamoFK" = '2026-000904';
+FROM "SOL_SEGURO_SINIESTRO_ORDENPAGO" o WHERE o."num_reclamoFK" = '2026-000974';
 
--- Acta de finiquito ingresada del siniestro 905.
-INSERT INTO "SOL_SEGURO_SINIESTRO_ACTA_FINIQ" VALUES ('2026-000905', 'POR', 1, 2, '2026', 2001, '0', 'INGRESADA', 'ASEGURADO', 100,
+-- Acta de finiquito ingresada del siniestro 975.
+INSERT INTO "SOL_SEGURO_SINIESTRO_ACTA_FINIQ" VALUES ('2026-000975', 'POR', 1, 2, '2026', 2001, '0', 'INGRESADA', 'ASEGURADO', 100,
     'INDEMNIZACION', '2026-04-25', 900, 0, 50, 0, 850, 'ADMIN', '2026-04-25', '127.0.0.1');
 
 

@@ -1358,16 +1358,6 @@ CREATE TABLE dbo."SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO" (
     "limite" numeric(18,2) NOT NULL DEFAULT 0,
     PRIMARY KEY ("ciaId", "ramo", "codigo_subseccion", "vigencia_desde"));
 
--- Búsqueda de entidades (SegurosBusqueda): p_campo es la columna del resultado por la que se filtra (0 código,
--- 1 cédula/RUC, 2 y 3 nombre) y p_valor su patrón LIKE; p_activos 'True' deja fuera las entidades eliminadas (E).
-CREATE FUNCTION dbo."SOL_SEGURO_ENTIDAD_C"(p_campo text, p_valor text, p_activos text)
-RETURNS TABLE("CODIGO" int, "CEDULA/RUC" text, "RAZON SOCIAL" text, "NOMBRE" text) LANGUAGE sql AS $$
-    SELECT e."codigo", e."num_Id", e."razonSocial", e."razonSocial" FROM dbo."SOL_SEGURO_ENTIDAD" e
-    WHERE (p_activos IS DISTINCT FROM 'True' OR coalesce(e."status", 'A') <> 'E')
-      AND coalesce(CASE coalesce(p_campo, '0') WHEN '0' THEN e."codigo"::text WHEN '1' THEN e."num_Id"
-          ELSE e."razonSocial" END, '') ILIKE coalesce(p_valor, '%')
-    ORDER BY e."razonSocial" $$;
-
 -- Búsqueda de órdenes de pago de la compañía y sucursal: p_campo es la columna del resultado por la que se filtra,
 -- p_valor su patrón LIKE; p_activos 'True' deja fuera las órdenes anuladas.
 CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_ORDENPAGO_CI"(p_campo text, p_valor text, p_activos text, p_cia text, p_metodo text)
