@@ -52,7 +52,7 @@ namespace Utilidad_Base
             AccionEnum.Consultar, AccionEnum.AccionConsulta, AccionEnum.Guardar, AccionEnum.ACEPTAR, AccionEnum.IMPRIMIR
         };
 
-        /// <summary>Acciones de estado inicial: solo lectura, con Nuevo, Buscar y Modificar activos.</summary>
+        /// <summary>Acciones de estado inicial: solo lectura, con Nuevo, Buscar, Modificar e Imprimir activos.</summary>
         private static readonly AccionEnum[] _inicial =
         {
             AccionEnum.Buscar, AccionEnum.Limpiar, AccionEnum.Inicio, AccionEnum.INICIO, AccionEnum.Inicial,
@@ -292,7 +292,8 @@ namespace Utilidad_Base
             else if (_inicial.Contains(accion))
             {
                 if (controles != null) Bloquear(controles, true);
-                BloquearBotones(false, true, true, false, false, true, true, false);
+                // Imprimir queda activo: los formularios de reportes (frmMovimientosSiniestro) parten en Buscar e imprimen.
+                BloquearBotones(false, true, true, false, false, true, false, false);
             }
         }
 
@@ -586,8 +587,10 @@ namespace Utilidad_Base
                 ? _frm_Base_Toolbars_Dock_Area_Bottom
                 : _frm_Base_Toolbars_Dock_Area_Top;
             area.Controls.Add(_barra);
-            // Mono da alto preferido 0 a la barra mientras su área mide 0: se toma al menos el alto normal de una barra (25).
-            var falta = Math.Max(_barra.PreferredSize.Height, 25) - area.Height;
+            // Bajo Mono la barra ya acomodada en alto 0 puede dar un alto preferido de 0: se mide también por sus botones.
+            var alto = Math.Max(_barra.PreferredSize.Height, _barra.Items.Cast<ToolStripItem>()
+                .Select(i => i.GetPreferredSize(Size.Empty).Height).DefaultIfEmpty(0).Max() + _barra.Padding.Vertical + 2);
+            var falta = alto - area.Height;
             if (falta > 0)
             {
                 area.Height += falta;
