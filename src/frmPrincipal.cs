@@ -78,6 +78,9 @@ namespace MdlSiniestro
             Entrada(dialogos, "Detalle de reserva", () => new Dialogo.frmDetalleReserva());
 
             // Órdenes de pago y actas de finiquito
+            var cn = new ConnectionInformation(_traerFiltrado, _transaction, new SeguroAcceso(_acceso));
+            Entrada(movimientos, "Órdenes de pago", () => new Movimientos.frmOrdenPago(_acceso, _traerFiltrado, _transaction, cn));
+            Entrada(movimientos, "Actas de finiquito", () => new Movimientos.frmActaFiniquito(cn));
 
             // Recuperos y salvamentos
             Entrada(movimientos, "Recuperos", () => new Movimientos.frmRecuperos(_acceso, _traerFiltrado, _transaction, _transaction, "RECUPERO"));

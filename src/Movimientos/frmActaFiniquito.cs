@@ -605,11 +605,11 @@ namespace MdlSiniestro.Movimientos
             txtValorOrden.Value = 0;
             txtDeducible.Value = 0;
 
-            // Leave is detached around the reset so that zeroing depreciation does not trigger a
+            // ValueChanged is detached around the reset so that zeroing depreciation does not trigger a
             // total recalculation during the reset.
-            txtDepreciacion.Leave -= txtDepreciacion_Leave;
+            txtDepreciacion.ValueChanged -= txtDepreciacion_ValueChanged;
             txtDepreciacion.Value = 0;
-            txtDepreciacion.Leave += txtDepreciacion_Leave;
+            txtDepreciacion.ValueChanged += txtDepreciacion_ValueChanged;
 
             txtDepreciacion.Leave -= txtDepreciacion_Leave;
             txtDepreciacion.Value = 0;
@@ -650,6 +650,7 @@ namespace MdlSiniestro.Movimientos
                     _acta.subtotal = Convert.ToDecimal(txtValorOrden.Value);
                     _acta.deducibles = Convert.ToDecimal(txtDeducible.Value);
                     _acta.depreciaciones = Convert.ToDecimal(txtDepreciacion.Value);
+                    _acta.rasa = Convert.ToDecimal(txtRasa.Value);
                     _acta.total_acta = Convert.ToDecimal(txtTotalTipoPago.Value);
                     // AddOrUpdate matches on the entity key, so a record loaded through the search
                     // is updated rather than inserted again.
