@@ -188,13 +188,14 @@ namespace Tests
                 var poliza = Campo<UltraGrid>(d, "ugPolizaDeducible");
                 filasPoliza = poliza.Rows.Count;
                 // Deducible 1: 10 % del siniestro (5000), mínimo 1 % del valor asegurado (200000), no menor de 500.
-                poliza.ActiveRow = poliza.Rows[0];
+                poliza.ActiveRow = Enumerable.Range(0, poliza.Rows.Count).Select(i => poliza.Rows[i])
+                    .First(r => Convert.ToInt32(r.Cells["deducibleId"].Value) == 1);
                 deducible = d.ProValorDeducible;
                 Campo<Control>(d, "ubtnAceptar").GetType().GetMethod("PerformClick").Invoke(Campo<Control>(d, "ubtnAceptar"), null);
             });
             ElegirSiniestro(Abrir<Form>("Diálogos", "Cálculo de Deducible"), numero);
 
-            Assert.Equal(2, filasPoliza);
+            Assert.Equal(Convert.ToInt32(Consulta("select count(*) from dbo.\"SOL_SEGURO_POLIZAS_DEDUCIBLES\" where poliza = 1001").Rows[0][0]), filasPoliza);
             Assert.Equal(2000.0, deducible);
         }
 
@@ -332,7 +333,12 @@ namespace Tests
         }
 
         /// <summary>El mayor id de siniestro antes de la prueba: los siniestros que la prueba crea se borran al final.</summary>
-        private readonly int _ultimoId = Convert.ToInt32(Consulta("select coalesce(max(id), 0) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
+        private readonly int _ultimoId;
+
+        public SiniestrosTests()
+        {
+            _ultimoId = Convert.ToInt32(Consulta("select coalesce(max(id), 0) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
+        }
 
         public override void Dispose()
         {

@@ -284,8 +284,8 @@ namespace Utilidad_Base
             if (_edicion.Contains(accion))
             {
                 if (controles != null) Bloquear(controles, false);
-                // En el estado Nuevo (formulario listo para un alta) el botón Nuevo sigue activo para empezarla.
-                BloquearBotones(accion != AccionEnum.Nuevo, false, false, false, true, true, true, false);
+                // En los estados Nuevo y Guardar (formulario listo para un alta) el botón Nuevo sigue activo para empezarla.
+                BloquearBotones(accion != AccionEnum.Nuevo && accion != AccionEnum.Guardar, false, false, false, true, true, true, false);
             }
             else if (_consulta.Contains(accion))
             {
