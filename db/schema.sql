@@ -1563,23 +1563,6 @@ RETURNS TABLE("codigo_poliza" text, "anexo" text, "anexoReferencia" text, "tipo_
     WHERE p."ciaId" = p_cia AND p."sucursal" = p_sucursal AND p."ramo" = p_ramo AND p."poliza" = p_poliza
       AND p."anexo" = p_anexo $$;
 
--- Aviso por correo de la orden de pago: si el área de siniestros no definió los grupos de correo, esta versión no
--- devuelve destinatarios (tabla 0 vacía) ni servidor (tabla 1 vacía).
-DO $do$
-BEGIN
-    IF NOT EXISTS (SELECT 1 FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
-                   WHERE n.nspname = 'dbo' AND p.proname = 'SEGURI_SEND_CORREOS_GRUPO') THEN
-        CREATE FUNCTION dbo."SEGURI_SEND_CORREOS_GRUPO"(p_cia text, p_grupo text)
-        RETURNS SETOF refcursor LANGUAGE plpgsql AS $f$
-        DECLARE destinatarios refcursor; servidor refcursor;
-        BEGIN
-            OPEN destinatarios FOR SELECT NULL::text AS "seguri_email" WHERE false;
-            RETURN NEXT destinatarios;
-            OPEN servidor FOR SELECT NULL::text AS "server" WHERE false;
-            RETURN NEXT servidor;
-        END $f$;
-    END IF;
-END $do$;
 
 
 
