@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Common_UI.Busqueda;
 using DevExpress.XtraEditors;
@@ -27,58 +24,15 @@ namespace Tests
     {
         private const BindingFlags Miembros = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        private readonly TcpListener _smtp = new TcpListener(IPAddress.Loopback, 25);
-
-        public OrdenesPagoTests()
-        {
-            // Servidor de correo mínimo en localhost:25 para el aviso que se envía al generar una orden de pago.
-            _smtp.Start();
-            new Thread(AtenderCorreo) { IsBackground = true }.Start();
-        }
+        // Servidor de correo mínimo en localhost:25 para el aviso que se envía al generar una orden de pago.
+        private readonly ServidorCorreo _smtp = new ServidorCorreo();
 
         public override void Dispose()
         {
-            _smtp.Stop();
+            _smtp.Dispose();
             base.Dispose();
         }
 
-        /// <summary>
-        /// Responde a cada cliente SMTP lo justo para que el envío termine bien.
-        /// </summary>
-        private void AtenderCorreo()
-        {
-            try
-            {
-                while (true)
-                {
-                    using (var cliente = _smtp.AcceptTcpClient())
-                    using (var flujo = cliente.GetStream())
-                    {
-                        var lector = new System.IO.StreamReader(flujo);
-                        var escritor = new System.IO.StreamWriter(flujo) { AutoFlush = true, NewLine = "\r\n" };
-                        escritor.WriteLine("220 localhost");
-                        var datos = false;
-                        string linea;
-                        while ((linea = lector.ReadLine()) != null)
-                        {
-                            if (datos)
-                            {
-                                if (linea == ".") { datos = false; escritor.WriteLine("250 OK"); }
-                                continue;
-                            }
-                            var orden = linea.ToUpperInvariant();
-                            if (orden.StartsWith("DATA")) { datos = true; escritor.WriteLine("354 Fin con ."); }
-                            else if (orden.StartsWith("QUIT")) { escritor.WriteLine("221 Adios"); break; }
-                            else escritor.WriteLine("250 OK");
-                        }
-                    }
-                }
-            }
-            catch (Exception)
-            {
-                // El servidor se detuvo al terminar la prueba.
-            }
-        }
 
         private static scEntities Contexto() =>
             new scEntities(global::Utilidad.VariablesGlobales.BaseEntities + global::Utilidad.VariablesGlobales.ModoConexion);
