@@ -80,12 +80,11 @@ namespace Tests
                 contexto.Database.ExecuteSqlCommand("DELETE FROM dbo.\"SOL_SEGURO_REF_SINIESTRO_RESERVARAMO\"");
             var frm = Abrir<frmReservaMinimaRamo>("Parámetros", "Reserva mínima por ramo");
             var vista = ReservasTests.Campo<GridView>(frm, "gvRamo");
-            var columna = ReservasTests.Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colreservaMinima");
             // Los ramos activos que no son fianzas: incendio, vehículos y robo.
             Assert.Equal(new[] { 1, 2, 3 }, Enumerable.Range(0, vista.RowCount)
                 .Select(i => ((SOL_SEGURO_REF_SINIESTRO_RESERVARAMO)vista.GetRow(i)).idRamo).OrderBy(i => i));
-            vista.SetRowCellValue(0, columna, 1200m);
-            vista.SetRowCellValue(1, columna, 650m);
+            ((SOL_SEGURO_REF_SINIESTRO_RESERVARAMO)vista.GetRow(0)).reservaMinima = 1200m;
+            ((SOL_SEGURO_REF_SINIESTRO_RESERVARAMO)vista.GetRow(1)).reservaMinima = 650m;
             Assert.True(frm.ClickBoton("Guardar"));
             Assert.Contains("Datos Guardados con Éxito", Mensajes);
             frm.Close();

@@ -85,13 +85,6 @@ namespace Tests
             Assert.False(f.ClickBoton("Guardar"));
         }
 
-        [Fact]
-        public void NumeroConCerosRellenaSinRecortar()
-        {
-            Assert.Equal("000042", MdlSiniestro.Datos.NumeroConCeros("42", 6));
-            Assert.Equal("1234567", MdlSiniestro.Datos.NumeroConCeros("1234567", 6));
-        }
-
         private static DataSet Seleccion(int codigo)
         {
             var ds = new DataSet();

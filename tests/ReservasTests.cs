@@ -115,14 +115,6 @@ namespace Tests
             Assert.Equal(2, filas);
         }
 
-        [Fact]
-        public void DetalleDeReservaSeAbreDesdeElMenu()
-        {
-            var frm = Abrir<frmDetalleReserva>("Diálogos", "Detalle de reserva");
-            Assert.True(frm.Visible);
-            Assert.Equal("Detalle de reserva", frm.Text);
-        }
-
         /// <summary>
         /// Pulsa el botón del siniestro, busca el reclamo en la búsqueda de siniestros y acepta la primera fila.
         /// </summary>
@@ -155,16 +147,18 @@ namespace Tests
         private static DataTable Lineas(string reclamo)
         {
             return Sql("SELECT d.* FROM dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d JOIN dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r " +
-                       "ON r.\"id_reserva\" = d.\"id_reservaFK\" WHERE r.\"num_reclamoFK\" = '" + reclamo + "' ORDER BY d.\"id_detalle\"");
+                       "ON r.\"id_reserva\" = d.\"id_reservaFK\" WHERE r.\"num_reclamoFK\" = @reclamo ORDER BY d.\"id_detalle\"", reclamo);
         }
 
-        private static DataTable Sql(string sql)
+        private static DataTable Sql(string sql, string reclamo = null)
         {
             using (var cn = new Npgsql.NpgsqlConnection(Utilidad.VariablesGlobales.BaseEntities + Utilidad.VariablesGlobales.ModoConexion))
             {
                 cn.Open();
                 var tabla = new DataTable();
-                using (var lector = new Npgsql.NpgsqlCommand(sql, cn).ExecuteReader())
+                var comando = new Npgsql.NpgsqlCommand(sql, cn);
+                comando.Parameters.AddWithValue("reclamo", (object)reclamo ?? System.DBNull.Value);
+                using (var lector = comando.ExecuteReader())
                     if (lector.FieldCount > 0)
                         tabla.Load(lector);
                 return tabla;

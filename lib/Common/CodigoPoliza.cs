@@ -15,7 +15,6 @@ namespace Common
             Ramo = ramo;
             Poliza = poliza;
             Anexo = anexo;
-            Secuencia = secuencia;
         }
 
         /// <summary>Compañía.</summary>
@@ -32,8 +31,5 @@ namespace Common
 
         /// <summary>Anexo (texto numérico).</summary>
         public string Anexo { get; }
-
-        /// <summary>Secuencia del anexo.</summary>
-        public int Secuencia { get; }
     }
 }

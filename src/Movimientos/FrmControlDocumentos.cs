@@ -432,7 +432,9 @@ namespace MdlSiniestro.Movimientos
         /// </summary>
         public string MetNumeroConCeros(string numero, int caracteres)
         {
-            return Datos.NumeroConCeros(numero, caracteres);
+            var ceros = caracteres - (numero.Length);
+            if (ceros < 0) ceros = 0;
+            return new string('0', ceros) + numero;
         }
 
 

@@ -170,9 +170,6 @@ namespace DevExpress.XtraEditors
             get => _editValue;
             set { _editValue = value; Text = Properties.TextoDe(value); }
         }
-
-        /// <summary>Elemento de la lista cuyo ValueMember es EditValue (DataRowView en tablas).</summary>
-        public object GetSelectedDataRow() => Properties.ElementoDe(_editValue);
     }
 
     /// <summary>Barra de progreso en marquesina (sobre ProgressBar).</summary>

@@ -184,31 +184,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>DataRow de la fila enfocada; null si no hay.</summary>
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
 
-        /// <summary>Fila que muestra el elemento de esa posición del origen.</summary>
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            if (dataSourceIndex < 0 || dataSourceIndex >= _elementos.Count) return InvalidRowHandle;
-            var e = _elementos[dataSourceIndex];
-            for (int h = 0; h < RowCount; h++)
-                if (ReferenceEquals(GetRow(h), e)) return h;
-            return InvalidRowHandle;
-        }
-
         /// <summary>Valor del campo de la columna en la fila (leído del elemento).</summary>
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             var e = GetRow(rowHandle);
             return e == null || column == null ? null : Campos.Leer(e, column.FieldName);
-        }
-
-        /// <summary>Escribe el valor en el elemento de la fila y lo muestra.</summary>
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
-        {
-            var e = GetRow(rowHandle);
-            if (e == null || column == null) return;
-            Campos.Escribir(e, column.FieldName, value);
-            RefrescarFila(rowHandle);
-            UpdateTotalSummary();
         }
 
         /// <summary>Filas seleccionadas (marcadas, en el modo de casillas), en orden.</summary>

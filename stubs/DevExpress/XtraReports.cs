@@ -209,12 +209,6 @@ namespace DevExpress.XtraReports.UI
         /// <summary>Muestra la vista previa (no modal); arma el documento si aún no existe.</summary>
         public void ShowPreview() => Ventana().Show();
 
-        /// <summary>Muestra la vista previa (modal).</summary>
-        public void ShowPreviewDialog()
-        {
-            using (var f = Ventana()) f.ShowDialog();
-        }
-
         private Form Ventana()
         {
             if (_informe.Documento == null) _informe.CreateDocument();

@@ -405,18 +405,6 @@ namespace EntityFramework6.Npgsql
                 case "Avg":
                     name = "AVG";
                     break;
-                case "StDev":
-                    name = "STDDEV_SAMP";
-                    break;
-                case "StDevP":
-                    name = "STDDEV_POP";
-                    break;
-                case "Var":
-                    name = "VAR_SAMP";
-                    break;
-                case "VarP":
-                    name = "VAR_POP";
-                    break;
                 default:
                     name = function.Name.ToUpperInvariant();
                     break;
@@ -897,7 +885,6 @@ namespace EntityFramework6.Npgsql
                 case "Contains": return "(STRPOS(" + a[0] + ", " + a[1] + ") > 0)";
                 case "StartsWith": return "(LEFT(" + a[0] + ", LENGTH(" + a[1] + ")) = " + a[1] + ")";
                 case "EndsWith": return "(RIGHT(" + a[0] + ", LENGTH(" + a[1] + ")) = " + a[1] + ")";
-                case "IndexOf": return "STRPOS(" + a[1] + ", " + a[0] + ")";
                 case "Left": return "LEFT(" + a[0] + ", " + a[1] + ")";
                 case "Right": return "RIGHT(" + a[0] + ", " + a[1] + ")";
                 case "Length": return "CAST(LENGTH(" + a[0] + ") AS int4)";
@@ -905,47 +892,23 @@ namespace EntityFramework6.Npgsql
                 case "RTrim": return "RTRIM(" + a[0] + ")";
                 case "Trim": return "BTRIM(" + a[0] + ")";
                 case "Replace": return "REPLACE(" + a[0] + ", " + a[1] + ", " + a[2] + ")";
-                case "Reverse": return "REVERSE(" + a[0] + ")";
                 case "Substring": return "SUBSTRING(" + a[0] + " FROM " + a[1] + " FOR " + a[2] + ")";
                 case "ToLower": return "LOWER(" + a[0] + ")";
                 case "ToUpper": return "UPPER(" + a[0] + ")";
                 case "Year": return DatePart("YEAR", a[0]);
                 case "Month": return DatePart("MONTH", a[0]);
                 case "Day": return DatePart("DAY", a[0]);
-                case "Hour": return DatePart("HOUR", a[0]);
-                case "Minute": return DatePart("MINUTE", a[0]);
-                case "Second": return "CAST(FLOOR(EXTRACT(SECOND FROM " + a[0] + ")) AS int4)";
-                case "Millisecond": return "(CAST(FLOOR(EXTRACT(MILLISECONDS FROM " + a[0] + ")) AS int4) % 1000)";
-                case "DayOfYear": return DatePart("DOY", a[0]);
                 case "CurrentDateTime": return "LOCALTIMESTAMP";
-                case "CurrentUtcDateTime": return "(NOW() AT TIME ZONE 'UTC')";
-                case "CurrentDateTimeOffset": return "NOW()";
                 case "TruncateTime": return "DATE_TRUNC('day', " + a[0] + ")";
                 case "CreateDateTime": return "MAKE_TIMESTAMP(" + string.Join(", ", a) + ")";
-                case "AddYears": return "(" + a[0] + " + MAKE_INTERVAL(years => " + a[1] + "))";
-                case "AddMonths": return "(" + a[0] + " + MAKE_INTERVAL(months => " + a[1] + "))";
-                case "AddDays": return "(" + a[0] + " + MAKE_INTERVAL(days => " + a[1] + "))";
-                case "AddHours": return "(" + a[0] + " + MAKE_INTERVAL(hours => " + a[1] + "))";
-                case "AddMinutes": return "(" + a[0] + " + MAKE_INTERVAL(mins => " + a[1] + "))";
-                case "AddSeconds": return "(" + a[0] + " + MAKE_INTERVAL(secs => " + a[1] + "))";
-                case "AddMilliseconds": return "(" + a[0] + " + (" + a[1] + ") * INTERVAL '1 millisecond')";
-                case "DiffDays": return "CAST(DATE_PART('day', DATE_TRUNC('day', " + a[1] + ") - DATE_TRUNC('day', " + a[0] + ")) AS int4)";
-                case "DiffMonths": return "CAST((DATE_PART('year', " + a[1] + ") - DATE_PART('year', " + a[0] + ")) * 12 + DATE_PART('month', " + a[1] + ") - DATE_PART('month', " + a[0] + ") AS int4)";
-                case "DiffYears": return "CAST(DATE_PART('year', " + a[1] + ") - DATE_PART('year', " + a[0] + ") AS int4)";
                 case "Abs": return "ABS(" + a[0] + ")";
                 case "Ceiling": return "CEILING(" + a[0] + ")";
                 case "Floor": return "FLOOR(" + a[0] + ")";
-                case "Power": return "CAST(POWER(" + a[0] + ", " + a[1] + ") AS " + resultType + ")";
                 case "Round":
                     return a.Count == 1
                         ? "ROUND(" + a[0] + ")"
                         : "CAST(ROUND(CAST(" + a[0] + " AS numeric), " + a[1] + ") AS " + resultType + ")";
                 case "Truncate": return "CAST(TRUNC(CAST(" + a[0] + " AS numeric), " + a[1] + ") AS " + resultType + ")";
-                case "BitwiseAnd": return "(" + a[0] + " & " + a[1] + ")";
-                case "BitwiseOr": return "(" + a[0] + " | " + a[1] + ")";
-                case "BitwiseXor": return "(" + a[0] + " # " + a[1] + ")";
-                case "BitwiseNot": return "(~" + a[0] + ")";
-                case "NewGuid": return "GEN_RANDOM_UUID()";
             }
             throw new NotSupportedException("Npgsql stand-in: function Edm." + f.Name + " is not supported.");
         }

@@ -179,6 +179,13 @@ namespace Stubs.Ig
             return current;
         }
 
+        /// <summary>El borde de Windows Forms que corresponde al estilo de borde.</summary>
+        public static System.Windows.Forms.BorderStyle Borde(UIElementBorderStyle value)
+        {
+            return value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None
+                : value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle;
+        }
+
         /// <summary>Conecta una apariencia a su dueño: la aplica ahora y cada vez que cambia.</summary>
         public static Appearance Attach(Appearance value, Control owner)
         {

@@ -37,8 +37,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             set
             {
                 _borderStyle = value;
-                base.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None
-                    : value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle;
+                base.BorderStyle = IgUtil.Borde(value);
             }
         }
 

@@ -55,7 +55,6 @@ namespace MdlPolizasReportes.Impresion.Clases
     public class ImpresionPolizas
     {
         private readonly Traer_FiltradoHandler _traerFiltrado;
-        private readonly TransactionHandler _transaction;
 
         /// <summary>
         /// Crea la impresión con el acceso a datos de la sesión.
@@ -63,7 +62,6 @@ namespace MdlPolizasReportes.Impresion.Clases
         public ImpresionPolizas(Traer_FiltradoHandler traerFiltrado, TransactionHandler transaction)
         {
             _traerFiltrado = traerFiltrado;
-            _transaction = transaction;
         }
 
         /// <summary>Pólizas (o anexos) que se imprimen.</summary>
