@@ -2555,8 +2555,8 @@ BEGIN
     RETURN NEXT imagen;
 END $$;
 
--- Órdenes pagadas entre las dos fechas de pago, de los ramos elegidos y, cuando hay tipo de entidad (no -1) y lista de
--- entidades ("200,201"), solo las de esos beneficiarios. La segunda tabla es el logotipo.
+-- Órdenes pagadas entre las dos fechas de pago, de los ramos elegidos y, cuando hay lista de entidades marcadas
+-- ("200,201"), solo las de esos beneficiarios, sea cual sea el tipo de entidad. La segunda tabla es el logotipo.
 CREATE FUNCTION dbo."SOL_SEGURO_SINIESTRO_PAGADOS_GENERALES_IMP2"(p_ramo text, p_desde timestamp, p_hasta timestamp,
     p_entidad text, p_tipo_entidad int, p_cia text)
 RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
@@ -2573,8 +2573,7 @@ BEGIN
         LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" b ON b."codigo" = o."beneficiarioFK"
         WHERE o."estado" = 'PAGADO' AND v."ciaId" = p_cia AND v."ramoFK" = ANY (string_to_array(p_ramo, ',')::int[])
           AND o."fecha_pago"::date BETWEEN p_desde::date AND p_hasta::date
-          AND (coalesce(p_tipo_entidad, -1) = -1 OR coalesce(p_entidad, '') = ''
-              OR o."beneficiarioFK" = ANY (string_to_array(p_entidad, ',')::int[]))
+          AND (coalesce(p_entidad, '') = '' OR o."beneficiarioFK" = ANY (string_to_array(p_entidad, ',')::int[]))
         ORDER BY v."ramo", v."num_reclamo", o."orden_pago";
     RETURN NEXT pagados;
     OPEN imagen FOR SELECT "logo" FROM dbo."IMAGEN" WHERE "ciaId" = p_cia;

@@ -138,6 +138,7 @@ namespace Tests
 
             var marca = DateTime.Now.AddSeconds(-1);
             f.ClickBoton("Exportar");
+            Assert.DoesNotContain(Mensajes, m => m.StartsWith("Error"));
             var filas = LeerExcel("ListadoSiniestros", marca);
             Assert.Equal(4, filas.Length);
             Assert.StartsWith("num_reclamo|ramo", filas[0]);
@@ -184,8 +185,7 @@ namespace Tests
             Assert.Contains("Inventario (3)", vista);
 
             var marca = DateTime.Now.AddSeconds(-1);
-            // Sin programa para abrir el .xlsx en esta máquina, la apertura falla después de guardarlo.
-            try { f.ClickBoton("Exportar"); } catch (System.ComponentModel.Win32Exception) { }
+            f.ClickBoton("Exportar");
             var filas = LeerExcel("ReporteReservas_", marca);
             Assert.StartsWith("ramo|num_reclamo|asegurado", filas[0]);
             Assert.Contains(filas, l => l.StartsWith("INCENDIO|2025-900001|COMERCIAL ANDINA S.A."));
@@ -244,7 +244,6 @@ namespace Tests
             f.ClickBoton("Imprimir");
             Assert.Contains("SINIESTRO_PAGADOS_GENERALES (3)", VistaPrevia());
 
-            Campo<UltraComboEditor>(f, "uceTipoEntidad").Value = 0;
             Campo<Infragistics.Win.Misc.UltraButton>(f, "ubtnConsultar").PerformClick();
             var entidades = (DataTable)Campo<UltraGrid>(f, "ugEntidad").DataSource;
             foreach (DataRow r in entidades.Rows) r["opcion"] = Convert.ToInt32(r["codigo"]) == 200;

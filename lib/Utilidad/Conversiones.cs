@@ -1,11 +1,13 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using System.Windows.Forms;
 
 namespace Utilidad
 {
     /// <summary>
-    /// Conversión de archivos a bytes y apertura de archivos con el programa predeterminado.
+    /// Conversión de archivos a bytes y apertura de archivos con el programa del escritorio.
     /// </summary>
     public static class Conversiones
     {
@@ -30,11 +32,20 @@ namespace Utilidad
         }
 
         /// <summary>
-        /// Abre un archivo ya guardado con el programa predeterminado para su extensión.
+        /// Abre un archivo ya guardado con el programa del escritorio para su extensión (xdg-open); donde no lo hay,
+        /// avisa en qué carpeta quedó guardado.
         /// </summary>
         public static void MostrarArchivo(string extension, string rutaArchivo)
         {
-            Process.Start(new ProcessStartInfo(rutaArchivo) { UseShellExecute = true });
+            try
+            {
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + rutaArchivo + "\"") { UseShellExecute = false });
+            }
+            catch (Win32Exception)
+            {
+                MessageBox.Show("El archivo se guardó en " + Path.GetFullPath(rutaArchivo), "Mensaje del Sistema",
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
     }
 }
