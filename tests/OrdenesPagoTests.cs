@@ -105,11 +105,15 @@ namespace Tests
         [Fact]
         public void OrdenParcial_DescuentaElDeducibleYDejaElSiniestroPagadoParcial()
         {
-            var f = NuevaOrden("2026-000971", "PARCIAL", 4000);
+            var f = NuevaOrden("2026-000971", null, 4000);
             // Deducible S: 10 % del valor de la orden (400), sobre el mínimo (100) y el "no menor de" (200).
             Assert.Equal(400m, Valor(f, "txtDeducible"));
             Assert.Equal(3600m, Valor(f, "txtTotalTipoPago"));
 
+            // Un guardado rechazado no impide el siguiente.
+            Assert.True(f.ClickBoton("Guardar"));
+            Assert.Contains("Debe escoger el tipo de pago", Mensajes);
+            Control<UltraComboEditor>(f, "cmbTipoPago").Value = "PARCIAL";
             Assert.True(f.ClickBoton("Guardar"));
 
             Assert.Contains("Se ha generado la orden de pago", Mensajes);

@@ -1030,7 +1030,11 @@ namespace MdlSiniestro.Movimientos
             try
             {
                 // A failed validation returns before anything is written.
-                if (!ValidarIngresoOrdenPago()) return;
+                if (!ValidarIngresoOrdenPago())
+                {
+                    transaction.Dispose();
+                    return;
+                }
                 var anexoSecuencia = "";
                 using (transaction)
                 {
