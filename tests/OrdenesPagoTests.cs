@@ -153,6 +153,13 @@ namespace Tests
         }
 
         [Fact]
+        public void OrdenSinDeducible_ElNetoEsElValorEscrito()
+        {
+            var f = NuevaOrden("2026-000975", "PARCIAL", 600);
+            Assert.Equal(600m, Valor(f, "txtTotalTipoPago"));
+        }
+
+        [Fact]
         public void OrdenSuperiorALaReserva_PreguntaYAlNegarseVuelveACero()
         {
             Respuesta = DialogResult.No;

@@ -811,7 +811,11 @@ namespace MdlSiniestro.Movimientos
         private void CalcularDeducibles()
         {
             var dedu = _siniestro.SOL_SEGURO_SINIESTRO_DEDUCIBLES.FirstOrDefault()?.SOL_SEGURO_POLIZAS_DEDUCIBLES;
-            if (dedu == null) return;
+            if (dedu == null)
+            {
+                CalcularTotalPago();
+                return;
+            }
             // double.Parse throws if the order value field is empty.
             var valorPrima = double.Parse(txtValorOrden.Value.ToString());
             double valor1 = 0;
