@@ -1387,7 +1387,8 @@ LANGUAGE sql AS $$
     ORDER BY a."fecha_emision" DESC, a."num_reclamoFK" $$;
 
 -- Movimiento de cuentas por pagar (la orden de pago de un siniestro genera uno por el neto a pagar). NUEVO le da el
--- código siguiente del documento y tipo de movimiento en la sucursal; otra acción actualiza el movimiento p_cod.
+-- código siguiente del documento y tipo de movimiento en la sucursal, salvo que la orden p_coddocgen ya tenga su
+-- movimiento, que entonces se actualiza; otra acción actualiza el movimiento p_cod.
 -- Devuelve el código y la fecha de registro (los parámetros de salida Cod y Fecha). Los argumentos que el código
 -- siempre envía vacíos no se guardan.
 CREATE FUNCTION dbo."CXP_MOV_AME"(p_cia text, p_suc bigint, p_doc text, p_cod text, p_tipmov text, p_entidad text,
@@ -1401,7 +1402,12 @@ DECLARE
     v_cod text := p_cod;
     v_fecha timestamp := coalesce(p_fecha_registro, now()::timestamp);
 BEGIN
-    IF upper(coalesce(p_accion, 'NUEVO')) = 'NUEVO' OR v_cod IS NULL THEN
+    IF upper(coalesce(p_accion, 'NUEVO')) = 'NUEVO' THEN
+        SELECT m."MOV_Cod" INTO v_cod FROM dbo."SOL_CXP_MOV" m
+        WHERE m."MOV_Suc" = p_suc AND m."MOV_Doc" = p_doc AND m."MOV_TipMov" = p_tipmov
+          AND m."MOV_CODDOCGEN" = nullif(p_coddocgen, '0');
+    END IF;
+    IF v_cod IS NULL THEN
         SELECT lpad((coalesce(max(nullif(regexp_replace(m."MOV_Cod", '\D', '', 'g'), '')::bigint), 0) + 1)::text, 10, '0')
         INTO v_cod FROM dbo."SOL_CXP_MOV" m
         WHERE m."MOV_Suc" = p_suc AND m."MOV_Doc" = p_doc AND m."MOV_TipMov" = p_tipmov;

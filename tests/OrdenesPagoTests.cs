@@ -193,6 +193,7 @@ namespace Tests
                 var orden = c.SOL_SEGURO_SINIESTRO_ORDENPAGO.Single(o => o.num_reclamoFK == "2026-000974");
                 Assert.Equal("PAGADO", orden.estado);
                 Assert.Equal(2700m, orden.neto_pagar);
+                Assert.Single(c.SOL_CXP_MOV.Where(m => m.MOV_CODDOCGEN == numero));
             }
         }
 
