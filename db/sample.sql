@@ -364,16 +364,16 @@ INSERT INTO "SOL_SEGURO_SINIESTRO_DOCUMENTOS" ("num_reclamo", "ciaId", "sucursal
 -- Órdenes de pago directas: tres pagadas sin cierre (951 hasta 953) y una pendiente (954), que no se cierra.
 INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("orden_pago", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
     "polizaFK", "anexoFK", "secuenciaItemFK", "tipo_orden", "estado", "tipo_entidad", "beneficiarioFK", "fecha_emision",
-    "fecha_pago", "tipo_pago", "concepto_pago", "subtotal", "impuestos", "retenciones", "neto_pagar", "USER_INSERTA",
-    "DATE_INSERTA") VALUES
+    "fecha_pago", "tipo_pago", "concepto_pago", "subTotalTecnico", "subtotal", "impuestos", "retenciones", "neto_pagar",
+    "valor_deducibles", "valor_depreciacion", "valor_rasa", "USER_INSERTA", "DATE_INSERTA") VALUES
     (951, '2026-000051', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '1', 100, '2026-03-18', '2026-03-20', 'PARCIAL',
-     'INDEMNIZACION', 5000, 0, 0, 5000, 'ADMIN', '2026-03-18'),
+     'INDEMNIZACION', 5000, 5000, 0, 0, 5000, 0, 0, 0, 'ADMIN', '2026-03-18'),
     (952, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 200, '2026-03-24', '2026-03-25', 'TOTAL',
-     'INDEMNIZACION', 1200, 180, 12, 1368, 'ADMIN', '2026-03-24'),
+     'INDEMNIZACION', 1200, 1200, 180, 12, 1368, 0, 0, 0, 'ADMIN', '2026-03-24'),
     (953, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 201, '2026-04-01', '2026-04-05', 'TOTAL',
-     'HONORARIOS', 300, 45, 3, 342, 'ADMIN', '2026-04-01'),
+     'HONORARIOS', 300, 300, 45, 3, 342, 0, 0, 0, 'ADMIN', '2026-04-01'),
     (954, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PENDIENTE', '2', 200, '2026-04-10', NULL, 'PARCIAL',
-     'INDEMNIZACION', 500, 0, 0, 500, 'ADMIN', '2026-04-10');
+     'INDEMNIZACION', 500, 500, 0, 0, 500, 0, 0, 0, 'ADMIN', '2026-04-10');
 
 
 

@@ -273,6 +273,9 @@ namespace Tests
                 Assert.Equal(500m, acta.deducibles);
                 Assert.Equal(4500m, acta.total_acta);
             }
+            // La misma ventana empieza otra acta.
+            Assert.True(f.ClickBoton("Nuevo"));
+            Assert.Equal(0m, Valor(f, "txtTotalTipoPago"));
         }
 
         [Fact]

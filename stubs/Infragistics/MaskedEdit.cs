@@ -79,7 +79,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
         /// <summary>
         /// Valor: con máscara numérica, el número escrito (double; decimal si EditAs es Currency; int/long si es Integer/Long)
-        /// o null si está vacío; si no, el texto.
+        /// o DBNull si está vacío (Value.ToString() da ""); si no, el texto.
         /// </summary>
         public object Value
         {
@@ -125,7 +125,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         {
             if (!IsNumeric) return Text;
             decimal d;
-            if (!NumericText.TryParse(Text, out d)) return null;
+            if (!NumericText.TryParse(Text, out d)) return DBNull.Value;
             switch (EditAs)
             {
                 case EditAsType.Currency: return d;
