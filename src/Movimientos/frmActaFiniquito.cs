@@ -605,11 +605,11 @@ namespace MdlSiniestro.Movimientos
             txtValorOrden.Value = 0;
             txtDeducible.Value = 0;
 
-            // ValueChanged is detached around the reset so that zeroing depreciation does not trigger a
+            // Leave is detached around the reset so that zeroing depreciation does not trigger a
             // total recalculation during the reset.
-            txtDepreciacion.ValueChanged -= txtDepreciacion_ValueChanged;
+            txtDepreciacion.Leave -= txtDepreciacion_Leave;
             txtDepreciacion.Value = 0;
-            txtDepreciacion.ValueChanged += txtDepreciacion_ValueChanged;
+            txtDepreciacion.Leave += txtDepreciacion_Leave;
 
             txtDepreciacion.Leave -= txtDepreciacion_Leave;
             txtDepreciacion.Value = 0;
