@@ -105,11 +105,15 @@ namespace Tests
         [Fact]
         public void OrdenParcial_DescuentaElDeducibleYDejaElSiniestroPagadoParcial()
         {
-            var f = NuevaOrden("2026-000971", "PARCIAL", 4000);
+            var f = NuevaOrden("2026-000971", null, 4000);
             // Deducible S: 10 % del valor de la orden (400), sobre el mínimo (100) y el "no menor de" (200).
             Assert.Equal(400m, Valor(f, "txtDeducible"));
             Assert.Equal(3600m, Valor(f, "txtTotalTipoPago"));
 
+            // Un guardado rechazado no impide el siguiente.
+            Assert.True(f.ClickBoton("Guardar"));
+            Assert.Contains("Debe escoger el tipo de pago", Mensajes);
+            Control<UltraComboEditor>(f, "cmbTipoPago").Value = "PARCIAL";
             Assert.True(f.ClickBoton("Guardar"));
 
             Assert.Contains("Se ha generado la orden de pago", Mensajes);
@@ -149,6 +153,13 @@ namespace Tests
         }
 
         [Fact]
+        public void OrdenSinDeducible_ElNetoEsElValorEscrito()
+        {
+            var f = NuevaOrden("2026-000975", "PARCIAL", 600);
+            Assert.Equal(600m, Valor(f, "txtTotalTipoPago"));
+        }
+
+        [Fact]
         public void OrdenSuperiorALaReserva_PreguntaYAlNegarseVuelveACero()
         {
             Respuesta = DialogResult.No;
@@ -182,6 +193,7 @@ namespace Tests
                 var orden = c.SOL_SEGURO_SINIESTRO_ORDENPAGO.Single(o => o.num_reclamoFK == "2026-000974");
                 Assert.Equal("PAGADO", orden.estado);
                 Assert.Equal(2700m, orden.neto_pagar);
+                Assert.Single(c.SOL_CXP_MOV.Where(m => m.MOV_CODDOCGEN == numero));
             }
         }
 
@@ -261,6 +273,9 @@ namespace Tests
                 Assert.Equal(500m, acta.deducibles);
                 Assert.Equal(4500m, acta.total_acta);
             }
+            // La misma ventana empieza otra acta.
+            Assert.True(f.ClickBoton("Nuevo"));
+            Assert.Equal(0m, Valor(f, "txtTotalTipoPago"));
         }
 
         [Fact]
