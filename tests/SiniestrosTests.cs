@@ -78,6 +78,8 @@ namespace Tests
             Assert.Contains("Datos Guardados con Éxito", Mensajes);
             Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO", "num_reclamo", numero));
             Assert.Equal("Incendio parcial de la bodega", Consulta("select detalle_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" where num_reclamo = '" + numero + "'").Rows[0][0]);
+            forma.ClickBoton("Nuevo");
+            Assert.True(Campo<SimpleButton>(forma, "btnPoliza").Enabled);
         }
 
         [Fact]
@@ -104,6 +106,8 @@ namespace Tests
             Mensajes.Clear();
             forma.ClickBoton("Modificar");
             Assert.Contains("El siniestro ya fue negado, no se pueden hacer modificaciones", Mensajes);
+            Assert.True(Campo<UltraTextEditor>(forma, "txtDetalleSiniestro").ReadOnly);
+            Assert.False(forma.ClickBoton("Guardar"));
         }
 
         [Fact]
@@ -136,6 +140,8 @@ namespace Tests
             Assert.Equal(1, Campo<GridView>(forma, "gvObjetos").RowCount);
             Assert.Equal(50000.0, Convert.ToDouble(Campo<UltraNumericEditor>(forma, "txtReserva").Value));
             Assert.False(Campo<SimpleButton>(forma, "btnAddObjetos").Enabled);
+            forma.ClickBoton("Nuevo");
+            Assert.True(Campo<SimpleButton>(forma, "btnAddObjetos").Enabled);
         }
 
         [Fact]

@@ -64,6 +64,11 @@ namespace Utilidad_Base
         private ToolStrip _barra;
         private ToolStripStatusLabel _lblMensaje;
         private readonly Dictionary<string, ToolStripButton> _botones = new Dictionary<string, ToolStripButton>();
+        /// <summary>
+        /// El formulario desactivó todos los botones de BloquearBotones antes de cargarse: es una vista, y
+        /// AccionesBloqueo ya no la cambia.
+        /// </summary>
+        private bool _vista;
 
         /// <summary>Administrador de barras (los diseñadores derivados fijan sus ajustes).</summary>
         protected UltraToolbarsManager utbm_menu;
@@ -138,8 +143,9 @@ namespace Utilidad_Base
         /// <summary>
         /// Pulsa un botón de la barra por su clave (Nuevo, Guardar, Modificar, Eliminar, Buscar, Limpiar, Imprimir,
         /// Exportar, Indice, Ayuda, Salir). Es el mismo camino del clic: un botón oculto o desactivado no hace nada y
-        /// devuelve false. Nuevo, Modificar, Buscar y Limpiar aplican primero AccionesBloqueo de esa acción; Guardar y
-        /// Eliminar dejan el bloqueo al método del formulario, para que un error no deje bloqueado lo que se editaba.
+        /// devuelve false. Nuevo, Buscar y Limpiar aplican primero AccionesBloqueo de esa acción, y Modificar también
+        /// si el formulario no tiene su propio metModificarFormaBase; Guardar y Eliminar dejan el bloqueo al método del
+        /// formulario, para que un error no deje bloqueado lo que se editaba.
         /// </summary>
         public bool ClickBoton(string clave)
         {
@@ -155,7 +161,8 @@ namespace Utilidad_Base
                     Ejecutar(AccionVar == AccionEnum.Modificar ? AccionEnum.Modificar : AccionEnum.Guardar, false, metGuardarFormaBase);
                     break;
                 case "Modificar":
-                    Ejecutar(AccionEnum.Modificar, true, metModificarFormaBase);
+                    // Un formulario con su propio metModificarFormaBase aplica él mismo el bloqueo, o lo niega.
+                    Ejecutar(AccionEnum.Modificar, EsDeLaBase(nameof(metModificarFormaBase)), metModificarFormaBase);
                     break;
                 case "Eliminar":
                     Ejecutar(AccionEnum.Eliminar, false, metEliminarFormaBase);
@@ -200,6 +207,9 @@ namespace Utilidad_Base
             if (bloquear && AccionVar == anterior && anterior != accion)
                 BloqueoDeBarra(anterior);
         }
+
+        /// <summary>True si el formulario no sobrescribe ese método de la base.</summary>
+        private bool EsDeLaBase(string metodo) => GetType().GetMethod(metodo).DeclaringType == typeof(frm_Base);
 
         /// <summary>
         /// La barra usa la sobrecarga de Form.ControlCollection, para que llegue también a los formularios que
@@ -276,10 +286,12 @@ namespace Utilidad_Base
 
         /// <summary>
         /// Fija AccionVar y el estado de los controles editables y de los botones para la acción. La sobrecarga de
-        /// Form.ControlCollection pasa a esta.
+        /// Form.ControlCollection pasa a esta. Una vista (toda la barra bloqueada antes de cargarse) queda como está.
         /// </summary>
         public virtual void AccionesBloqueo(Control.ControlCollection controles, AccionEnum accion)
         {
+            if (_vista)
+                return;
             AccionVar = accion;
             if (_edicion.Contains(accion))
             {
@@ -596,6 +608,8 @@ namespace Utilidad_Base
                 ? _frm_Base_Toolbars_Dock_Area_Bottom
                 : _frm_Base_Toolbars_Dock_Area_Top;
             area.Controls.Add(_barra);
+            _vista = new[] { "Nuevo", "Guardar", "Limpiar", "Buscar", "Modificar", "Eliminar", "Imprimir", "Salir" }
+                .All(c => !_botones[c].Enabled);
             // Bajo Mono la barra ya acomodada en alto 0 puede dar un alto preferido de 0: se mide también por sus botones.
             var alto = Math.Max(_barra.PreferredSize.Height, _barra.Items.Cast<ToolStripItem>()
                 .Select(i => i.GetPreferredSize(Size.Empty).Height).DefaultIfEmpty(0).Max() + _barra.Padding.Vertical + 2);

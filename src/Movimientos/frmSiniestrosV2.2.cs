@@ -104,6 +104,9 @@ namespace MdlSiniestro.Movimientos
             btnAddCausaEfecto.Enabled = false;
             btnEditCausaEfecto.Enabled = false;
             btnDelCausaEfecto.Enabled = false;
+            // Modificar desactiva el botón de póliza, y un ítem de un solo objeto el de objetos.
+            btnPoliza.Enabled = true;
+            btnAddObjetos.Enabled = true;
             _causaEfectoTemp = null;
             txtReserva.Enabled = true;
             txtReserva.ReadOnly = false;
