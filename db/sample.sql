@@ -93,6 +93,21 @@ INSERT INTO "SOL_SEGURO_REF_GENERICAS" VALUES (10, 162, 'PASAPORTE', 'PASAPORTE'
 INSERT INTO "SOL_SEGURO_REF_PROVINCIA" VALUES (17, 'PICHINCHA'), (9, 'GUAYAS');
 INSERT INTO "SOL_SEGURO_REF_CIUDAD" VALUES (17, 1, 'QUITO'), (17, 2, 'CAYAMBE'), (9, 3, 'GUAYAQUIL');
 
+-- Listas de la búsqueda de ítems y la ubicación o el vehículo de los ítems de ejemplo.
+INSERT INTO "SOL_SEGURO_REF_PARROQUIA" VALUES (17, 1, 1, 'IÑAQUITO'), (17, 1, 2, 'LA MARISCAL'), (9, 3, 3, 'TARQUI');
+INSERT INTO "SOL_SEGURO_REF_SECTOR" VALUES (17, 1, 1, 'NORTE'), (17, 1, 2, 'CENTRO NORTE'), (9, 3, 3, 'URDESA');
+INSERT INTO "SOL_SEGURO_REF_GENERICAS" VALUES (30, 1, 'TOYOTA', 'TOYOTA'), (30, 2, 'CHEVROLET', 'CHEVROLET'),
+    (31, 1, 'AUTOMOVIL', 'AUTOMOVIL'), (31, 2, 'CAMIONETA', 'CAMIONETA'), (32, 1, 'SEDAN', 'SEDAN'),
+    (32, 2, 'DOBLE CABINA', 'DOBLE CABINA'), (33, 1, 'ASISTENCIA VIAL', 'ASISTENCIA VIAL'), (34, 1, 'BLANCO', 'BLANCO'),
+    (34, 2, 'GRIS', 'GRIS'), (35, 1, 'PARTICULAR', 'PARTICULAR'), (35, 2, 'PUBLICO', 'PUBLICO');
+INSERT INTO "SOL_SEGURO_REF_VEHICULO_MODELO" VALUES (1, 1, 'COROLLA', 1, 1), (2, 1, 'HILUX', 2, 2), (3, 2, 'AVEO', 1, 1);
+INSERT INTO "SOL_SEGURO_ITEMS_UBICACION" ("ciaId", "sucursal", "ramo", "poliza", "anexo", "secuencia", "provincia",
+    "ciudad", "parroquia", "sector", "callePrincipal", "interseccion1", "edificio", "piso", "oficina") VALUES
+    ('POR', 1, 1, 1001, '0', 1, 17, 1, 1, 1, 'AV. AMAZONAS', 'AV. NACIONES UNIDAS', NULL, NULL, NULL),
+    ('POR', 1, 1, 1001, '0', 2, 17, 1, 2, 2, 'AV. 10 DE AGOSTO', 'AV. COLON', 'TORRE CENTRO', 5, 502);
+INSERT INTO "SOL_SEGURO_ITEMS_VEHICULO" VALUES ('POR', 1, 2, 2001, '0', 1, 1, 1, '9BRBL3HE0K0123456', '2ZR1234567', 1, 2,
+    1, 1, 1, 5, 'PEREZ LOPEZ JUAN CARLOS', '1710034065', 'PBA-1234');
+
 -- Los proveedores de ejemplo con su dirección.
 UPDATE "SOL_SEGURO_ENTIDAD" SET "status" = 'A', "tipoEntidadDefault" = 101, "email1" = 'contacto@proveedor.ec' WHERE "codigo" IN (200, 201);
 UPDATE "SOL_SEGURO_ENTIDAD" SET "status" = 'A' WHERE "status" IS NULL;

@@ -1270,9 +1270,70 @@ LANGUAGE sql AS $$
         AND (p_fecha IS NULL OR p_fecha BETWEEN p."vigencia_desde" AND p."vigencia_hasta")
     ORDER BY p."poliza", p."anexo", i."secuencia" $$;
 
+-- Parroquias y sectores de las ciudades (listas del panel de ubicación de la búsqueda de ítems).
+CREATE TABLE dbo."SOL_SEGURO_REF_PARROQUIA" (
+    "codigoProvincia" int NOT NULL,
+    "codigoCiudad" int NOT NULL,
+    "codigo" int NOT NULL,
+    "nombre" varchar(60) NOT NULL,
+    PRIMARY KEY ("codigoProvincia", "codigoCiudad", "codigo"));
+
+CREATE TABLE dbo."SOL_SEGURO_REF_SECTOR" (LIKE dbo."SOL_SEGURO_REF_PARROQUIA" INCLUDING ALL);
+
+-- Modelos de vehículo de cada marca, con su clase y carrocería. Marcas, clases, carrocerías, asistencias, colores y
+-- servicios son referencias genéricas de los tipos 30 a 35.
+CREATE TABLE dbo."SOL_SEGURO_REF_VEHICULO_MODELO" (
+    "id" int PRIMARY KEY,
+    "marcaId" int NOT NULL,
+    "modelo" varchar(60) NOT NULL,
+    "claseId" int NOT NULL,
+    "carroceriaId" int NOT NULL);
+
+-- Ubicación del bien de un ítem (ramos de ubicación) y vehículo de un ítem (ramo de vehículos).
+CREATE TABLE dbo."SOL_SEGURO_ITEMS_UBICACION" (
+    "ciaId" varchar NOT NULL, "sucursal" int8 NOT NULL, "ramo" int4 NOT NULL, "poliza" int4 NOT NULL, "anexo" varchar NOT NULL,
+    "secuencia" int4 NOT NULL, "provincia" int, "ciudad" int, "parroquia" int, "sector" int, "callePrincipal" varchar(150),
+    "interseccion1" varchar(150), "interseccion2" varchar(150), "edificio" varchar(100), "piso" int, "oficina" int,
+    "ciudadela" varchar(100), "manzana" varchar(20), "villa" int,
+    PRIMARY KEY ("ciaId", "sucursal", "ramo", "poliza", "anexo", "secuencia"));
+
+CREATE TABLE dbo."SOL_SEGURO_ITEMS_VEHICULO" (
+    "ciaId" varchar NOT NULL, "sucursal" int8 NOT NULL, "ramo" int4 NOT NULL, "poliza" int4 NOT NULL, "anexo" varchar NOT NULL,
+    "secuencia" int4 NOT NULL, "marca" int, "modelo" int, "chasis" varchar(30), "motor" varchar(30), "carroceria" int,
+    "color" int, "asistencia" int, "servicio" int, "clase" int, "ocupantes" int, "conductorNombre" varchar(150),
+    "conductorIdentificacion" varchar(20), "placa" varchar(10),
+    PRIMARY KEY ("ciaId", "sucursal", "ramo", "poliza", "anexo", "secuencia"));
+
+-- Listas de la búsqueda de ítems, con las columnas de sus tablas: parroquias, sectores, marcas, modelos, clases,
+-- carrocerías, asistencias, colores y servicios.
+CREATE FUNCTION dbo."SOL_SEGURO_COMBOS_ITEMS"()
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+    OPEN c FOR SELECT "codigo", "nombre" AS "descripcion", "codigoProvincia", "codigoCiudad" FROM dbo."SOL_SEGURO_REF_PARROQUIA" ORDER BY 2;
+    RETURN NEXT c; c := NULL;
+    OPEN c FOR SELECT "codigo", "nombre" AS "descripcion", "codigoProvincia", "codigoCiudad" FROM dbo."SOL_SEGURO_REF_SECTOR" ORDER BY 2;
+    RETURN NEXT c; c := NULL;
+    OPEN c FOR SELECT "codigo"::int AS "id", "descrip_Corta" AS "marca" FROM dbo."SOL_SEGURO_REF_GENERICAS" WHERE "tipo" = 30 ORDER BY 2;
+    RETURN NEXT c; c := NULL;
+    OPEN c FOR SELECT "id", "marcaId", "modelo", "claseId", "carroceriaId" FROM dbo."SOL_SEGURO_REF_VEHICULO_MODELO" ORDER BY 3;
+    RETURN NEXT c; c := NULL;
+    OPEN c FOR SELECT "codigo"::int AS "id", "descrip_Corta" AS "descripcion" FROM dbo."SOL_SEGURO_REF_GENERICAS" WHERE "tipo" = 31;
+    RETURN NEXT c; c := NULL;
+    OPEN c FOR SELECT "codigo"::int AS "id", "descrip_Corta" AS "carroceria" FROM dbo."SOL_SEGURO_REF_GENERICAS" WHERE "tipo" = 32;
+    RETURN NEXT c; c := NULL;
+    OPEN c FOR SELECT "codigo"::int AS "id", "descrip_Corta" AS "nombre" FROM dbo."SOL_SEGURO_REF_GENERICAS" WHERE "tipo" = 33 ORDER BY 2;
+    RETURN NEXT c; c := NULL;
+    OPEN c FOR SELECT "codigo"::int AS "id", "descrip_Corta" AS "titulo" FROM dbo."SOL_SEGURO_REF_GENERICAS" WHERE "tipo" = 34 ORDER BY 2;
+    RETURN NEXT c; c := NULL;
+    OPEN c FOR SELECT "codigo"::int AS "id", "descrip_Corta" AS "Servicio" FROM dbo."SOL_SEGURO_REF_GENERICAS" WHERE "tipo" = 35 ORDER BY 2;
+    RETURN NEXT c;
+END $$;
+
 -- Búsqueda de ítems por criterios (BusquedaItem.frmBusquedaItem, tabla SOL_SEGURO_ITEMS_CA): filtra por compañía,
--- sucursal, ramo, póliza, anexo, asegurado y descripción del ítem. Los criterios de ubicación y de vehículo no tienen
--- tablas en el modelo y no filtran; la placa sale vacía.
+-- sucursal, ramo, póliza, anexo, asegurado y descripción del ítem, y por los criterios de ubicación y de vehículo que
+-- guardan los ítems (0 o vacío: sin filtro; los textos, por parte del valor). Catastro, nombre de fidelidad, aplicación
+-- de transporte y año no se guardan y no filtran.
 CREATE FUNCTION dbo."SOL_SEGURO_ITEMS_CA"(p_cia text, p_sucursal int, p_ramo int, p_poliza int, p_anexo int,
     p_descripcion text, p_nombre_fidelidad text, p_aplicacion_transporte text, p_asegurado text, p_provincia int,
     p_ciudad int, p_parroquia int, p_sector int, p_catastro text, p_calle_principal text, p_interseccion1 text,
@@ -1287,17 +1348,41 @@ RETURNS TABLE("sucursal" bigint, "ramo" int, "poliza" int, "anexo" text, "titulo
 LANGUAGE sql AS $$
     SELECT p."sucursal", p."ramo", p."poliza", p."anexo", r."titulo", p."codigo_poliza", i."secuencia",
            p."fecha_emision", p."vigencia_desde", p."vigencia_hasta", i."descripcion", e."razonSocial", p."status",
-           i."valor"::float8, i."prima_cobertura_clausula"::float8, i."prima"::float8, i."prima1"::float8, NULL::text
+           i."valor"::float8, i."prima_cobertura_clausula"::float8, i."prima"::float8, i."prima1"::float8, v."placa"::text
     FROM dbo."SOL_SEGURO_POLIZAS" p
     JOIN dbo."SOL_SEGURO_ITEMS" i ON i."ciaId" = p."ciaId" AND i."sucursal" = p."sucursal" AND i."ramo" = p."ramo"
         AND i."poliza" = p."poliza" AND i."anexo" = p."anexo"
     JOIN dbo."SOL_SEGURO_REF_RAMOS" r ON r."id" = p."ramo"
     LEFT JOIN dbo."SOL_SEGURO_ENTIDAD" e ON e."codigo" = p."codigo_asegurado"
+    LEFT JOIN dbo."SOL_SEGURO_ITEMS_UBICACION" u ON u."ciaId" = i."ciaId" AND u."sucursal" = i."sucursal"
+        AND u."ramo" = i."ramo" AND u."poliza" = i."poliza" AND u."anexo" = i."anexo" AND u."secuencia" = i."secuencia"
+    LEFT JOIN dbo."SOL_SEGURO_ITEMS_VEHICULO" v ON v."ciaId" = i."ciaId" AND v."sucursal" = i."sucursal"
+        AND v."ramo" = i."ramo" AND v."poliza" = i."poliza" AND v."anexo" = i."anexo" AND v."secuencia" = i."secuencia"
     WHERE p."ciaId" = p_cia AND (p_sucursal IS NULL OR p_sucursal = 0 OR p."sucursal" = p_sucursal)
         AND (p_ramo IS NULL OR p."ramo" = p_ramo) AND (p_poliza IS NULL OR p."poliza" = p_poliza)
         AND (p_anexo IS NULL OR p."anexo" = p_anexo::text)
         AND (coalesce(p_asegurado, '') = '' OR e."razonSocial" ILIKE '%' || p_asegurado || '%')
         AND (coalesce(p_descripcion, '') = '' OR i."descripcion" ILIKE '%' || p_descripcion || '%')
+        AND (coalesce(p_provincia, 0) = 0 OR u."provincia" = p_provincia) AND (coalesce(p_ciudad, 0) = 0 OR u."ciudad" = p_ciudad)
+        AND (coalesce(p_parroquia, 0) = 0 OR u."parroquia" = p_parroquia) AND (coalesce(p_sector, 0) = 0 OR u."sector" = p_sector)
+        AND (coalesce(p_calle_principal, '') = '' OR u."callePrincipal" ILIKE '%' || p_calle_principal || '%')
+        AND (coalesce(p_interseccion1, '') = '' OR u."interseccion1" ILIKE '%' || p_interseccion1 || '%')
+        AND (coalesce(p_interseccion2, '') = '' OR u."interseccion2" ILIKE '%' || p_interseccion2 || '%')
+        AND (coalesce(p_edificio, '') = '' OR u."edificio" ILIKE '%' || p_edificio || '%')
+        AND (coalesce(p_piso, 0) = 0 OR u."piso" = p_piso) AND (coalesce(p_oficina, 0) = 0 OR u."oficina" = p_oficina)
+        AND (coalesce(p_ciudadela, '') = '' OR u."ciudadela" ILIKE '%' || p_ciudadela || '%')
+        AND (coalesce(p_manzana, '') = '' OR u."manzana" ILIKE '%' || p_manzana || '%')
+        AND (coalesce(p_villa, 0) = 0 OR u."villa" = p_villa)
+        AND (coalesce(p_marca, 0) = 0 OR v."marca" = p_marca) AND (coalesce(p_modelo, 0) = 0 OR v."modelo" = p_modelo)
+        AND (coalesce(p_chasis, '') = '' OR v."chasis" ILIKE '%' || p_chasis || '%')
+        AND (coalesce(p_motor, '') = '' OR v."motor" ILIKE '%' || p_motor || '%')
+        AND (coalesce(p_carroceria, 0) = 0 OR v."carroceria" = p_carroceria) AND (coalesce(p_color, 0) = 0 OR v."color" = p_color)
+        AND (coalesce(p_asistencia, 0) = 0 OR v."asistencia" = p_asistencia)
+        AND (coalesce(p_servicio, 0) = 0 OR v."servicio" = p_servicio) AND (coalesce(p_clase, 0) = 0 OR v."clase" = p_clase)
+        AND (coalesce(p_ocupantes, 0) = 0 OR v."ocupantes" = p_ocupantes)
+        AND (coalesce(p_conductor_nombre, '') = '' OR v."conductorNombre" ILIKE '%' || p_conductor_nombre || '%')
+        AND (coalesce(p_conductor_identificacion, '') = '' OR v."conductorIdentificacion" = p_conductor_identificacion)
+        AND (coalesce(p_placa, '') = '' OR v."placa" ILIKE '%' || p_placa || '%')
     ORDER BY p."poliza", p."anexo", i."secuencia" $$;
 
 

@@ -69,7 +69,13 @@ namespace MdlSiniestro
 
             // Siniestros
             Entrada(movimientos, "Siniestros", () => new Movimientos.frmSiniestrosV2(_acceso, _traerFiltrado, _transaction, _ejecutaString));
-            Entrada(movimientos, "Búsqueda de Ítems", BusquedaItems);
+            EntradaDialogo(movimientos, "Búsqueda de Ítems", BusquedaItems, d =>
+            {
+                var poliza = d.proDatosPoliza.Rows[0];
+                var item = d.proDatosItem.Rows[0];
+                return $"Póliza: {poliza["poliza"]} anexo {poliza["anexo"]} ({poliza["ramo"]})\nAsegurado: {poliza["asegurado"]}\n" +
+                    $"Ítem {item["secuencia"]}: {item["descripcion"]}\nValor: {item["valor"]:N2}";
+            });
             Entrada(dialogos, "Cálculo de Deducible", () => ConSiniestro(CalculoDeducible));
             Entrada(dialogos, "Información de Reaseguro", () => ConSiniestro(InfoReaseguro));
 
@@ -128,22 +134,26 @@ namespace MdlSiniestro
         }
 
         /// <summary>
-        /// Búsqueda de ítems por criterios: llena sus listas y envía los criterios (SOL_SEGURO_ITEMS_CA) al buscar.
+        /// Búsqueda de ítems por criterios: llena sus listas, muestra el panel de criterios del ramo escogido y envía
+        /// los criterios (SOL_SEGURO_ITEMS_CA) al buscar.
         /// </summary>
-        private Form BusquedaItems()
+        private Movimientos.BusquedaItem.frmBusquedaItem BusquedaItems()
         {
-            DataTable Tabla(string nombre, params string[] columnas)
+            DataTable Lista(DataTable origen, string nombre, bool deEntidad = false)
             {
-                var tabla = new DataTable(nombre);
-                foreach (var columna in columnas) tabla.Columns.Add(columna);
+                var tabla = origen.Copy();
+                tabla.TableName = nombre;
+                if (deEntidad) tabla.Columns["nombre"].ColumnName = "descripcion";
                 return tabla;
             }
+            var entidad = _traerFiltrado("SOL_SEGURO_COMBOS_ENTIDAD", "0");
+            var listas = _traerFiltrado("SOL_SEGURO_COMBOS_ITEMS");
             var ubicacion = new DataSet();
-            ubicacion.Tables.AddRange(new[] { Tabla("Provincias", "codigo", "descripcion"), Tabla("Canton", "codigo", "descripcion", "codigoProvincia"),
-                Tabla("Parroquia", "codigo", "descripcion", "codigoProvincia", "codigoCiudad"), Tabla("Sector", "codigo", "descripcion", "codigoProvincia", "codigoCiudad") });
+            ubicacion.Tables.AddRange(new[] { Lista(entidad.Tables[1], "Provincias", true), Lista(entidad.Tables[5], "Canton", true),
+                Lista(listas.Tables[0], "Parroquia"), Lista(listas.Tables[1], "Sector") });
             var vehiculos = new DataSet();
-            vehiculos.Tables.AddRange(new[] { Tabla("Marca", "id", "marca"), Tabla("Modelo", "id", "marcaId", "modelo", "claseId", "carroceriaId"), Tabla("Clase", "id", "descripcion"),
-                Tabla("Carroceria", "id", "carroceria"), Tabla("Asistencia", "id", "nombre"), Tabla("Colores", "id", "titulo"), Tabla("Servicio", "id", "Servicio") });
+            vehiculos.Tables.AddRange(new[] { "Marca", "Modelo", "Clase", "Carroceria", "Asistencia", "Colores", "Servicio" }
+                .Select((nombre, i) => Lista(listas.Tables[i + 2], nombre)).ToArray());
             var busqueda = new Movimientos.BusquedaItem.frmBusquedaItem
             {
                 proCia = _acceso.Empresa.ToString(),
@@ -151,6 +161,15 @@ namespace MdlSiniestro
                 proRamos = _traerFiltrado("SOL_SEGURO_RAMOS_DETALLE_C", _acceso.Empresa, null, null, null, null, null, "A").Tables[0],
                 proUbicacion = ubicacion,
                 proVehiculos = vehiculos
+            };
+            // Los mismos códigos de ramo con que metObtenerCriterios lee cada panel.
+            var paneles = new[] { busqueda.panelGeneral, busqueda.panelUbicacion, busqueda.panelVehiculo, busqueda.panelFidelidad, busqueda.panelTransporte };
+            busqueda.uceRamo.ValueChanged += (s, e) =>
+            {
+                var ramo = Convert.ToInt32(busqueda.uceRamo.Value);
+                var panel = new[] { 1, 2, 26, 27, 28 }.Contains(ramo) ? busqueda.panelUbicacion : ramo == 4 ? busqueda.panelVehiculo
+                    : ramo == 16 ? busqueda.panelFidelidad : ramo == 7 ? busqueda.panelTransporte : busqueda.panelGeneral;
+                foreach (var p in paneles) p.Visible = p == panel;
             };
             busqueda.btnBuscarAhora.Click += (s, e) => busqueda.uwgResultado.DataSource = _transaction(busqueda.metObtenerCriterios()).Tables[0];
             return busqueda;
@@ -194,20 +213,24 @@ namespace MdlSiniestro
                 ProValorAsegurado = (double)item.valor.GetValueOrDefault(),
                 ProValorIndemnizacion = Indemnizacion(siniestro)
             })
-                dialogo.ShowDialog(this);
+                // El diálogo responde Yes al aceptar.
+                if (dialogo.ShowDialog(this) == DialogResult.Yes)
+                    MessageBox.Show($"Deducible: {dialogo.ProValorDeducible:N2}\nTipo: {dialogo.ProTipoDeducible}\nCódigo: {dialogo.ProCodigoDeducible}",
+                        "Cálculo de Deducible");
         }
 
         /// <summary>
-        /// Indemnización reservada del siniestro y la parte cedida a las reaseguradoras del contrato de su póliza.
+        /// Indemnización reservada del siniestro y la parte cedida: lo que no retiene el contrato del ramo a la fecha del
+        /// siniestro (la retención que lee frmCalculoRasa; sin contrato, nada retenido).
         /// </summary>
         private void InfoReaseguro(scEntities contexto, SOL_SEGURO_SINIESTRO siniestro)
         {
             var poliza = siniestro.SOL_SEGURO_POLIZAS;
-            var participacion = contexto.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY
-                .Where(c => c.id_reaseguro_cedidoFK == poliza.reaseguro_codigo && c.ejercicioFK == poliza.reaseguro_ejercicio)
-                .Sum(c => c.participacion) ?? 0;
+            var retencion = _traerFiltrado("SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO_C", siniestro.ciaId, siniestro.sucursal, poliza.poliza,
+                poliza.ramo, siniestro.fecha_siniestro, poliza.codigo_subseccion).Tables[0].AsEnumerable()
+                .Select(r => Convert.ToDouble(r["retencion"])).FirstOrDefault();
             var valor = Indemnizacion(siniestro);
-            using (var dialogo = new Dialogo.DlgInfoReaseguro { proValor = valor, proCesion = valor * (double)participacion / 100 })
+            using (var dialogo = new Dialogo.DlgInfoReaseguro { proValor = valor, proCesion = valor * (100 - retencion) / 100 })
                 dialogo.ShowDialog(this);
         }
 

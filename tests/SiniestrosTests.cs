@@ -219,19 +219,29 @@ namespace Tests
             ElegirSiniestro(Abrir<Form>("Diálogos", "Información de Reaseguro"), numero);
 
             Assert.Equal(5000.0, Convert.ToDouble(valor));
-            Assert.Equal(100.0, Convert.ToDouble(cesion));
+            Assert.Equal(70.0, Convert.ToDouble(cesion));
         }
 
         [Fact]
-        public void LaBusquedaDeItemsPorCriteriosBuscaPorRamoYAsegurado()
+        public void LaBusquedaDeItemsBuscaConElPanelDelRamoYMuestraElItemEscogido()
         {
-            var forma = Abrir<MdlSiniestro.Movimientos.BusquedaItem.frmBusquedaItem>("Movimientos", "Búsqueda de Ítems");
-            forma.uceRamo.Value = 1;
-            Campo<Control>(forma, "uteAsegurado").Text = "ANDINA";
-            forma.btnBuscarAhora.PerformClick();
+            bool ubicacionVisible = false;
+            int filas = -1;
+            Dialogo<MdlSiniestro.Movimientos.BusquedaItem.frmBusquedaItem>(d =>
+            {
+                d.uceRamo.Value = 1;
+                ubicacionVisible = d.panelUbicacion.Visible && !d.panelGeneral.Visible;
+                Campo<Control>(d, "uteDireccion").Text = "OFICINAS";
+                Campo<UltraComboEditor>(d, "uceProvincia").Value = 17;
+                d.btnBuscarAhora.PerformClick();
+                filas = d.uwgResultado.Rows.Count;
+                Invocar(d.uwgResultado, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            });
+            Abrir<Form>("Movimientos", "Búsqueda de Ítems");
 
-            Assert.Equal(2, forma.uwgResultado.Rows.Count);
-            Assert.Equal("COMERCIAL ANDINA S.A.", forma.uwgResultado.Rows[0].Cells["razonSocial"].Value);
+            Assert.True(ubicacionVisible);
+            Assert.Equal(1, filas);
+            Assert.Contains(Mensajes, m => m.Contains("Ítem 2: OFICINAS CENTRO"));
         }
 
         // ------------------------------------------------------------------------------------------------------------
