@@ -19,18 +19,21 @@ namespace Tests
         public void RegistraBuscaModificaYEliminaUnProveedor()
         {
             var f = Abrir<Proveedor>("Movimientos", "Proveedores");
+            f.cargarentidad(Seleccion(200));
             Assert.True(f.ClickBoton("Nuevo"));
             Control<UltraCombo>(f, "ucb_TipoId").Value = 164;
             var numero = Control<UltraTextEditor>(f, "ute_NumeroId");
             numero.Text = "1790012344001";
             Salir(numero);
-            Assert.Empty(Mensajes);
+            Assert.Equal(new[] { "Desea Limpiar el Formulario" }, Mensajes);
             Control<UltraTextEditor>(f, "ute_RazonSocial").Text = "SERVICIOS TECNICOS DEL NORTE S.A.";
             Control<UltraCombo>(f, "ucb_ciudad").Value = 2;
             Control<UltraTextEditor>(f, "ute_cprincipal").Text = "AV. AMAZONAS";
             Control<UltraTextEditor>(f, "ute_email").Text = "ventas@norte.ec";
             f.ClickBoton("Guardar");
             Assert.Equal("Entidad Registrada con éxito", Mensajes.Last());
+            // La dirección nueva no se escribe sobre la del proveedor buscado antes.
+            Assert.Equal("AV. 10 DE AGOSTO", Datos.TraerFiltrado("SOL_SEGURO_REFERENCIAS_ENTIDAD_C", 200).Tables[0].Rows[0]["callePrincipal"]);
 
             f.ClickBoton("Buscar");
             var busqueda = Application.OpenForms.OfType<SegurosBusqueda>().Last();

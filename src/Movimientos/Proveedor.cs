@@ -716,6 +716,8 @@ namespace MdlSiniestro.Movimientos
                 // These values mark the form as creating. guardar and ute_NumeroId_Leave read the
                 // "Nuevo" tag, and the real code comes from the transaction.
                 this.ute_Codigo.Tag = "Nuevo";
+                // A -1 makes guardar send the address as a new one, not over the last loaded address.
+                this.ute_cprincipal.Tag = -1;
                 this.ute_Codigo.Text = "AUTOMATICO";
                 this.ute_estado.Text = "A";
 
