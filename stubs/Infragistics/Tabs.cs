@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Stubs.Ig;
@@ -13,6 +14,7 @@ namespace Infragistics.Win.UltraWinTabControl
     public class UltraTabControl : TabControl, ISupportInitialize
     {
         private readonly UltraTabsCollection _tabs;
+        private int _cabecera = -1;
 
         /// <summary>Crea el control.</summary>
         public UltraTabControl()
@@ -38,7 +40,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public Appearance TabHeaderAreaAppearance { get; set; }
         /// <summary>Estilo.</summary>
         public UltraTabControlStyle Style { get; set; }
-        /// <summary>Orientación de las pestañas.</summary>
+        /// <summary>Orientación de las pestañas; LeftTop las pone a la izquierda.</summary>
         public Infragistics.Win.UltraWinTabs.TabOrientation TabOrientation { get; set; }
         /// <summary>Estilo visual.</summary>
         public ViewStyle ViewStyle { get; set; }
@@ -70,9 +72,28 @@ namespace Infragistics.Win.UltraWinTabControl
         {
         }
 
-        /// <summary>Fin de la carga del diseñador.</summary>
+        /// <summary>Fin de la carga del diseñador: la cabecera tiene solo el espacio que el control deja fuera de las páginas.</summary>
         public void EndInit()
         {
+            var izquierda = TabOrientation == Infragistics.Win.UltraWinTabs.TabOrientation.LeftTop;
+            var paginas = Controls.OfType<UltraTabPageControl>().Where(p => !p.Diseno.IsEmpty).ToList();
+            if (paginas.Count > 0)
+                _cabecera = Math.Max(0, izquierda ? Width - paginas.Min(p => p.Diseno.Width) : Height - paginas.Min(p => p.Diseno.Height));
+            if (!izquierda) return;
+            Alignment = TabAlignment.Left;
+            // De lado, el texto vertical cabe en el ancho de la cabecera sin margen.
+            Padding = new Point(Padding.X, 0);
+        }
+
+        /// <summary>Área de las páginas: con su tamaño de diseño, después de la cabecera (y crece con el control).</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                if (_cabecera < 0) return base.DisplayRectangle;
+                return Alignment == TabAlignment.Left ? new Rectangle(_cabecera, 0, Math.Max(0, Width - _cabecera), Height)
+                    : new Rectangle(0, _cabecera, Width, Math.Max(0, Height - _cabecera));
+            }
         }
 
         private sealed class TabsControlCollection : TabControl.ControlCollection
@@ -138,6 +159,18 @@ namespace Infragistics.Win.UltraWinTabControl
     /// <summary>Página de una pestaña, sobre TabPage.</summary>
     public class UltraTabPageControl : TabPage
     {
+        /// <summary>Tamaño; el que asigna el diseñador queda como tamaño de diseño (el control lo cambia al acomodarla).</summary>
+        public new Size Size
+        {
+            get { return base.Size; }
+            set
+            {
+                Diseno = value;
+                base.Size = value;
+            }
+        }
+
+        internal Size Diseno { get; private set; }
     }
 
     /// <summary>Página de controles compartidos entre pestañas, sobre Panel.</summary>
