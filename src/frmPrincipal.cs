@@ -47,25 +47,41 @@ namespace MdlSiniestro
             EntradaDialogo(dialogos, "Recibo de indemnización", () => new Dialogo.frmReciboIndeminizacion(), d =>
                 $"Indemnización: {d.ProIndemnizacion:N2}\nDeducible: {d.ProDeducible:N2}\nDepreciación: {d.ProDepreciacion:N2}\n" +
                 $"R.A.S.A.: {d.ProRasa:N2}\nTotal: {d.ProTotal:N2}\n{d.ProCadenaTotal}");
-            EntradaDialogo(dialogos, "Cálculo de depreciación", () => new Dialogo.frmCalculoDepreciacion
+            Entrada(dialogos, "Cálculo de depreciación", () => ConSiniestro(CalculoDepreciacion));
+            EntradaDialogo(dialogos, "Acta de desistimiento", () =>
             {
-                ProDepreciacionAnual = 20, ProDepreciacionMensual = 1.5, ProDiasTranscurridos = 45
-            }, d => $"Valor de la depreciación: {d.ProValorDepreciacion:N2}");
-            EntradaDialogo(dialogos, "Acta de desistimiento", () => new Dialogo.frmGenerarActaDesistimiento(), d =>
-                $"Fecha: {d.ProFecha:d}\nVehículo contrario: {d.ProVehiculoContrario}\nValor: {d.ProValor:N2}\n{d.ProValorLetras}");
-            EntradaDialogo(dialogos, "Orden de compra", () => new Dialogo.frmGenerarOrdenCompra(), d =>
-                $"Fecha: {d.proFecha:d}\nProforma: {d.proProforma}\nDetalle: {d.proDetalle}\nNotas: {d.proNota}");
-            EntradaDialogo(dialogos, "Orden de salida", () => new Dialogo.frmGenerarOrdenSalida(), d =>
-                $"Fecha: {d.proFecha:d}\nValor: {d.proValor}");
-            EntradaDialogo(dialogos, "Orden de trabajo", () => new Dialogo.frmGenerarOrdenTrabajo(), d =>
-                $"Fecha: {d.proFecha:d}\nProforma: {d.proProforma}\nDetalle: {d.proDetalle}\nNotas: {d.proNota}");
-            // Las facturas del proveedor 200, el primero con facturas.
-            EntradaDialogo(dialogos, "Facturas de proveedor", () => new Dialogo.frmFacturaSiniestro
+                var d = new Dialogo.frmGenerarActaDesistimiento();
+                BuscarEntidad(d, d.ubtnBuscarEntidad, d.uteContrario, (codigo, identificacion, nombre) =>
+                    { d.ProCodigoEntidad = codigo; d.ProIdentificacioContrario = identificacion; d.ProNombreContrario = nombre; });
+                return d;
+            }, d => $"Fecha: {d.ProFecha:d}\nContrario: {d.ProNombreContrario} (código {d.ProCodigoEntidad}, identificación {d.ProIdentificacioContrario})\n" +
+                $"Vehículo contrario: {d.ProVehiculoContrario}\nValor: {d.ProValor:N2}\n{d.ProValorLetras}");
+            EntradaDialogo(dialogos, "Orden de compra", () =>
             {
-                ProFacturas = new Clases.Consultas(_traerFiltrado).ConsultarFacturasSiniestro(200)
-            }, d => $"Factura: {d.ProNumFactura}\nAutorización: {d.ProNumAutorizacion}\nExento: {d.ProTotalExcento:N2}\n" +
-                $"Gravado: {d.ProTotalGravado:N2}\nImpuestos: {d.ProImpuestos:N2}\nRetenciones: {d.ProRetenciones:N2}\n" +
-                $"Recepción: {d.ProFechaRecepcion:d}\nVencimiento: {d.ProFechaVencimiento:d}");
+                var d = new Dialogo.frmGenerarOrdenCompra();
+                BuscarEntidad(d, d.ubtnBuscarEntidad, d.uteDirigido, (codigo, identificacion, nombre) =>
+                    { d.proCodigoDirigido = codigo; d.proRazonSocialDirigido = nombre; });
+                BuscarEntidad(d, d.ubtnBeneficiacio, d.uteBeneficiario, (codigo, identificacion, nombre) =>
+                    { d.proCodigoBenefirciario = codigo; d.proRazonSocialBeneficiario = nombre; });
+                return d;
+            }, d => $"Fecha: {d.proFecha:d}\nDirigido a: {d.proRazonSocialDirigido} (código {d.proCodigoDirigido})\n" +
+                $"Beneficiario: {d.proRazonSocialBeneficiario} (código {d.proCodigoBenefirciario})\n" +
+                $"Proforma: {d.proProforma}\nDetalle: {d.proDetalle}\nNotas: {d.proNota}");
+            EntradaDialogo(dialogos, "Orden de salida", () =>
+            {
+                var d = new Dialogo.frmGenerarOrdenSalida();
+                BuscarEntidad(d, d.ubtnBuscarEntidad, d.uteDirigido, (codigo, identificacion, nombre) =>
+                    { d.proCodigoDirigido = codigo; d.proRazonSocialDirigido = nombre; });
+                return d;
+            }, d => $"Fecha: {d.proFecha:d}\nDirigido a: {d.proRazonSocialDirigido} (código {d.proCodigoDirigido})\nValor: {d.proValor}");
+            EntradaDialogo(dialogos, "Orden de trabajo", () =>
+            {
+                var d = new Dialogo.frmGenerarOrdenTrabajo();
+                BuscarEntidad(d, d.ubtnBuscarEntidad, d.uteDirigido, (codigo, identificacion, nombre) =>
+                    { d.proCodigoDirigido = codigo; d.proRazonSocialDirigido = nombre; });
+                return d;
+            }, d => $"Fecha: {d.proFecha:d}\nDirigido a: {d.proRazonSocialDirigido} (código {d.proCodigoDirigido})\n" +
+                $"Proforma: {d.proProforma}\nDetalle: {d.proDetalle}\nNotas: {d.proNota}");
 
             // Siniestros
             Entrada(movimientos, "Siniestros", () => new Movimientos.frmSiniestrosV2(_acceso, _traerFiltrado, _transaction, _ejecutaString));
@@ -198,6 +214,49 @@ namespace MdlSiniestro
         }
 
         /// <summary>
+        /// Depreciación desde la fecha del siniestro hasta hoy, con la tasa anual del ramo en la tabla de depreciaciones.
+        /// </summary>
+        private void CalculoDepreciacion(scEntities contexto, SOL_SEGURO_SINIESTRO siniestro)
+        {
+            var fila = new Clases.Consultas(_traerFiltrado).ConsultarDepreciacionSiniestro().AsEnumerable()
+                .FirstOrDefault(r => r["titulo"].ToString() == siniestro.SOL_SEGURO_REF_RAMOS.titulo);
+            var anual = fila == null ? 0 : Convert.ToDouble(fila["porcentajeAnual"]);
+            // La tabla guarda solo la tasa anual: la mensual es su doceava parte.
+            MostrarDialogo(new Dialogo.frmCalculoDepreciacion
+            {
+                ProDepreciacionAnual = anual, ProDepreciacionMensual = anual / 12,
+                ProDiasTranscurridos = (DateTime.Today - siniestro.fecha_siniestro.Value.Date).TotalDays
+            }, "Cálculo de depreciación", d => $"Valor de la depreciación: {d.ProValorDepreciacion:N2}");
+        }
+
+        /// <summary>
+        /// El botón del diálogo abre la búsqueda de entidades; la escogida (código, identificación, nombre) llena la caja
+        /// de texto y lo que el diálogo expone.
+        /// </summary>
+        private void BuscarEntidad(Form dialogo, Control boton, Control caja, Action<int, string, string> escoger)
+        {
+            boton.Click += (s, e) =>
+            {
+                using (var buscar = new Common_UI.Busqueda.SegurosBusqueda(null)
+                {
+                    StartPosition = FormStartPosition.CenterParent,
+                    Procedimiento = "SOL_SEGURO_ENTIDAD_C", NumeroColumnaCampoConsulta = 0, NumeroColumnaValorConsulta = 1,
+                    DatosBusqueda = new object[] { "0", "%", "True" }
+                })
+                {
+                    buscar.Buscar += _transaction;
+                    buscar.Exportar += ds =>
+                    {
+                        var fila = ds.Tables[0].Rows[0];
+                        caja.Text = fila["RAZON SOCIAL"].ToString().Trim();
+                        escoger(Convert.ToInt32(fila["CODIGO"]), fila["CEDULA/RUC"].ToString().Trim(), caja.Text);
+                    };
+                    buscar.ShowDialog(dialogo);
+                }
+            };
+        }
+
+        /// <summary>
         /// Indemnización reservada del siniestro y la parte cedida a las reaseguradoras del contrato de su póliza.
         /// </summary>
         private void InfoReaseguro(scEntities contexto, SOL_SEGURO_SINIESTRO siniestro)
@@ -222,16 +281,21 @@ namespace MdlSiniestro
         /// </summary>
         private void EntradaDialogo<T>(ToolStripMenuItem menu, string texto, Func<T> crear, Func<T, string> resultado) where T : Form
         {
-            menu.DropDownItems.Add(texto, null, (s, e) =>
+            menu.DropDownItems.Add(texto, null, (s, e) => MostrarDialogo(crear(), texto, resultado));
+        }
+
+        /// <summary>
+        /// Muestra el diálogo modal y, si el usuario acepta, lo que devuelve.
+        /// </summary>
+        private void MostrarDialogo<T>(T dialogo, string texto, Func<T, string> resultado) where T : Form
+        {
+            using (dialogo)
             {
-                using (var dialogo = crear())
-                {
-                    // Algunos diálogos salen con Dispose(); bajo Mono la ventana principal queda deshabilitada si no hay resultado.
-                    dialogo.Disposed += (s2, e2) => dialogo.DialogResult = DialogResult.Cancel;
-                    if (dialogo.ShowDialog(this) == DialogResult.OK)
-                        MessageBox.Show(resultado(dialogo), texto);
-                }
-            });
+                // Algunos diálogos salen con Dispose(); bajo Mono la ventana principal queda deshabilitada si no hay resultado.
+                dialogo.Disposed += (s, e) => dialogo.DialogResult = DialogResult.Cancel;
+                if (dialogo.ShowDialog(this) == DialogResult.OK)
+                    MessageBox.Show(resultado(dialogo), texto);
+            }
         }
 
         /// <summary>

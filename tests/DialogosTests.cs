@@ -1,5 +1,7 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
+using Common_UI.Busqueda;
 using MdlSiniestro.Dialogo;
 using Xunit;
 
@@ -25,6 +27,31 @@ namespace Tests
             Control<Button>(forma, boton).PerformClick();
         }
 
+        /// <summary>
+        /// Cuando se abra el diálogo, fuera del temporizador (la búsqueda es modal), ejecuta la acción sobre él.
+        /// </summary>
+        private void AlAbrirseFuera<T>(Action<T> accion) where T : Form
+        {
+            AlAbrirse<T>(d => d.BeginInvoke(new Action(() =>
+            {
+                try { accion(d); }
+                catch (Exception ex) { Mensajes.Add(ex.ToString()); d.Close(); }
+            })));
+        }
+
+        /// <summary>
+        /// Con el botón de búsqueda del diálogo escoge la entidad de ese nombre.
+        /// </summary>
+        private void EscogerEntidad(Form dialogo, string boton, string nombre)
+        {
+            AlAbrirse<SegurosBusqueda>(b =>
+            {
+                b.sp_bus.ActiveRow = b.sp_bus.Rows.First(r => (string)r.Cells["RAZON SOCIAL"].Value == nombre);
+                b.Aceptar();
+            });
+            Aceptar(dialogo, boton);
+        }
+
         [Fact]
         public void ReciboDaElNetoEnNumerosYLetrasConElDeducibleVacioComoCero()
         {
@@ -43,30 +70,36 @@ namespace Tests
         }
 
         [Fact]
-        public void DepreciacionTopaElPorcentajeEnLaTasaAnual()
+        public void DepreciacionTomaLosDiasDelSiniestroYTopaEnLaTasaAnualDeSuRamo()
         {
-            // 45 días son 2 meses; a 12 mensual serían 24 %, pero la tasa anual de 20 lo limita.
+            // El siniestro 973 (vehículos, del 5 de abril): 10 % anual en la tabla; 12 mensual lo pasa y queda en 10 %.
+            double dias = 0, anual = 0;
             AlAbrirse<frmCalculoDepreciacion>(d =>
             {
+                dias = d.ProDiasTranscurridos;
+                anual = d.ProDepreciacionAnual;
                 Escribir(d, "umeDepreciacionMensual", "12");
                 Escribir(d, "umeValorDepreciar", "10000");
                 Aceptar(d, "ubtnAceptar");
             });
-            Abrir<Form>("Diálogos", "Cálculo de depreciación");
-            Assert.Equal("Valor de la depreciación: " + 2000.0.ToString("N2"), Mensajes[0]);
+            SiniestrosTests.ElegirSiniestro(Abrir<Form>("Diálogos", "Cálculo de depreciación"), "2026-000973");
+            Assert.Equal((DateTime.Today - new DateTime(2026, 4, 5)).TotalDays, dias);
+            Assert.Equal(10.0, anual);
+            Assert.Equal("Valor de la depreciación: " + 1000.0.ToString("N2"), Mensajes[0]);
         }
 
         [Fact]
         public void ActaDeDesistimientoDevuelveElValorEnLetras()
         {
-            AlAbrirse<frmGenerarActaDesistimiento>(d =>
+            AlAbrirseFuera<frmGenerarActaDesistimiento>(d =>
             {
+                EscogerEntidad(d, "ubtnBuscarEntidad", "PEREZ LOPEZ JUAN CARLOS");
                 Escribir(d, "uteVehiculoContrario", "PBA-1234 CHEVROLET");
                 Escribir(d, "umeTotal", "21001");
                 Aceptar(d, "btn_imprimir");
             });
             Abrir<Form>("Diálogos", "Acta de desistimiento");
-            Assert.Contains("Vehículo contrario: PBA-1234 CHEVROLET", Mensajes[0]);
+            Assert.Contains("Contrario: PEREZ LOPEZ JUAN CARLOS (código 100, identificación 1710034065)\nVehículo contrario: PBA-1234 CHEVROLET", Mensajes[0]);
             Assert.EndsWith("VEINTIUN MIL UNO CON 00/100", Mensajes[0]);
         }
 
@@ -83,55 +116,49 @@ namespace Tests
         [Fact]
         public void OrdenDeCompraDevuelveLosDatosEscritos()
         {
-            AlAbrirse<frmGenerarOrdenCompra>(d =>
+            string cajas = null;
+            AlAbrirseFuera<frmGenerarOrdenCompra>(d =>
             {
+                EscogerEntidad(d, "ubtnBuscarEntidad", "TALLERES EL RAPIDO CIA. LTDA.");
+                EscogerEntidad(d, "ubtnBeneficiacio", "COMERCIAL ANDINA S.A.");
+                cajas = d.uteDirigido.Text + " / " + d.uteBeneficiario.Text;
                 Escribir(d, "uteProforma", "PRO-77");
                 Escribir(d, "richTextBox1", "Parabrisas delantero");
                 Escribir(d, "uteNotas", "Entregar en taller");
                 Aceptar(d, "btn_imprimir");
             });
             Abrir<Form>("Diálogos", "Orden de compra");
-            Assert.EndsWith("Proforma: PRO-77\nDetalle: Parabrisas delantero\nNotas: Entregar en taller", Mensajes[0]);
+            Assert.Equal("TALLERES EL RAPIDO CIA. LTDA. / COMERCIAL ANDINA S.A.", cajas);
+            Assert.EndsWith("Dirigido a: TALLERES EL RAPIDO CIA. LTDA. (código 200)\nBeneficiario: COMERCIAL ANDINA S.A. (código 101)\n" +
+                "Proforma: PRO-77\nDetalle: Parabrisas delantero\nNotas: Entregar en taller", Mensajes[0]);
         }
 
         [Fact]
         public void OrdenDeSalidaDevuelveElValor()
         {
-            AlAbrirse<frmGenerarOrdenSalida>(d =>
+            AlAbrirseFuera<frmGenerarOrdenSalida>(d =>
             {
+                EscogerEntidad(d, "ubtnBuscarEntidad", "TALLERES EL RAPIDO CIA. LTDA.");
                 Escribir(d, "uteProforma", "350.00");
                 Aceptar(d, "btn_imprimir");
             });
             Abrir<Form>("Diálogos", "Orden de salida");
-            Assert.EndsWith("Valor: 350.00", Mensajes[0]);
+            Assert.EndsWith("Dirigido a: TALLERES EL RAPIDO CIA. LTDA. (código 200)\nValor: 350.00", Mensajes[0]);
         }
 
         [Fact]
         public void OrdenDeTrabajoDevuelveLosDatosEscritos()
         {
-            AlAbrirse<frmGenerarOrdenTrabajo>(d =>
+            AlAbrirseFuera<frmGenerarOrdenTrabajo>(d =>
             {
+                EscogerEntidad(d, "ubtnBuscarEntidad", "AJUSTADORES ASOCIADOS S.A.");
                 Escribir(d, "uteProforma", "PRO-80");
                 Escribir(d, "richTextBox1", "Enderezada y pintura");
                 Escribir(d, "uteNotas", "Dos días");
                 Aceptar(d, "btn_imprimir");
             });
             Abrir<Form>("Diálogos", "Orden de trabajo");
-            Assert.EndsWith("Proforma: PRO-80\nDetalle: Enderezada y pintura\nNotas: Dos días", Mensajes[0]);
-        }
-
-        [Fact]
-        public void FacturaDevuelveLaFilaActivada()
-        {
-            AlAbrirse<frmFacturaSiniestro>(d =>
-            {
-                var grilla = Control<UltraGrid>(d, "ugFactura");
-                grilla.ActiveRow = grilla.Rows[0];
-                Aceptar(d, "ubtnAceptar");
-            });
-            Abrir<Form>("Diálogos", "Facturas de proveedor");
-            Assert.StartsWith("Factura: 001-001-000123\nAutorización: 1122334455", Mensajes[0]);
-            Assert.Contains("Impuestos: " + 180.0.ToString("N2"), Mensajes[0]);
+            Assert.EndsWith("Dirigido a: AJUSTADORES ASOCIADOS S.A. (código 201)\nProforma: PRO-80\nDetalle: Enderezada y pintura\nNotas: Dos días", Mensajes[0]);
         }
 
         [Theory]

@@ -239,7 +239,7 @@ namespace Tests
         }
 
         /// <summary>En la búsqueda de siniestros, busca por número y acepta la fila.</summary>
-        private void ElegirSiniestro(Form busqueda, string numero)
+        internal static void ElegirSiniestro(Form busqueda, string numero)
         {
             Campo<Control>(busqueda, "uneReclamo").Text = int.Parse(numero.Substring(5)).ToString();
             Invocar(busqueda, "ubtnBuscar_Click", busqueda, EventArgs.Empty);
