@@ -63,6 +63,43 @@ namespace Tests
         }
 
         /// <summary>
+        /// El campo con ese nombre del objeto (también privado o de una clase base).
+        /// </summary>
+        protected static T Campo<T>(object objeto, string nombre)
+        {
+            for (var tipo = objeto.GetType(); tipo != null; tipo = tipo.BaseType)
+            {
+                var campo = tipo.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (campo != null) return (T)campo.GetValue(objeto);
+            }
+            throw new MissingFieldException(objeto.GetType().Name, nombre);
+        }
+
+        /// <summary>
+        /// Llama al método con ese nombre del objeto (también privado), como lo haría su evento.
+        /// </summary>
+        protected static object Invocar(object objeto, string metodo, params object[] argumentos) =>
+            objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(objeto, argumentos);
+
+        /// <summary>
+        /// Ejecuta el SQL en la base de la sesión, con el número de reclamo como parámetro @reclamo, y devuelve sus filas.
+        /// </summary>
+        protected static System.Data.DataTable Sql(string sql, string reclamo = null)
+        {
+            using (var cn = new Npgsql.NpgsqlConnection(Utilidad.VariablesGlobales.BaseEntities + Utilidad.VariablesGlobales.ModoConexion))
+            {
+                cn.Open();
+                var tabla = new System.Data.DataTable();
+                var comando = new Npgsql.NpgsqlCommand(sql, cn);
+                comando.Parameters.AddWithValue("reclamo", (object)reclamo ?? DBNull.Value);
+                using (var lector = comando.ExecuteReader())
+                    if (lector.FieldCount > 0)
+                        tabla.Load(lector);
+                return tabla;
+            }
+        }
+
+        /// <summary>
         /// El usuario sale del control (su evento Leave).
         /// </summary>
         protected static void Salir(Control control)

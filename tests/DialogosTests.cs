@@ -12,11 +12,6 @@ namespace Tests
     /// </summary>
     public class DialogosTests : Prueba
     {
-        private static T Control<T>(Form forma, string nombre) where T : Control
-        {
-            return (T)forma.Controls.Find(nombre, true)[0];
-        }
-
         private static void Escribir(Form forma, string nombre, string texto)
         {
             Control<Control>(forma, nombre).Text = texto;
@@ -159,20 +154,6 @@ namespace Tests
             });
             Abrir<Form>("Diálogos", "Orden de trabajo");
             Assert.EndsWith("Dirigido a: AJUSTADORES ASOCIADOS S.A. (código 201)\nProforma: PRO-80\nDetalle: Enderezada y pintura\nNotas: Dos días", Mensajes[0]);
-        }
-
-        [Theory]
-        [InlineData(0.07, "CERO CON 07/100")]
-        [InlineData(1, "UNO CON 00/100")]
-        [InlineData(100, "CIEN CON 00/100")]
-        [InlineData(121.5, "CIENTO VEINTIUNO CON 50/100")]
-        [InlineData(1001, "MIL UNO CON 00/100")]
-        [InlineData(31000, "TREINTA Y UN MIL CON 00/100")]
-        [InlineData(1000000, "UN MILLON CON 00/100")]
-        [InlineData(2501300.99, "DOS MILLONES QUINIENTOS UN MIL TRESCIENTOS CON 99/100")]
-        public void NumeroLetrasEscribeElImporteComoSeImprime(double valor, string letras)
-        {
-            Assert.Equal(letras, new Common.Numero_Letras().NumPalabra(valor));
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
@@ -16,12 +15,6 @@ namespace Tests
     /// </summary>
     public class DocumentosTests : Prueba
     {
-        private static T Campo<T>(Form formulario, string nombre) =>
-            (T)formulario.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(formulario);
-
-        private static void Invocar(Form formulario, string metodo, params object[] argumentos) =>
-            formulario.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulario, argumentos);
-
         /// <summary>Busca con la ventana de búsqueda y acepta el siniestro de ese número.</summary>
         private void BuscarSiniestro(FrmControlDocumentos frm, string numero)
         {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Common_UI.Busqueda;
 using DevExpress.XtraEditors;
@@ -22,8 +21,6 @@ namespace Tests
     /// </summary>
     public class OrdenesPagoTests : Prueba
     {
-        private const BindingFlags Miembros = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
         // Servidor de correo mínimo en localhost:25 para el aviso que se envía al generar una orden de pago.
         private readonly ServidorCorreo _smtp = new ServidorCorreo();
 
@@ -37,12 +34,7 @@ namespace Tests
         private static scEntities Contexto() =>
             new scEntities(global::Utilidad.VariablesGlobales.BaseEntities + global::Utilidad.VariablesGlobales.ModoConexion);
 
-        private static T Control<T>(Form f, string nombre) => (T)f.GetType().GetField(nombre, Miembros).GetValue(f);
-
-        private static void Llamar(object f, string metodo, params object[] argumentos) =>
-            f.GetType().GetMethod(metodo, Miembros).Invoke(f, argumentos);
-
-        private static decimal Valor(Form f, string editor) => Convert.ToDecimal(Control<UltraMaskedEdit>(f, editor).Value);
+        private static decimal Valor(Form f, string editor) => Convert.ToDecimal(Campo<UltraMaskedEdit>(f, editor).Value);
 
         /// <summary>
         /// Elige el siniestro como lo devuelve la búsqueda de siniestros (una fila con RECLAMO #, estadoSiniestro, ESTADO).
@@ -61,12 +53,12 @@ namespace Tests
             }
             var ds = new DataSet();
             ds.Tables.Add(tabla);
-            Llamar(f, "SetSiniestro", ds);
+            Invocar(f, "SetSiniestro", ds);
         }
 
         /// <summary>Acepta el diálogo de concepto con lo que propone (el primer concepto con reserva, todas sus líneas).</summary>
         private void AceptarConcepto() =>
-            AlAbrirse<frmConceptoPago>(d => Llamar(d, "btnAceptar_Click", d, EventArgs.Empty));
+            AlAbrirse<frmConceptoPago>(d => Invocar(d, "btnAceptar_Click", d, EventArgs.Empty));
 
         /// <summary>Elige en la ventana de búsqueda abierta la fila cuya columna tiene el valor.</summary>
         private static void ElegirEnBusqueda(string columna, string valor)
@@ -93,12 +85,12 @@ namespace Tests
             Assert.True(f.ClickBoton("Nuevo"));
             ElegirSiniestro(f, numero);
             AceptarConcepto();
-            Control<SimpleButton>(f, "btnTipoPago").PerformClick();
-            Control<UltraComboEditor>(f, "cmbTipoBeneficiario").Value = 1;
-            Control<UltraComboEditor>(f, "cmbTipoPago").Value = tipoPago;
+            Campo<SimpleButton>(f, "btnTipoPago").PerformClick();
+            Campo<UltraComboEditor>(f, "cmbTipoBeneficiario").Value = 1;
+            Campo<UltraComboEditor>(f, "cmbTipoPago").Value = tipoPago;
             if (valor.HasValue)
-                Control<UltraMaskedEdit>(f, "txtValorOrden").Value = valor.Value;
-            Llamar(f, "txtValorOrden_Leave", f, EventArgs.Empty);
+                Campo<UltraMaskedEdit>(f, "txtValorOrden").Value = valor.Value;
+            Invocar(f, "txtValorOrden_Leave", f, EventArgs.Empty);
             return f;
         }
 
@@ -113,7 +105,7 @@ namespace Tests
             // Un guardado rechazado no impide el siguiente.
             Assert.True(f.ClickBoton("Guardar"));
             Assert.Contains("Debe escoger el tipo de pago", Mensajes);
-            Control<UltraComboEditor>(f, "cmbTipoPago").Value = "PARCIAL";
+            Campo<UltraComboEditor>(f, "cmbTipoPago").Value = "PARCIAL";
             Assert.True(f.ClickBoton("Guardar"));
 
             Assert.Contains("Se ha generado la orden de pago", Mensajes);
@@ -180,11 +172,11 @@ namespace Tests
             string numero;
             using (var c = Contexto())
                 numero = c.SOL_SEGURO_SINIESTRO_ORDENPAGO.Single(o => o.num_reclamoFK == "2026-000974").orden_pago.ToString();
-            Assert.Equal(numero, Control<UltraTextEditor>(f, "txtOrdenPago").Text);
-            Assert.Equal("2026-000974", Control<UltraTextEditor>(f, "txtSiniestro").Text);
-            Assert.Equal("COMERCIAL ANDINA S.A.", Control<UltraTextEditor>(f, "txtBeneficiario").Text);
+            Assert.Equal(numero, Campo<UltraTextEditor>(f, "txtOrdenPago").Text);
+            Assert.Equal("2026-000974", Campo<UltraTextEditor>(f, "txtSiniestro").Text);
+            Assert.Equal("COMERCIAL ANDINA S.A.", Campo<UltraTextEditor>(f, "txtBeneficiario").Text);
 
-            Control<UltraDateTimeEditor>(f, "dtpFechaPago").Value = DateTime.Today;
+            Campo<UltraDateTimeEditor>(f, "dtpFechaPago").Value = DateTime.Today;
             Assert.True(f.ClickBoton("Guardar"));
 
             Assert.Contains("Se ha generado la orden de pago", Mensajes);
@@ -202,13 +194,13 @@ namespace Tests
         {
             var f = Abrir<frmOrdenPago>("Movimientos", "Órdenes de pago");
             Assert.True(f.ClickBoton("Nuevo"));
-            Control<SimpleButton>(f, "btnActasFiniq").PerformClick();
+            Campo<SimpleButton>(f, "btnActasFiniq").PerformClick();
             ElegirEnBusqueda("SINIESTRO", "2026-000975");
 
             Assert.Equal(900m, Valor(f, "txtValorOrden"));
             Assert.Equal(50m, Valor(f, "txtDepreciacion"));
             Assert.Equal(850m, Valor(f, "txtTotalTipoPago"));
-            Control<UltraComboEditor>(f, "cmbTipoPago").Value = "TOTAL";
+            Campo<UltraComboEditor>(f, "cmbTipoPago").Value = "TOTAL";
             Assert.True(f.ClickBoton("Guardar"));
 
             using (var c = Contexto())
@@ -227,9 +219,9 @@ namespace Tests
             AlAbrirse<frmCalculoRasa>(d =>
             {
                 d.metRealizarCalculos();
-                Llamar(d, "btnAceptar_Click", d, EventArgs.Empty);
+                Invocar(d, "btnAceptar_Click", d, EventArgs.Empty);
             });
-            Control<CheckEdit>(f, "ckbRasa").Checked = true;
+            Campo<CheckEdit>(f, "ckbRasa").Checked = true;
 
             // Tasa 900 / 30000 = 3 %; 4000 x 3 % / 365 x 302 días = 99.29; más SIB 3.5 % (3.48), SSC 0.5 % (0.50),
             // derecho de emisión 0.45 e IVA 15 % de la suma (15.56) = 119.28.
@@ -255,10 +247,10 @@ namespace Tests
             Assert.True(f.ClickBoton("Nuevo"));
             ElegirSiniestro(f, "2026-000976");
             AceptarConcepto();
-            Control<SimpleButton>(f, "btnTipoPago").PerformClick();
-            Control<UltraComboEditor>(f, "cmbTipoBeneficiario").Value = 1;
-            Control<UltraMaskedEdit>(f, "txtValorOrden").Value = 5000m;
-            Llamar(f, "txtValorOrden_Leave", f, EventArgs.Empty);
+            Campo<SimpleButton>(f, "btnTipoPago").PerformClick();
+            Campo<UltraComboEditor>(f, "cmbTipoBeneficiario").Value = 1;
+            Campo<UltraMaskedEdit>(f, "txtValorOrden").Value = 5000m;
+            Invocar(f, "txtValorOrden_Leave", f, EventArgs.Empty);
             Assert.Equal(500m, Valor(f, "txtDeducible"));
 
             Assert.True(f.ClickBoton("Guardar"));
@@ -298,7 +290,7 @@ namespace Tests
             var f = Abrir<frmActaFiniquito>("Movimientos", "Actas de finiquito");
             Assert.True(f.ClickBoton("Nuevo"));
             ElegirSiniestro(f, "2026-000976");
-            Control<UltraMaskedEdit>(f, "txtValorOrden").Value = 1500m;
+            Campo<UltraMaskedEdit>(f, "txtValorOrden").Value = 1500m;
 
             // 10 % de 1500 es 150, que sube al "no menor de" de 200.
             Assert.Equal(200m, Valor(f, "txtDeducible"));

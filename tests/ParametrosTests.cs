@@ -19,20 +19,20 @@ namespace Tests
         public void CuentasPorSucursalMuestraLasCuentasDeIndemnizacionYHonorariosNoCarga()
         {
             var frm = Abrir<frmCuentasSucursal>("Parámetros", "Cuentas por sucursal");
-            var concepto = ReservasTests.Campo<UltraComboEditor>(frm, "uceConceptoPago");
-            var consultar = ReservasTests.Campo<Button>(frm, "ubtnConsultar");
-            var gastos = ReservasTests.Campo<UltraGrid>(frm, "ugGastos");
+            var concepto = Campo<UltraComboEditor>(frm, "uceConceptoPago");
+            var consultar = Campo<Button>(frm, "ubtnConsultar");
+            var gastos = Campo<UltraGrid>(frm, "ugGastos");
 
             concepto.Value = "IN";
             consultar.PerformClick();
             Assert.Equal(3, gastos.Rows.Count);
             gastos.ActiveRow = gastos.Rows[1];
-            Assert.Equal(2, ReservasTests.Campo<UltraComboEditor>(frm, "uceLocalidad").Value);
-            Assert.Equal("IN01", ReservasTests.Campo<UltraComboEditor>(frm, "uceTipoMovimiento").Value);
+            Assert.Equal(2, Campo<UltraComboEditor>(frm, "uceLocalidad").Value);
+            Assert.Equal("IN01", Campo<UltraComboEditor>(frm, "uceTipoMovimiento").Value);
 
             concepto.Value = "HO";
             consultar.PerformClick();
-            Assert.True(ReservasTests.Campo<Control>(frm, "ugbDatos").Enabled);
+            Assert.True(Campo<Control>(frm, "ugbDatos").Enabled);
             Assert.Equal(3, gastos.Rows.Count);
         }
 
@@ -40,25 +40,25 @@ namespace Tests
         public void OpcionesMuestraCadaPanelYGuardaLosDiasDeComplementacion()
         {
             var frm = Abrir<frmOpciones>("Parámetros", "Opciones");
-            var arbol = ReservasTests.Campo<TreeView>(frm, "treeOpciones");
+            var arbol = Campo<TreeView>(frm, "treeOpciones");
             var titulos = new List<string>();
             foreach (TreeNode nodo in arbol.Nodes)
             {
                 arbol.SelectedNode = nodo;
-                titulos.Add(ReservasTests.Campo<Control>(frm, "ugbOpciones").Text);
+                titulos.Add(Campo<Control>(frm, "ugbOpciones").Text);
             }
             Assert.Equal(new[] { "Dias de Complementacion", "Parametrización de Coberturas", "Configuración para R.A.S.A.",
                 "Fecha de Vencimiento OP", "Depreciación" }, titulos);
 
             arbol.SelectedNode = arbol.Nodes[0];
             Assert.True(frm.ClickBoton("Modificar"));
-            ReservasTests.Campo<UltraTextEditor>(frm, "uteDias").Value = "45";
+            Campo<UltraTextEditor>(frm, "uteDias").Value = "45";
             Assert.True(frm.ClickBoton("Guardar"));
             Assert.Contains("Modificación Exitosa", Mensajes);
             frm.Close();
 
             frm = Abrir<frmOpciones>("Parámetros", "Opciones");
-            Assert.Equal("45", ReservasTests.Campo<UltraTextEditor>(frm, "uteDias").Value);
+            Assert.Equal("45", Campo<UltraTextEditor>(frm, "uteDias").Value);
         }
 
         [Fact]
@@ -66,7 +66,7 @@ namespace Tests
         {
             var frm = Abrir<frmOpciones>("Parámetros", "Opciones");
             frm.ClickBoton("Modificar");
-            ReservasTests.Campo<UltraTextEditor>(frm, "uteDias").Value = null;
+            Campo<UltraTextEditor>(frm, "uteDias").Value = null;
             frm.ClickBoton("Guardar");
             Assert.Equal(new[] { "Modificación Exitosa" }, Mensajes);
             var fila = Datos.TraerFiltrado("SOL_SEGURO_PARAMETROS_GENERALES_C", "POR", 1, 26, 1).Tables[0].Rows[0];
@@ -79,7 +79,7 @@ namespace Tests
             using (var contexto = new scEntities(Utilidad.VariablesGlobales.BaseEntities + Utilidad.VariablesGlobales.ModoConexion))
                 contexto.Database.ExecuteSqlCommand("DELETE FROM dbo.\"SOL_SEGURO_REF_SINIESTRO_RESERVARAMO\"");
             var frm = Abrir<frmReservaMinimaRamo>("Parámetros", "Reserva mínima por ramo");
-            var vista = ReservasTests.Campo<GridView>(frm, "gvRamo");
+            var vista = Campo<GridView>(frm, "gvRamo");
             // Los ramos activos que no son fianzas: incendio, vehículos y robo.
             Assert.Equal(new[] { 1, 2, 3 }, Enumerable.Range(0, vista.RowCount)
                 .Select(i => ((SOL_SEGURO_REF_SINIESTRO_RESERVARAMO)vista.GetRow(i)).idRamo).OrderBy(i => i));
@@ -90,7 +90,7 @@ namespace Tests
             frm.Close();
 
             frm = Abrir<frmReservaMinimaRamo>("Parámetros", "Reserva mínima por ramo");
-            vista = ReservasTests.Campo<GridView>(frm, "gvRamo");
+            vista = Campo<GridView>(frm, "gvRamo");
             var filas = Enumerable.Range(0, vista.RowCount).Select(i => (SOL_SEGURO_REF_SINIESTRO_RESERVARAMO)vista.GetRow(i)).ToList();
             Assert.Equal(3, filas.Count);
             Assert.Equal(new[] { 0m, 650m, 1200m }, filas.Select(f => f.reservaMinima ?? 0m).OrderBy(v => v));

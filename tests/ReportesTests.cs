@@ -25,10 +25,6 @@ namespace Tests
         private static readonly DateTime Desde2025 = new DateTime(2025, 1, 1);
         private static readonly DateTime Hasta2025 = new DateTime(2025, 12, 31);
 
-        private static T Campo<T>(object formulario, string nombre) =>
-            (T)formulario.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .GetValue(formulario);
-
         /// <summary>La última vista previa abierta: su título y el texto de sus etiquetas y pestañas.</summary>
         private static string VistaPrevia()
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using MdlSiniestro.Dialogo;
@@ -149,39 +148,6 @@ namespace Tests
             return Sql("SELECT d.* FROM dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d JOIN dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r " +
                        "ON r.\"id_reserva\" = d.\"id_reservaFK\" WHERE r.\"num_reclamoFK\" = @reclamo ORDER BY d.\"id_detalle\"", reclamo);
         }
-
-        private static DataTable Sql(string sql, string reclamo = null)
-        {
-            using (var cn = new Npgsql.NpgsqlConnection(Utilidad.VariablesGlobales.BaseEntities + Utilidad.VariablesGlobales.ModoConexion))
-            {
-                cn.Open();
-                var tabla = new DataTable();
-                var comando = new Npgsql.NpgsqlCommand(sql, cn);
-                comando.Parameters.AddWithValue("reclamo", (object)reclamo ?? System.DBNull.Value);
-                using (var lector = comando.ExecuteReader())
-                    if (lector.FieldCount > 0)
-                        tabla.Load(lector);
-                return tabla;
-            }
-        }
-
-        internal static T Campo<T>(object objeto, string nombre)
-        {
-            for (var tipo = objeto.GetType(); tipo != null; tipo = tipo.BaseType)
-            {
-                var campo = tipo.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (campo != null)
-                    return (T)campo.GetValue(objeto);
-            }
-            throw new ArgumentException(nombre);
-        }
-
-        internal static void Invocar(object objeto, string metodo, params object[] argumentos)
-        {
-            objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Invoke(objeto, argumentos);
-        }
-
 
         public override void Dispose()
         {

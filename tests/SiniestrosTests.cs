@@ -29,7 +29,7 @@ namespace Tests
             Assert.Contains("Datos Guardados con Éxito", Mensajes);
             Assert.Matches(@"^\d{4}-\d{6}$", numero);
             Assert.StartsWith(DateTime.Today.AddDays(-1).Year + "-", numero);
-            var siniestro = Consulta("select \"polizaFK\", \"secuenciaFK\", \"estadoSiniestro\" from dbo.\"SOL_SEGURO_SINIESTRO\" where num_reclamo = '" + numero + "'");
+            var siniestro = Sql("select \"polizaFK\", \"secuenciaFK\", \"estadoSiniestro\" from dbo.\"SOL_SEGURO_SINIESTRO\" where num_reclamo = @reclamo", numero);
             Assert.Equal(1001, Convert.ToInt32(siniestro.Rows[0][0]));
             Assert.Equal(1, Convert.ToInt32(siniestro.Rows[0][2]));
             // El objeto con subrubros deja una fila por subrubro, y el otro una sola.
@@ -38,8 +38,8 @@ namespace Tests
             Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_ACC_CON", "num_reclamoFK", numero));
             Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_DOCUMENTOS", "num_reclamo", numero));
             Assert.True(Cuenta("SOL_SEGURO_SINIESTRO_COBERTURAXPOLIZA", "num_reclamoFK", numero) >= 1);
-            var reserva = Consulta("select d.valor, d.\"tipo_movimiento\", d.\"asiento_reserva\" from dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r " +
-                "join dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d on d.\"id_reservaFK\" = r.id_reserva where r.\"num_reclamoFK\" = '" + numero + "'");
+            var reserva = Sql("select d.valor, d.\"tipo_movimiento\", d.\"asiento_reserva\" from dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r " +
+                "join dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d on d.\"id_reservaFK\" = r.id_reserva where r.\"num_reclamoFK\" = @reclamo", numero);
             Assert.Equal(5000.0, Convert.ToDouble(reserva.Rows[0][0]));
             Assert.Equal("INDEMNIZACION", reserva.Rows[0][1]);
             Assert.NotEqual(DBNull.Value, reserva.Rows[0][2]);
@@ -77,7 +77,7 @@ namespace Tests
 
             Assert.Contains("Datos Guardados con Éxito", Mensajes);
             Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO", "num_reclamo", numero));
-            Assert.Equal("Incendio parcial de la bodega", Consulta("select detalle_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" where num_reclamo = '" + numero + "'").Rows[0][0]);
+            Assert.Equal("Incendio parcial de la bodega", Sql("select detalle_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" where num_reclamo = @reclamo", numero).Rows[0][0]);
             forma.ClickBoton("Nuevo");
             Assert.True(Campo<SimpleButton>(forma, "btnPoliza").Enabled);
         }
@@ -95,9 +95,9 @@ namespace Tests
 
             Assert.Contains(Mensajes, m => m.StartsWith("Esto dejara el siniestro en estado negado"));
             Assert.Contains("Datos Guardados con Éxito", Mensajes);
-            var linea = Consulta("select d.\"estadoReserva\", d.\"asiento_liberacion\", s.\"estadoSiniestro\" from dbo.\"SOL_SEGURO_SINIESTRO\" s " +
+            var linea = Sql("select d.\"estadoReserva\", d.\"asiento_liberacion\", s.\"estadoSiniestro\" from dbo.\"SOL_SEGURO_SINIESTRO\" s " +
                 "join dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r on r.\"num_reclamoFK\" = s.num_reclamo " +
-                "join dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d on d.\"id_reservaFK\" = r.id_reserva where s.num_reclamo = '" + numero + "'").Rows[0];
+                "join dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" d on d.\"id_reservaFK\" = r.id_reserva where s.num_reclamo = @reclamo", numero).Rows[0];
             Assert.Equal("L", linea[0]);
             Assert.NotEqual(DBNull.Value, linea[1]);
             Assert.Equal(3, Convert.ToInt32(linea[2]));
@@ -160,7 +160,7 @@ namespace Tests
                 Campo<Button>(d, "_btnAceptar").PerformClick();
             });
             Campo<SimpleButton>(forma, "btnAddObjetos").PerformClick();
-            var minima = Convert.ToDouble(Consulta("select \"reservaMinima\" from dbo.\"SOL_SEGURO_REF_SINIESTRO_RESERVARAMO\" where \"idRamo\" = 1").Rows[0][0]);
+            var minima = Convert.ToDouble(Sql("select \"reservaMinima\" from dbo.\"SOL_SEGURO_REF_SINIESTRO_RESERVARAMO\" where \"idRamo\" = 1").Rows[0][0]);
             Assert.Equal(minima, Convert.ToDouble(Campo<UltraNumericEditor>(forma, "txtReserva").Value));
 
             Campo<UltraNumericEditor>(forma, "txtReserva").Value = 45000;
@@ -176,11 +176,11 @@ namespace Tests
             Campo<UltraDateTimeEditor>(forma, "dtpSiniestro").DateTime = DateTime.Today.AddDays(-1);
             EscogerItem(forma, 2, 2001, 0);
             Campo<UltraDateTimeEditor>(forma, "dtpDenuncia").DateTime = DateTime.Today.AddDays(-2);
-            var antes = Convert.ToInt32(Consulta("select count(*) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
+            var antes = Convert.ToInt32(Sql("select count(*) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
             forma.ClickBoton("Guardar");
 
             Assert.Contains("Debe Ingresar una fecha de Denuncia mayor que la de la Siniestro", Mensajes);
-            Assert.Equal(antes, Convert.ToInt32(Consulta("select count(*) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]));
+            Assert.Equal(antes, Convert.ToInt32(Sql("select count(*) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]));
         }
 
         [Fact]
@@ -201,7 +201,7 @@ namespace Tests
             });
             ElegirSiniestro(Abrir<Form>("Diálogos", "Cálculo de Deducible"), numero);
 
-            Assert.Equal(Convert.ToInt32(Consulta("select count(*) from dbo.\"SOL_SEGURO_POLIZAS_DEDUCIBLES\" where poliza = 1001").Rows[0][0]), filasPoliza);
+            Assert.Equal(Convert.ToInt32(Sql("select count(*) from dbo.\"SOL_SEGURO_POLIZAS_DEDUCIBLES\" where poliza = 1001").Rows[0][0]), filasPoliza);
             Assert.Equal(2000.0, deducible);
         }
 
@@ -353,7 +353,7 @@ namespace Tests
 
         public SiniestrosTests()
         {
-            _ultimoId = Convert.ToInt32(Consulta("select coalesce(max(id), 0) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
+            _ultimoId = Convert.ToInt32(Sql("select coalesce(max(id), 0) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
         }
 
         public override void Dispose()
@@ -377,24 +377,9 @@ namespace Tests
         }
 
         private static string UltimoReclamo() =>
-            Convert.ToString(Consulta("select num_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" order by id desc limit 1").Rows[0][0]);
-
-        private static DataTable Consulta(string sql) => Datos.EjecutaString(sql).Tables[0];
+            Convert.ToString(Sql("select num_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" order by id desc limit 1").Rows[0][0]);
 
         private static int Cuenta(string tabla, string columna, string numero) =>
-            Convert.ToInt32(Consulta("select count(*) from dbo.\"" + tabla + "\" where \"" + columna + "\" = '" + numero + "'").Rows[0][0]);
-
-        private static T Campo<T>(object objeto, string nombre) where T : class
-        {
-            for (var tipo = objeto.GetType(); tipo != null; tipo = tipo.BaseType)
-            {
-                var campo = tipo.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (campo != null) return (T)campo.GetValue(objeto);
-            }
-            throw new MissingFieldException(objeto.GetType().Name, nombre);
-        }
-
-        private static object Invocar(object objeto, string metodo, params object[] argumentos) =>
-            objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(objeto, argumentos);
+            Convert.ToInt32(Sql("select count(*) from dbo.\"" + tabla + "\" where \"" + columna + "\" = @reclamo", numero).Rows[0][0]);
     }
 }
