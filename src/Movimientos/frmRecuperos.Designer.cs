@@ -445,9 +445,6 @@ namespace MdlSiniestro.Movimientos
             //
             // utcFacturas
             //
-            this.utcFacturas.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-            | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
             this.utcFacturas.Controls.Add(this.ultraTabSharedControlsPage1);
             this.utcFacturas.Controls.Add(this.ultraTabPageControl1);
             this.utcFacturas.Controls.Add(this.ultraTabPageControl2);
@@ -867,6 +864,7 @@ namespace MdlSiniestro.Movimientos
             this.Load += new System.EventHandler(this.frmRecuperos_Load);
             this.frm_Base_Fill_Panel.ResumeLayout(false);
             this.ultraGroupBox3.ResumeLayout(false);
+            this.ultraGroupBox3.PerformLayout();
             this.panel3.ResumeLayout(false);
             this.panel3.PerformLayout();
             this.ultraGroupBox2.ResumeLayout(false);
