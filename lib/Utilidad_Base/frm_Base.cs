@@ -64,6 +64,8 @@ namespace Utilidad_Base
         private ToolStrip _barra;
         private ToolStripStatusLabel _lblMensaje;
         private readonly Dictionary<string, ToolStripButton> _botones = new Dictionary<string, ToolStripButton>();
+        // BloquearBotones lo pone en true: el método del formulario fijó el estado de la barra.
+        private bool _estadoFijado;
 
         /// <summary>Administrador de barras (los diseñadores derivados fijan sus ajustes).</summary>
         protected UltraToolbarsManager utbm_menu;
@@ -152,7 +154,12 @@ namespace Utilidad_Base
                     break;
                 case "Guardar":
                     // Guardar una modificación deja AccionVar en Modificar, para que el formulario distinga el alta.
+                    var antes = AccionVar;
+                    _estadoFijado = false;
                     Ejecutar(AccionVar == AccionEnum.Modificar ? AccionEnum.Modificar : AccionEnum.Guardar, false, metGuardarFormaBase);
+                    // Un guardado que vuelve sin fijar otro estado (validación rechazada, error) deja el formulario en el que estaba.
+                    if (AccionVar == AccionEnum.Guardar && !_estadoFijado)
+                        AccionVar = antes;
                     break;
                 case "Modificar":
                     Ejecutar(AccionEnum.Modificar, true, metModificarFormaBase);
@@ -233,6 +240,7 @@ namespace Utilidad_Base
         public void BloquearBotones(bool nuevo, bool guardar, bool limpiar, bool buscar, bool modificar, bool eliminar,
             bool imprimir, bool salir)
         {
+            _estadoFijado = true;
             _botones["Nuevo"].Enabled = !nuevo;
             _botones["Guardar"].Enabled = !guardar;
             _botones["Limpiar"].Enabled = !limpiar;
