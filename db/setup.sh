@@ -6,12 +6,11 @@ VERSION=$(ls /etc/postgresql | sort -n | tail -1)
 pg_ctlcluster "$VERSION" main start 2>/dev/null || true
 until su postgres -c "pg_isready -q"; do sleep 1; done
 psql_su() { su postgres -c "psql -v ON_ERROR_STOP=1 -q $*"; }
-psql_su "-c \"DROP DATABASE IF EXISTS sc\" -c \"DROP DATABASE IF EXISTS archivo_digital\""
+psql_su "-c \"DROP DATABASE IF EXISTS sc\""
 psql_su "-c \"DO \\\$\\\$ BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'siniestro') THEN CREATE ROLE siniestro LOGIN PASSWORD 'siniestro'; END IF; END \\\$\\\$\""
-psql_su "-c \"CREATE DATABASE sc OWNER siniestro\" -c \"CREATE DATABASE archivo_digital OWNER siniestro\""
+psql_su "-c \"CREATE DATABASE sc OWNER siniestro\""
 export PGPASSWORD=siniestro
 run() { psql -h localhost -U siniestro -d "$1" -v ON_ERROR_STOP=1 -q -f "$2"; }
 run sc schema.sql
 run sc sample.sql
-if [ -f archivo_digital.sql ]; then run archivo_digital archivo_digital.sql; fi
 echo "base de datos lista"

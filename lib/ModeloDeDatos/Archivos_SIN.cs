@@ -1,7 +1,7 @@
 namespace ModeloDeDatos
 {
     /// <summary>
-    /// Archivo digital adjunto del módulo de siniestros (base archivo_digital); id lo genera la base.
+    /// Archivo digital adjunto del módulo de siniestros (tabla Archivos_SIN de sc); id lo genera la base.
     /// </summary>
     public class Archivos_SIN
     {

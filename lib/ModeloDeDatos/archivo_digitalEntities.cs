@@ -6,7 +6,7 @@ using Npgsql;
 namespace ModeloDeDatos
 {
     /// <summary>
-    /// Contexto de Entity Framework de la base de archivos digitales (archivo_digital), esquema dbo.
+    /// Contexto de Entity Framework de los archivos digitales (la base que nombra BaseArchivoDigital), esquema dbo.
     /// </summary>
     [DbConfigurationType(typeof(EntityFramework6.Npgsql.NpgsqlDbConfiguration))]
     public class archivo_digitalEntities : DbContext
@@ -17,7 +17,7 @@ namespace ModeloDeDatos
         }
 
         /// <summary>
-        /// Abre el contexto con una cadena de conexión de Npgsql a la base archivo_digital.
+        /// Abre el contexto con una cadena de conexión de Npgsql a la base de los archivos digitales.
         /// </summary>
         public archivo_digitalEntities(string cadenaConexion)
             : base(new NpgsqlConnection(cadenaConexion), true)

@@ -58,6 +58,11 @@ namespace UserControls
             tabla.Columns.Add("accion", typeof(string));
             Dt = tabla;
             gcArchivos.DataSource = Dt;
+            // La grilla lee las filas al enlazarse: las que se agregan o quitan después (al elegir un archivo, al
+            // consultar un documento) se vuelven a leer.
+            tabla.RowChanged += (s, e) => gcArchivos.RefreshDataSource();
+            tabla.RowDeleted += (s, e) => gcArchivos.RefreshDataSource();
+            tabla.TableCleared += (s, e) => gcArchivos.RefreshDataSource();
         }
 
         private void AgregarArchivo()
