@@ -254,6 +254,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var cb = new DataGridViewComboBoxColumn
                 {
+                    CellTemplate = new CeldaCombo(),
                     ValueMember = "DataValue",
                     DisplayMember = "DisplayText",
                     DisplayStyle = DataGridViewComboBoxDisplayStyle.DropDownButton,
@@ -276,6 +277,38 @@ namespace Infragistics.Win.UltraWinGrid
             col.HeaderText = c.Header.Caption;
             col.SortMode = DataGridViewColumnSortMode.Automatic;
             return col;
+        }
+
+        /// <summary>
+        /// Celda de combo: el editor abre en el elemento del valor de su propia fila (o sin elección), y guarda el
+        /// valor (DataValue) del texto elegido, no el texto.
+        /// </summary>
+        private class CeldaCombo : DataGridViewComboBoxCell
+        {
+            private List<ValueListItem> Elementos => (OwningColumn as DataGridViewComboBoxColumn)?.DataSource as List<ValueListItem>;
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                var valor = GetValue(rowIndex);
+                var entry = Elementos?.FirstOrDefault(i => IgUtil.LooseEquals(i.DataValue, valor));
+                var combo = DataGridView.EditingControl as ComboBox;
+                if (combo == null) return;
+                // Un combo enlazado a su lista vuelve al primer elemento la primera vez que se le pide ninguno.
+                combo.SelectedIndex = entry == null ? -1 : combo.FindStringExact(entry.DisplayText);
+                combo.SelectedIndex = entry == null ? -1 : combo.FindStringExact(entry.DisplayText);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+                TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                var texto = formattedValue as string;
+                var entry = Elementos?.FirstOrDefault(i => i.DisplayText == texto);
+                if (entry != null) return entry.DataValue;
+                // Sin elección la celda queda vacía.
+                return string.IsNullOrEmpty(texto) ? cellStyle.DataSourceNullValue
+                    : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
 
         private static List<ValueListItem> ComboItems(ListComboBase combo, Type type)
