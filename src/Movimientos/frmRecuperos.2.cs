@@ -263,7 +263,8 @@ namespace MdlSiniestro.Movimientos
                 // First throws if the claim has no recovery with this id; the catch at the end
                 // shows the message and leaves the form partly filled.
                 var sinisteroRecupero = siniestro.SOL_SEGURO_SINIESTRO_RECUPERO.First(c => c.idRecupero == idRecupero);
-                _siniestro = siniestro; _poliza = siniestro.SOL_SEGURO_POLIZAS;
+                _siniestro = siniestro;
+                _poliza = siniestro.SOL_SEGURO_POLIZAS;
 
                 var contexto_digital = new archivo_digitalEntities($"{BaseArchivoDigital}{ModoConexion}");
                 var cod = idRecupero.ToString();
