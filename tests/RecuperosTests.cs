@@ -75,6 +75,11 @@ namespace Tests
             var f = Nuevo("Recuperos", "2026-000061");
             Numero(f, "txtEfectivo").Value = 100m;
             AgregarCheque(f, 80);
+            AgregarCheque(f, 20, 3);
+            // Un archivo en Documentos Adjuntos, como lo agrega su botón.
+            var archivos = Control<UserControls.ucArchivosDigitales>(f, "ucArchivos");
+            archivos.CargarTabla();
+            archivos.Dt.Rows.Add(0, null, null, null, null, null, "denuncia", ".pdf", new byte[] { 1, 2 }, null, "A");
             f.ClickBoton("Guardar");
             var id = (int)Ultimo("2026-000061")["idRecupero"];
             f.Close();
@@ -88,13 +93,29 @@ namespace Tests
 
             Assert.Equal(id.ToString(), Control<UltraTextEditor>(f, "txtRecupero").Text);
             Assert.Equal("2026-000061", Control<UltraTextEditor>(f, "txtSiniestro").Text);
-            Assert.Equal(180m, Convert.ToDecimal(Numero(f, "txtValorRecupero").Value));
-            Assert.Equal(1, Control<UltraGrid>(f, "ugCheques").Rows.Count);
+            Assert.Equal(200m, Convert.ToDecimal(Numero(f, "txtValorRecupero").Value));
+            Assert.Equal(new[] { 1, 3 }, Control<UltraGrid>(f, "ugCheques").Rows.Select(r => Convert.ToInt32(r.Cells["Banco"].Value)));
+            archivos = Control<UserControls.ucArchivosDigitales>(f, "ucArchivos");
+            Assert.Equal("denuncia", archivos.Dt.Rows.Cast<DataRow>().Single()["nombre"]);
+            Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)archivos.gcArchivos.MainView).RowCount);
             Assert.True(Control<UltraCheckEditor>(f, "uckeContabilizado").Checked);
             var asiento = Campo<UserControls.UCASIENTODETALLE>(f, "ucAsiento");
-            Assert.Equal(3, asiento.TablaContabilidad.Rows.Count);
-            Assert.Equal(180, asiento.AsientoTotalHaber, 2);
+            Assert.Equal(4, asiento.TablaContabilidad.Rows.Count);
+            Assert.Equal(200, asiento.AsientoTotalHaber, 2);
             Assert.Empty(Mensajes.Skip(1));
+        }
+
+        [Fact]
+        public void UnGuardadoRechazadoDejaSeguirIngresandoPagos()
+        {
+            var f = Nuevo("Salvamentos", "2026-000062");
+            // El recuadro del siniestro y la barra de pagos se ven enteros.
+            Assert.True(Control<Panel>(f, "panel3").ClientRectangle.Contains(Control<Control>(f, "dtpRecupero").Bounds));
+            var barra = Control<Control>(f, "usbFormaPago");
+            Assert.True(f.ClientRectangle.Contains(f.RectangleToClient(barra.RectangleToScreen(barra.ClientRectangle))));
+            f.ClickBoton("Guardar");
+            Assert.Equal(new[] { "Ingrese un valor de Recupero" }, Mensajes);
+            Assert.NotNull(Agregar(f, "btonCheque", "ugCheques"));
         }
 
         [Fact]
@@ -178,10 +199,10 @@ namespace Tests
             return g.ActiveRow;
         }
 
-        private static void AgregarCheque(frmRecuperos f, double valor)
+        private static void AgregarCheque(frmRecuperos f, double valor, int banco = 1)
         {
             var fila = Agregar(f, "btonCheque", "ugCheques");
-            fila.Cells["Banco"].Value = 1;
+            fila.Cells["Banco"].Value = banco;
             fila.Cells["No. Cta."].Value = "3004561";
             fila.Cells["No. Cheque"].Value = "000123";
             fila.Cells["Emisión"].Value = new DateTime(2026, 6, 1);
