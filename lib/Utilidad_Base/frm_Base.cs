@@ -69,6 +69,8 @@ namespace Utilidad_Base
         /// AccionesBloqueo ya no la cambia.
         /// </summary>
         private bool _vista;
+        /// <summary>BloquearBotones lo pone en true: el método del formulario fijó el estado de la barra.</summary>
+        private bool _estadoFijado;
 
         /// <summary>Administrador de barras (los diseñadores derivados fijan sus ajustes).</summary>
         protected UltraToolbarsManager utbm_menu;
@@ -158,7 +160,12 @@ namespace Utilidad_Base
                     break;
                 case "Guardar":
                     // Guardar una modificación deja AccionVar en Modificar, para que el formulario distinga el alta.
+                    var antes = AccionVar;
+                    _estadoFijado = false;
                     Ejecutar(AccionVar == AccionEnum.Modificar ? AccionEnum.Modificar : AccionEnum.Guardar, false, metGuardarFormaBase);
+                    // Un guardado que vuelve sin fijar otro estado (validación rechazada, error) deja el formulario en el que estaba.
+                    if (AccionVar == AccionEnum.Guardar && !_estadoFijado)
+                        AccionVar = antes;
                     break;
                 case "Modificar":
                     // Un formulario con su propio metModificarFormaBase aplica él mismo el bloqueo, o lo niega.
@@ -243,6 +250,7 @@ namespace Utilidad_Base
         public void BloquearBotones(bool nuevo, bool guardar, bool limpiar, bool buscar, bool modificar, bool eliminar,
             bool imprimir, bool salir)
         {
+            _estadoFijado = true;
             _botones["Nuevo"].Enabled = !nuevo;
             _botones["Guardar"].Enabled = !guardar;
             _botones["Limpiar"].Enabled = !limpiar;
