@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Common_UI.Busqueda;
 using Infragistics.Win.UltraWinEditors;
@@ -157,8 +156,7 @@ namespace Tests
             grilla.EditingControl.Text = "2027/1x";
             // El usuario sale de la celda: el evento que el diseñador conecta a la grilla.
             var salida = new BeforeExitEditModeEventArgs();
-            f.GetType().GetMethod("ugTarjetaCredito_BeforeExitEditMode", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(f, new object[] { grilla, salida });
+            Invocar(f, "ugTarjetaCredito_BeforeExitEditMode", grilla, salida);
             Assert.True(salida.Cancel);
             Assert.Equal(new[] { "El formato de la fecha es año/mes" }, Mensajes);
             Assert.True(fila.Cells["Fecha Expiración"].Value is DBNull);
@@ -174,8 +172,7 @@ namespace Tests
             Application.DoEvents();
             var busqueda = Application.OpenForms.OfType<FrmBusquedaSiniestro>().Last();
             Control<Control>(busqueda, "uneReclamo").Text = reclamo;
-            busqueda.GetType().GetMethod("ubtnBuscar_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(busqueda, new object[] { busqueda, EventArgs.Empty });
+            Invocar(busqueda, "ubtnBuscar_Click", busqueda, EventArgs.Empty);
             var grilla = Control<UltraGrid>(busqueda, "ugResultado");
             Assert.True(grilla.Rows.Count > 0, string.Join("|", Mensajes));
             grilla.ActiveRow = grilla.Rows[0];
@@ -210,10 +207,6 @@ namespace Tests
         }
 
         private static UltraNumericEditor Numero(frmRecuperos f, string nombre) => Control<UltraNumericEditor>(f, nombre);
-
-        /// <summary>Un control que no está en Controls (campo privado del formulario).</summary>
-        private static T Campo<T>(Form f, string nombre) =>
-            (T)f.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 
         /// <summary>El último recupero del reclamo, por la búsqueda de recuperos.</summary>
         private static DataRow Ultimo(string reclamo) =>
