@@ -13,7 +13,7 @@ INSERT INTO "IMAGEN" VALUES ('POR', ''::bytea);
 
 -- Ramos (líneas de negocio).
 INSERT INTO "SOL_SEGURO_REF_RAMOS" VALUES
-    (1, 'INCENDIO', 'IT', 'A'), (2, 'VEHICULOS', 'VI', 'A'), (3, 'ROBO', 'PR', 'A'), (4, 'FIANZAS DE CUMPLIMIENTO', 'FI', 'A'),
+    (1, 'INCENDIO', 'IT', 'A'), (4, 'VEHICULOS', 'VI', 'A'), (3, 'ROBO', 'PR', 'A'), (9, 'FIANZAS DE CUMPLIMIENTO', 'FI', 'A'),
     (5, 'TRANSPORTE', 'TE', 'I');
 
 -- Estados del siniestro.
@@ -52,12 +52,12 @@ INSERT INTO "SOL_SEGURO_POLIZAS" ("ciaId", "sucursal", "ramo", "poliza", "anexo"
     "vigencia_desde", "vigencia_hasta", "reaseguro_codigo", "reaseguro_ejercicio", "codigo_subseccion", "codigo_asegurado",
     "codigo_beneficiario", "suma_asegurada", "prima_neta", "tasa_SIB", "tasa_SSC", "tasa_IVA", "tipoContrato", "status", "codigo_poliza") VALUES
     ('POR', 1, 1, 1001, '0', 1, '2026-01-01', '2026-01-01', '2027-01-01', 10, '2026', 1, 101, 101, 250000, 1250, 3.5, 0.5, 15, 53, 'A', 'POR-1-1-1001'),
-    ('POR', 1, 2, 2001, '0', 1, '2026-02-01', '2026-02-01', '2027-02-01', 10, '2026', 1, 100, 100, 30000, 900, 3.5, 0.5, 15, 53, 'A', 'POR-1-2-2001');
+    ('POR', 1, 4, 2001, '0', 1, '2026-02-01', '2026-02-01', '2027-02-01', 10, '2026', 1, 100, 100, 30000, 900, 3.5, 0.5, 15, 53, 'A', 'POR-1-4-2001');
 
 INSERT INTO "SOL_SEGURO_ITEMS" VALUES
     ('POR', 1, 1, 1001, '0', 1, 'BODEGA PRINCIPAL AV. AMAZONAS', 200000, 1000, 0, 0),
     ('POR', 1, 1, 1001, '0', 2, 'OFICINAS CENTRO', 50000, 250, 0, 0),
-    ('POR', 1, 2, 2001, '0', 1, 'AUTOMOVIL TOYOTA COROLLA PBA-1234', 30000, 900, 0, 0);
+    ('POR', 1, 4, 2001, '0', 1, 'AUTOMOVIL TOYOTA COROLLA PBA-1234', 30000, 900, 0, 0);
 
 
 
@@ -85,7 +85,7 @@ INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK"
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
     ('2026-000901', 'POR', 1, 1, '2026', 901, 1001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02', 'INCENDIO EN BODEGA', 101, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
     ('2026-000902', 'POR', 1, 1, '2026', 902, 1001, '0', 2, '2026-04-10', '2026-04-11', '2026-04-11', 'CORTOCIRCUITO EN OFICINAS', 101, 'A', false, 3, false, '2026-04-11', 'ADMIN'),
-    ('2026-000903', 'POR', 1, 2, '2026', 903, 2001, '0', 1, '2026-05-20', '2026-05-20', '2026-05-21', 'CHOQUE POSTERIOR', 100, 'A', false, 1, false, '2026-05-21', 'ADMIN');
+    ('2026-000903', 'POR', 1, 4, '2026', 903, 2001, '0', 1, '2026-05-20', '2026-05-20', '2026-05-21', 'CHOQUE POSTERIOR', 100, 'A', false, 1, false, '2026-05-21', 'ADMIN');
 
 -- Tipos de identificación (referencia genérica 10) y ciudades.
 INSERT INTO "SOL_SEGURO_REF_GENERICAS" VALUES (10, 162, 'PASAPORTE', 'PASAPORTE'), (10, 163, 'CEDULA', 'CEDULA'),
@@ -105,7 +105,7 @@ INSERT INTO "SOL_SEGURO_ITEMS_UBICACION" ("ciaId", "sucursal", "ramo", "poliza",
     "ciudad", "parroquia", "sector", "callePrincipal", "interseccion1", "edificio", "piso", "oficina") VALUES
     ('POR', 1, 1, 1001, '0', 1, 17, 1, 1, 1, 'AV. AMAZONAS', 'AV. NACIONES UNIDAS', NULL, NULL, NULL),
     ('POR', 1, 1, 1001, '0', 2, 17, 1, 2, 2, 'AV. 10 DE AGOSTO', 'AV. COLON', 'TORRE CENTRO', 5, 502);
-INSERT INTO "SOL_SEGURO_ITEMS_VEHICULO" VALUES ('POR', 1, 2, 2001, '0', 1, 1, 1, '9BRBL3HE0K0123456', '2ZR1234567', 1, 2,
+INSERT INTO "SOL_SEGURO_ITEMS_VEHICULO" VALUES ('POR', 1, 4, 2001, '0', 1, 1, 1, '9BRBL3HE0K0123456', '2ZR1234567', 1, 2,
     1, 1, 1, 5, 'PEREZ LOPEZ JUAN CARLOS', '1710034065', 'PBA-1234');
 
 -- Los proveedores de ejemplo con su dirección.
@@ -141,28 +141,28 @@ INSERT INTO "SOL_SEGURO_ITEMS_OBJETOS" VALUES
     ('POR', 1, 1, 1001, '0', 1, 1, 'EDIFICIO DE LA BODEGA', 0.5, 150000),
     ('POR', 1, 1, 1001, '0', 1, 2, 'MERCADERIA Y MUEBLES', 0.5, 50000),
     ('POR', 1, 1, 1001, '0', 2, 1, NULL, 0.5, 50000),
-    ('POR', 1, 2, 2001, '0', 1, 4, 'TOYOTA COROLLA 2024', 3, 30000);
+    ('POR', 1, 4, 2001, '0', 1, 4, 'TOYOTA COROLLA 2024', 3, 30000);
 INSERT INTO "SOL_SEGURO_ITEMS_OBJETOS_SUBRUBROS" VALUES
     ('POR', 1, 1, 1001, '0', 1, 2, 1, 30000), ('POR', 1, 1, 1001, '0', 1, 2, 2, 20000);
 
 -- Coberturas de las pólizas: la básica sin monto máximo y un amparo adicional con monto máximo.
 INSERT INTO "SOL_SEGURO_POLIZAS_COBERTURA" VALUES
     ('POR', 1, 1, 1001, '0', 1, true, 0), ('POR', 1, 1, 1001, '0', 2, false, 40000),
-    ('POR', 1, 2, 2001, '0', 10, true, 0), ('POR', 1, 2, 2001, '0', 11, false, 5000);
+    ('POR', 1, 4, 2001, '0', 10, true, 0), ('POR', 1, 4, 2001, '0', 11, false, 5000);
 INSERT INTO "SOL_SEGURO_POLIZAS_DEDUCIBLES" VALUES
     ('POR', 1, 1, 1001, '0', 1, 10, 1, 500, 'S', 'V'), ('POR', 1, 1, 1001, '0', 2, 2, 0, 1000, 'V', 'C'),
-    ('POR', 1, 2, 2001, '0', 3, 10, 1, 250, 'S', 'V');
+    ('POR', 1, 4, 2001, '0', 3, 10, 1, 250, 'S', 'V');
 
 -- Causas y efectos por ramo.
-INSERT INTO "SOL_SEGURO_REF_SINIESTRO_CAUSA" VALUES (1, 1, 'CORTO CIRCUITO'), (2, 1, 'RAYO'), (1, 2, 'CHOQUE'),
-    (2, 2, 'ROBO TOTAL') ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_CAUSA" VALUES (1, 1, 'CORTO CIRCUITO'), (2, 1, 'RAYO'), (1, 4, 'CHOQUE'),
+    (2, 4, 'ROBO TOTAL') ON CONFLICT DO NOTHING;
 INSERT INTO "SOL_SEGURO_REF_SINIESTRO_EFECTO" VALUES (1, 1, 'DAÑO PARCIAL'), (2, 1, 'DESTRUCCION TOTAL'),
-    (1, 2, 'DAÑOS MATERIALES'), (2, 2, 'PERDIDA TOTAL') ON CONFLICT DO NOTHING;
+    (1, 4, 'DAÑOS MATERIALES'), (2, 4, 'PERDIDA TOTAL') ON CONFLICT DO NOTHING;
 
 -- Documentos que se piden en cada ramo.
 INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" VALUES (1, 'CARTA DE RECLAMO'), (2, 'INFORME DE BOMBEROS'),
     (3, 'DENUNCIA POLICIAL'), (4, 'COPIA DE LA MATRICULA') ON CONFLICT DO NOTHING;
-INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (2, 1), (2, 3), (2, 4) ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (4, 1), (4, 3), (4, 4) ON CONFLICT DO NOTHING;
 
 -- Tipos de actor de los terceros y tipos de identificación (genéricas tipo 10).
 INSERT INTO "SOL_SEGURO_REF_SINIESTRO_TIPOACTOR" VALUES (1, 'CONDUCTOR', 'A'), (2, 'TESTIGO', 'A'), (3, 'AFECTADO', 'A')
@@ -171,7 +171,7 @@ INSERT INTO "SOL_SEGURO_REF_GENERICAS" VALUES (10, 1, 'CEDULA', 'C'), (10, 2, 'R
     ON CONFLICT DO NOTHING;
 
 -- Reserva mínima por ramo.
-INSERT INTO "SOL_SEGURO_REF_SINIESTRO_RESERVARAMO" ("idRamo", "reservaMinima") VALUES (1, 1000), (2, 500), (3, 300), (4, 2000)
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_RESERVARAMO" ("idRamo", "reservaMinima") VALUES (1, 1000), (4, 500), (3, 300), (9, 2000)
     ON CONFLICT DO NOTHING;
 
 -- Avisos de correo del grupo SINIESTRO OP, por el servidor de correo local.
@@ -206,7 +206,7 @@ INSERT INTO "SOL_SEGURO_SINIESTRO_DOCUMENTOS" ("num_reclamo", "ciaId", "sucursal
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
     "total_estimacion", "total_pago", "fecha_estimacion", "movimiento", "estadoSiniestro", "USER_INSERTA", "DATE_INSERTA") VALUES
     ('2026-000901', 'POR', 1, 1, '2026', 13000, 0, '2026-03-03', 'ESTIMACION', 1, 'ADMIN', '2026-03-03'),
-    ('2026-000903', 'POR', 1, 2, '2026', 3000, 0, '2026-05-21', 'ESTIMACION', 1, 'ADMIN', '2026-05-21');
+    ('2026-000903', 'POR', 1, 4, '2026', 3000, 0, '2026-05-21', 'ESTIMACION', 1, 'ADMIN', '2026-05-21');
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento",
     "movimiento", "estadoReserva", "observaciones")
     SELECT r."id_reserva", v.valor, v.tipo, r."fecha_estimacion", 'ESTIMACION', 'R', v.obs
@@ -230,7 +230,7 @@ UPDATE "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_reserva" = 'RES-' |
 INSERT INTO "SOL_SEGURI_USUARIO" VALUES ('ADMIN', 'ADMINISTRADOR', 'DEL', 'SISTEMA', NULL) ON CONFLICT DO NOTHING;
 INSERT INTO "SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS" VALUES
     (901, 1, 'PIE-ACTA-SINIESTRO', '{\rtf1\ansi Con el pago de este valor el reclamante declara a la compañía libre de toda obligación por este siniestro.\par}'),
-    (902, 2, 'PIE-ACTA-SINIESTRO', '{\rtf1\ansi Con el pago de este valor el reclamante declara a la compañía libre de toda obligación por este siniestro.\par}')
+    (902, 4, 'PIE-ACTA-SINIESTRO', '{\rtf1\ansi Con el pago de este valor el reclamante declara a la compañía libre de toda obligación por este siniestro.\par}')
 ON CONFLICT DO NOTHING;
 
 -- Objeto asegurado y deducible de la póliza POR/1/1/1001 que usan los siniestros de ejemplo.
@@ -238,9 +238,9 @@ INSERT INTO "SOL_SEGURO_REF_OBJETOS" VALUES (901, 'EDIFICIO Y CONTENIDOS'), (902
 INSERT INTO "SOL_SEGURO_REF_DEDUCIBLES" VALUES (901, '10% DEL VALOR DEL SINIESTRO, MINIMO USD 200') ON CONFLICT DO NOTHING;
 INSERT INTO "SOL_SEGURO_POLIZAS_DEDUCIBLES" VALUES ('POR', 1, 1, 1001, '0', 901, 10, 100, 200, 'S', 'S') ON CONFLICT DO NOTHING;
 
--- Retención de reaseguro (30 %) de los ramos 1 y 2 en 2026.
+-- Retención de reaseguro (30 %) de los ramos 1 y 4 en 2026.
 INSERT INTO "SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO" VALUES
-    ('POR', 1, 1, '2026-01-01', '2026-12-31 23:59:59', 30, 500000), ('POR', 2, 1, '2026-01-01', '2026-12-31 23:59:59', 30, 100000);
+    ('POR', 1, 1, '2026-01-01', '2026-12-31 23:59:59', 30, 500000), ('POR', 4, 1, '2026-01-01', '2026-12-31 23:59:59', 30, 100000);
 
 -- Siniestros con reserva para pagar: 971 y 972 (incendio, abiertos), 973 (vehículo, abierto), 974 (con una orden de
 -- pago parcial pendiente), 975 (con un acta de finiquito ingresada) y 976 (incendio, abierto, para su acta).
@@ -249,17 +249,17 @@ INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK"
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
     ('2026-000971', 'POR', 1, 1, '2026', 971, 1001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02', 'INCENDIO PARCIAL EN BODEGA', 101, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
     ('2026-000972', 'POR', 1, 1, '2026', 972, 1001, '0', 2, '2026-03-10', '2026-03-11', '2026-03-11', 'INUNDACION EN OFICINAS', 101, 'A', false, 1, false, '2026-03-11', 'ADMIN'),
-    ('2026-000973', 'POR', 1, 2, '2026', 973, 2001, '0', 1, '2026-04-05', '2026-04-06', '2026-04-06', 'CHOQUE EN LA VIA A LA COSTA', 100, 'A', false, 1, false, '2026-04-06', 'ADMIN'),
+    ('2026-000973', 'POR', 1, 4, '2026', 973, 2001, '0', 1, '2026-04-05', '2026-04-06', '2026-04-06', 'CHOQUE EN LA VIA A LA COSTA', 100, 'A', false, 1, false, '2026-04-06', 'ADMIN'),
     ('2026-000974', 'POR', 1, 1, '2026', 974, 1001, '0', 1, '2026-02-15', '2026-02-16', '2026-02-16', 'CORTO CIRCUITO EN BODEGA', 101, 'A', false, 4, false, '2026-02-16', 'ADMIN'),
-    ('2026-000975', 'POR', 1, 2, '2026', 975, 2001, '0', 1, '2026-04-20', '2026-04-21', '2026-04-21', 'ROTURA DE PARABRISAS', 100, 'A', false, 1, false, '2026-04-21', 'ADMIN'),
+    ('2026-000975', 'POR', 1, 4, '2026', 975, 2001, '0', 1, '2026-04-20', '2026-04-21', '2026-04-21', 'ROTURA DE PARABRISAS', 100, 'A', false, 1, false, '2026-04-21', 'ADMIN'),
     ('2026-000976', 'POR', 1, 1, '2026', 976, 1001, '0', 2, '2026-05-02', '2026-05-03', '2026-05-03', 'DANOS POR INCENDIO EN OFICINAS', 101, 'A', false, 1, false, '2026-05-03', 'ADMIN');
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_OBJETOS" VALUES
     ('2026-000971', 'POR', 1, 1, '2026', 1001, '0', 1, 901, 0, 8000),
     ('2026-000972', 'POR', 1, 1, '2026', 1001, '0', 2, 901, 0, 6000),
-    ('2026-000973', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 4000),
+    ('2026-000973', 'POR', 1, 4, '2026', 2001, '0', 1, 902, 0, 4000),
     ('2026-000974', 'POR', 1, 1, '2026', 1001, '0', 1, 901, 0, 5000),
-    ('2026-000975', 'POR', 1, 2, '2026', 2001, '0', 1, 902, 0, 900),
+    ('2026-000975', 'POR', 1, 4, '2026', 2001, '0', 1, 902, 0, 900),
     ('2026-000976', 'POR', 1, 1, '2026', 1001, '0', 2, 901, 0, 7000);
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_DEDUCIBLES" ("num_reclamo", "ciaId", "sucursal", "ramo", "ejercicio", "poliza", "anexo", "deducibleId")
@@ -303,7 +303,7 @@ SELECT 1, '120004', '000301', '0000000001', o."orden_pago"::text, 'POR', '101', 
 FROM "SOL_SEGURO_SINIESTRO_ORDENPAGO" o WHERE o."num_reclamoFK" = '2026-000974';
 
 -- Acta de finiquito ingresada del siniestro 975.
-INSERT INTO "SOL_SEGURO_SINIESTRO_ACTA_FINIQ" VALUES ('2026-000975', 'POR', 1, 2, '2026', 2001, '0', 'INGRESADA', 'ASEGURADO', 100,
+INSERT INTO "SOL_SEGURO_SINIESTRO_ACTA_FINIQ" VALUES ('2026-000975', 'POR', 1, 4, '2026', 2001, '0', 'INGRESADA', 'ASEGURADO', 100,
     'INDEMNIZACION', '2026-04-25', 900, 0, 50, 0, 850, 'ADMIN', '2026-04-25', '127.0.0.1');
 
 
@@ -328,7 +328,7 @@ INSERT INTO "SOL_BCO_CTAS" ("CTA_COD", "CTA_SUC", "CTA_CTA", "CTA_BCO") VALUES
 INSERT INTO "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE" VALUES
     (1501, 15, 1, 'EFECTIVO', 'EFECTIVO', '11010101'), (1502, 15, 1, 'TARJETA CREDITO', 'TARJETA CREDITO', '1102030101'),
     (1503, 15, 1, 'CLIENTES', 'CLIENTES', '1102010101'), (1504, 21, 1, 'POR RAMO', 'SALVAMENTOS', '5101');
-INSERT INTO "SOL_SEGURO_RAMO_CODIGO_REASEGURO" VALUES (1, '01'), (2, '02'), (3, '03'), (4, '04'), (5, '05');
+INSERT INTO "SOL_SEGURO_RAMO_CODIGO_REASEGURO" VALUES (1, '01'), (4, '02'), (3, '03'), (9, '04'), (5, '05');
 
 -- Plan de cuentas y centros de costo.
 INSERT INTO "CON_PLAN_CUENTAS" VALUES
@@ -342,14 +342,14 @@ INSERT INTO "CON_CENTRO_COSTO" VALUES ('POR', '01', 'ADMINISTRACION'), ('POR', '
 INSERT INTO "CXC_FACTURA" VALUES ('POR', 1, '140002', '001-001-000789', 200, '2026-05-10', 1500.00, '00000077', 'A');
 
 -- Siniestros para recuperar, de la póliza de vehículos 2001 (reaseguro 10/2026: 60 % y 40 %): el 061, robo del vehículo
--- recuperado en parte, y el 062, pérdida total con el salvamento a la venta. Van antes del 901 y en el ramo 2 para no
+-- recuperado en parte, y el 062, pérdida total con el salvamento a la venta. Van antes del 901 y en el ramo 4 para no
 -- cambiar las búsquedas de otras áreas.
 INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
     "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
-    ('2026-000061', 'POR', 1, 2, '2026', 61, 2001, '0', 1, '2026-02-20', '2026-02-21', '2026-02-21',
+    ('2026-000061', 'POR', 1, 4, '2026', 61, 2001, '0', 1, '2026-02-20', '2026-02-21', '2026-02-21',
         'ROBO DEL VEHICULO, ACCESORIOS RECUPERADOS', 100, 'A', false, 2, false, '2026-02-21', 'ADMIN'),
-    ('2026-000062', 'POR', 1, 2, '2026', 62, 2001, '0', 1, '2026-03-15', '2026-03-16', '2026-03-16',
+    ('2026-000062', 'POR', 1, 4, '2026', 62, 2001, '0', 1, '2026-03-15', '2026-03-16', '2026-03-16',
         'PERDIDA TOTAL DEL VEHICULO, SALVAMENTO A LA VENTA', 100, 'A', false, 2, true, '2026-03-16', 'ADMIN');
 
 
@@ -361,33 +361,33 @@ INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK"
 -- Documentos que se piden en cada ramo (los mismos que trae el área de siniestros).
 INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" VALUES (1, 'CARTA DE RECLAMO'), (2, 'INFORME DE BOMBEROS'),
     (3, 'DENUNCIA POLICIAL'), (4, 'COPIA DE LA MATRICULA') ON CONFLICT DO NOTHING;
-INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (2, 1), (2, 3), (2, 4) ON CONFLICT DO NOTHING;
+INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (4, 1), (4, 3), (4, 4) ON CONFLICT DO NOTHING;
 
 -- Dos siniestros abiertos de vehículos: el 51 (sin documentos) y el 52 (con la carta recibida y la denuncia pedida).
 INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
     "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
-    ('2026-000051', 'POR', 1, 2, '2026', 51, 2001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02',
+    ('2026-000051', 'POR', 1, 4, '2026', 51, 2001, '0', 1, '2026-03-01', '2026-03-02', '2026-03-02',
      'ROBO DE ACCESORIOS DEL VEHICULO', 100, 'A', false, 1, false, '2026-03-02', 'ADMIN'),
-    ('2026-000052', 'POR', 1, 2, '2026', 52, 2001, '0', 1, '2026-03-05', '2026-03-05', '2026-03-06',
+    ('2026-000052', 'POR', 1, 4, '2026', 52, 2001, '0', 1, '2026-03-05', '2026-03-05', '2026-03-06',
      'CHOQUE EN LA AV. AMAZONAS', 100, 'A', false, 1, false, '2026-03-06', 'ADMIN');
 INSERT INTO "SOL_SEGURO_SINIESTRO_DOCUMENTOS" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id_documento",
     "tipo", "estado", "usuario", "fecha") VALUES
-    ('2026-000052', 'POR', 1, 2, '2026', 1, 'S', 'I', 'ADMIN', '2026-03-06'),
-    ('2026-000052', 'POR', 1, 2, '2026', 3, 'S', 'P', 'ADMIN', '2026-03-06');
+    ('2026-000052', 'POR', 1, 4, '2026', 1, 'S', 'I', 'ADMIN', '2026-03-06'),
+    ('2026-000052', 'POR', 1, 4, '2026', 3, 'S', 'P', 'ADMIN', '2026-03-06');
 
 -- Órdenes de pago directas: tres pagadas sin cierre (951 hasta 953) y una pendiente (954), que no se cierra.
 INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("orden_pago", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
     "polizaFK", "anexoFK", "secuenciaItemFK", "tipo_orden", "estado", "tipo_entidad", "beneficiarioFK", "fecha_emision",
     "fecha_pago", "tipo_pago", "concepto_pago", "subTotalTecnico", "subtotal", "impuestos", "retenciones", "neto_pagar",
     "valor_deducibles", "valor_depreciacion", "valor_rasa", "USER_INSERTA", "DATE_INSERTA") VALUES
-    (951, '2026-000051', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '1', 100, '2026-03-18', '2026-03-20', 'PARCIAL',
+    (951, '2026-000051', 'POR', 1, 4, '2026', 2001, '0', 1, 'P', 'PAGADO', '1', 100, '2026-03-18', '2026-03-20', 'PARCIAL',
      'INDEMNIZACION', 5000, 5000, 0, 0, 5000, 0, 0, 0, 'ADMIN', '2026-03-18'),
-    (952, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 200, '2026-03-24', '2026-03-25', 'TOTAL',
+    (952, '2026-000052', 'POR', 1, 4, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 200, '2026-03-24', '2026-03-25', 'TOTAL',
      'INDEMNIZACION', 1200, 1200, 180, 12, 1368, 0, 0, 0, 'ADMIN', '2026-03-24'),
-    (953, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 201, '2026-04-01', '2026-04-05', 'TOTAL',
+    (953, '2026-000052', 'POR', 1, 4, '2026', 2001, '0', 1, 'P', 'PAGADO', '2', 201, '2026-04-01', '2026-04-05', 'TOTAL',
      'HONORARIOS', 300, 300, 45, 3, 342, 0, 0, 0, 'ADMIN', '2026-04-01'),
-    (954, '2026-000052', 'POR', 1, 2, '2026', 2001, '0', 1, 'P', 'PENDIENTE', '2', 200, '2026-04-10', NULL, 'PARCIAL',
+    (954, '2026-000052', 'POR', 1, 4, '2026', 2001, '0', 1, 'P', 'PENDIENTE', '2', 200, '2026-04-10', NULL, 'PARCIAL',
      'INDEMNIZACION', 500, 500, 0, 0, 500, 0, 0, 0, 'ADMIN', '2026-04-10');
 
 
@@ -409,13 +409,13 @@ INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK"
     "secuenciaFK", "fecha_siniestro", "fecha_denuncia", "fecha_sistema", "detalle_reclamo", "asegurado", "estado",
     "sin_cobertura", "estadoSiniestro", "perdidaTotal", "DATE_INSERTA", "USER_INSERTA") VALUES
     ('2025-900001', 'POR', 1, 1, '2025', 9001, 1001, '0', 1, '2025-11-05', '2025-11-06', '2025-11-06', 'INCENDIO EN BODEGA PRINCIPAL', 101, 'A', false, 1, false, '2025-11-06', 'ADMIN'),
-    ('2025-900002', 'POR', 1, 2, '2025', 9002, 2001, '0', 1, '2025-11-15', '2025-11-17', '2025-11-17', 'COLISION EN AV. OCCIDENTAL', 100, 'A', false, 4, false, '2025-11-17', 'ADMIN'),
+    ('2025-900002', 'POR', 1, 4, '2025', 9002, 2001, '0', 1, '2025-11-15', '2025-11-17', '2025-11-17', 'COLISION EN AV. OCCIDENTAL', 100, 'A', false, 4, false, '2025-11-17', 'ADMIN'),
     ('2025-900003', 'POR', 1, 1, '2025', 9003, 1001, '0', 2, '2025-12-10', '2025-12-11', '2025-12-12', 'FILTRACION EN OFICINAS', 101, 'A', false, 1, false, '2025-12-12', 'ADMIN');
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA" ("id_reserva", "num_reclamoFK", "ciaIdFK", "sucursalFK", "ramoFK", "ejercicioFK",
     "total_estimacion", "total_pago", "fecha_estimacion", "observacion", "movimiento", "estadoSiniestro", "USER_INSERTA", "DATE_INSERTA") VALUES
     (9001, '2025-900001', 'POR', 1, 1, '2025', 8500, 3500, '2025-11-06', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-11-06'),
-    (9002, '2025-900002', 'POR', 1, 2, '2025', 2500, 1200, '2025-11-17', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-11-17'),
+    (9002, '2025-900002', 'POR', 1, 4, '2025', 2500, 1200, '2025-11-17', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-11-17'),
     (9003, '2025-900003', 'POR', 1, 1, '2025', 2200, 0, '2025-12-12', 'RESERVA INICIAL', 'ESTIMACION', 1, 'ADMIN', '2025-12-12');
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" ("id_detalle", "id_reservaFK", "valor", "tipo_movimiento", "fecha_movimiento",
@@ -435,7 +435,7 @@ INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO" ("orden_pago", "num_reclamoFK", "ci
         'ANTICIPO DE INDEMNIZACION', 'INDEMNIZACION', 3000, 3000, 0, 0, 3000, 0, 0, 0, 'ADMIN', '2025-11-20', '127.0.0.1', 'ASI-OP-9001'),
     (9002, '2025-900001', 'POR', 1, 1, '2025', 1001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 201, '2025-11-22', '2025-11-28', 'TOTAL',
         'HONORARIOS DEL AJUSTADOR', 'HONORARIOS', 500, 500, 75, 10, 565, 0, 0, 0, 'ADMIN', '2025-11-22', '127.0.0.1', 'ASI-OP-9002'),
-    (9003, '2025-900002', 'POR', 1, 2, '2025', 2001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 200, '2025-11-28', '2025-12-02', 'PARCIAL',
+    (9003, '2025-900002', 'POR', 1, 4, '2025', 2001, '0', 1, 'P', 'PAGADO', 'PROVEEDOR', 200, '2025-11-28', '2025-12-02', 'PARCIAL',
         'REPARACION DEL VEHICULO', 'INDEMNIZACION', 1200, 1200, 0, 0, 1200, 0, 0, 0, 'ADMIN', '2025-11-28', '127.0.0.1', 'ASI-OP-9003');
 
 INSERT INTO "SOL_SEGURO_SINIESTRO_ORDENPAGO_RESERVA" VALUES (9001, 9001, 9001), (9002, 9001, 9002), (9003, 9002, 9003);

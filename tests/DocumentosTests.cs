@@ -44,7 +44,7 @@ namespace Tests
             ((DataTable)Campo<UltraGrid>(frm, grilla).DataSource).Rows.Count;
 
         private DataTable Documentos(string numero) =>
-            Datos.TraerFiltrado("SOL_SEGURO_SINIESTRO_DOCUMENTOS_C", int.Parse(numero.Substring(5)), "POR", 1, 2, "2026", "S").Tables[0];
+            Datos.TraerFiltrado("SOL_SEGURO_SINIESTRO_DOCUMENTOS_C", int.Parse(numero.Substring(5)), "POR", 1, 4, "2026", "S").Tables[0];
 
         [Fact]
         public void PideRecibeDevuelveYQuitaDocumentosDeUnSiniestro()
@@ -86,14 +86,14 @@ namespace Tests
             foreach (var c in new[] { "num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "tipo", "id_documento",
                                       "fecha", "usuario", "estado", "ACCION" })
                 tabla.Columns.Add(c);
-            tabla.Rows.Add(52, "POR", 1, 2, "2026", "S", 1, DateTime.Today, "ADMIN", null, "ADDED");
+            tabla.Rows.Add(52, "POR", 1, 4, "2026", "S", 1, DateTime.Today, "ADMIN", null, "ADDED");
             Datos.Transaction(ds);
-            Assert.Equal(1, Datos.TraerFiltrado("SOL_SEGURO_SINIESTRO_DOCUMENTOS_C", 52, "POR", 1, 2, "2026", "I").Tables[0].Rows.Count);
+            Assert.Equal(1, Datos.TraerFiltrado("SOL_SEGURO_SINIESTRO_DOCUMENTOS_C", 52, "POR", 1, 4, "2026", "I").Tables[0].Rows.Count);
 
             tabla.Rows.Clear();
-            tabla.Rows.Add(52, "POR", 1, 2, "2026", "I", 1, DateTime.Today, "ADMIN", null, "DELETED");
+            tabla.Rows.Add(52, "POR", 1, 4, "2026", "I", 1, DateTime.Today, "ADMIN", null, "DELETED");
             Datos.Transaction(ds);
-            Assert.Equal(0, Datos.TraerFiltrado("SOL_SEGURO_SINIESTRO_DOCUMENTOS_C", 52, "POR", 1, 2, "2026", "I").Tables[0].Rows.Count);
+            Assert.Equal(0, Datos.TraerFiltrado("SOL_SEGURO_SINIESTRO_DOCUMENTOS_C", 52, "POR", 1, 4, "2026", "I").Tables[0].Rows.Count);
             Assert.Equal(2, Documentos("2026-000052").Rows.Count);
         }
 
@@ -136,11 +136,11 @@ namespace Tests
             var tabla = ds.Tables.Add("SOL_SEGURO_SINIESTRO_CIERRE_ORDENES_DIRECTAS_ASIENTO");
             foreach (var c in new[] { "codigo_poliza", "num_reclamo", "neto_pagar", "fechaPago", "generarAsiento", "num_orden" })
                 tabla.Columns.Add(c);
-            tabla.Rows.Add("POR-1-2-2001", "2026-000052", 342m, new DateTime(2026, 4, 5), true, 953);
+            tabla.Rows.Add("POR-1-4-2001", "2026-000052", 342m, new DateTime(2026, 4, 5), true, 953);
             Datos.Transaction(ds);
             Assert.ThrowsAny<Exception>(() => Datos.Transaction(ds));
 
-            var previa = Datos.TraerFiltrado("SOL_SEGURO_SINIESTRO_CIERRE_ORDENES_DIRECTAS_ASIENTO", "POR-1-2-2001",
+            var previa = Datos.TraerFiltrado("SOL_SEGURO_SINIESTRO_CIERRE_ORDENES_DIRECTAS_ASIENTO", "POR-1-4-2001",
                 "2026-000052", 342m, new DateTime(2026, 4, 5), 0, 953);
             Assert.Contains("ya está cerrada", (string)previa.Tables[0].Rows[0]["valor"]);
         }

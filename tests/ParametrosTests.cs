@@ -80,8 +80,8 @@ namespace Tests
                 contexto.Database.ExecuteSqlCommand("DELETE FROM dbo.\"SOL_SEGURO_REF_SINIESTRO_RESERVARAMO\"");
             var frm = Abrir<frmReservaMinimaRamo>("Parámetros", "Reserva mínima por ramo");
             var vista = Campo<GridView>(frm, "gvRamo");
-            // Los ramos activos que no son fianzas: incendio, vehículos y robo.
-            Assert.Equal(new[] { 1, 2, 3 }, Enumerable.Range(0, vista.RowCount)
+            // Los ramos activos que no son fianzas: incendio, robo y vehículos.
+            Assert.Equal(new[] { 1, 3, 4 }, Enumerable.Range(0, vista.RowCount)
                 .Select(i => ((SOL_SEGURO_REF_SINIESTRO_RESERVARAMO)vista.GetRow(i)).idRamo).OrderBy(i => i));
             ((SOL_SEGURO_REF_SINIESTRO_RESERVARAMO)vista.GetRow(0)).reservaMinima = 1200m;
             ((SOL_SEGURO_REF_SINIESTRO_RESERVARAMO)vista.GetRow(1)).reservaMinima = 650m;

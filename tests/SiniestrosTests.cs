@@ -86,7 +86,7 @@ namespace Tests
         public void NegarUnSiniestroLiberaSuReservaYNoDejaModificarlo()
         {
             var forma = AbrirSiniestros();
-            var numero = Registrar(forma, 2, 2001, 0);
+            var numero = Registrar(forma, 4, 2001, 0);
             Buscar(forma, numero);
             forma.ClickBoton("Modificar");
             Campo<UltraComboEditor>(forma, "cmbEstadoSiniestro").Value = 3;
@@ -174,7 +174,7 @@ namespace Tests
             var forma = AbrirSiniestros();
             forma.ClickBoton("Nuevo");
             Campo<UltraDateTimeEditor>(forma, "dtpSiniestro").DateTime = DateTime.Today.AddDays(-1);
-            EscogerItem(forma, 2, 2001, 0);
+            EscogerItem(forma, 4, 2001, 0);
             Campo<UltraDateTimeEditor>(forma, "dtpDenuncia").DateTime = DateTime.Today.AddDays(-2);
             var antes = Convert.ToInt32(Sql("select count(*) from dbo.\"SOL_SEGURO_SINIESTRO\"").Rows[0][0]);
             forma.ClickBoton("Guardar");
@@ -242,6 +242,32 @@ namespace Tests
             Assert.True(ubicacionVisible);
             Assert.Equal(1, filas);
             Assert.Contains(Mensajes, m => m.Contains("Ítem 2: OFICINAS CENTRO"));
+        }
+
+        [Fact]
+        public void LaBusquedaDeItemsDeVehiculosFiltraPorMarca()
+        {
+            bool vehiculoVisible = false;
+            var filas = new System.Collections.Generic.List<int>();
+            object placa = null;
+            Dialogo<MdlSiniestro.Movimientos.BusquedaItem.frmBusquedaItem>(d =>
+            {
+                d.uceRamo.Value = 4;
+                vehiculoVisible = d.panelVehiculo.Visible && !d.panelUbicacion.Visible;
+                foreach (var marca in new[] { 1, 2 })
+                {
+                    Campo<UltraComboEditor>(d, "uceMarca").Value = marca;
+                    d.btnBuscarAhora.PerformClick();
+                    filas.Add(d.uwgResultado.Rows.Count);
+                    if (marca == 1) placa = ((DataTable)d.uwgResultado.DataSource).Rows[0]["placa"];
+                }
+                d.Close();
+            });
+            Abrir<Form>("Movimientos", "Búsqueda de Ítems");
+
+            Assert.True(vehiculoVisible);
+            Assert.Equal(new[] { 1, 0 }, filas);
+            Assert.Equal("PBA-1234", placa);
         }
 
         // ------------------------------------------------------------------------------------------------------------

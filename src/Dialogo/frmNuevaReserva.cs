@@ -110,8 +110,8 @@ namespace MdlSiniestro.Dialogo
 
         private void txtValor_ValueChanged(object sender, EventArgs e)
         {
-            // An emptied editor gives a null value; skip the checks until there is a number.
-            if (txtValor.Value == null) return;
+            // An emptied editor gives a null or DBNull value; skip the checks until there is a number.
+            if (txtValor.Value == null || txtValor.Value == DBNull.Value) return;
             var vlr = Convert.ToDouble(txtValor.Value);
             foreach (var cobertura in _siniestro.siniestroCoberturas)
             {
