@@ -192,16 +192,17 @@ namespace MdlSiniestro
         }
 
         /// <summary>
-        /// Abre la búsqueda de siniestros y, con el siniestro escogido, ejecuta la acción (que abre un diálogo).
+        /// Abre la búsqueda de siniestros y, con el siniestro escogido, ejecuta la acción (que abre un diálogo) con su
+        /// contexto abierto, para que lea sus relaciones.
         /// </summary>
-        private Form ConSiniestro(Action<scEntities, SOL_SEGURO_SINIESTRO> accion)
+        private Form ConSiniestro(Action<SOL_SEGURO_SINIESTRO> accion)
         {
             var busqueda = new Movimientos.BusquedaSiniestro.FrmBusquedaSiniestro(_acceso, null, _traerFiltrado);
             busqueda.Exportar += ds =>
             {
                 var numero = ds.Tables[0].Rows[0]["RECLAMO #"].ToString();
                 using (var contexto = new scEntities(global::Utilidad.VariablesGlobales.BaseEntities + global::Utilidad.VariablesGlobales.ModoConexion))
-                    accion(contexto, contexto.SOL_SEGURO_SINIESTRO.First(c => c.num_reclamo == numero));
+                    accion(contexto.SOL_SEGURO_SINIESTRO.First(c => c.num_reclamo == numero));
             };
             return busqueda;
         }
@@ -209,7 +210,7 @@ namespace MdlSiniestro
         /// <summary>
         /// Deducibles de la póliza y del siniestro, valor asegurado del ítem e indemnización reservada del siniestro.
         /// </summary>
-        private void CalculoDeducible(scEntities contexto, SOL_SEGURO_SINIESTRO siniestro)
+        private void CalculoDeducible(SOL_SEGURO_SINIESTRO siniestro)
         {
             DataTable Deducibles(IEnumerable<SOL_SEGURO_POLIZAS_DEDUCIBLES> deducibles)
             {
@@ -238,7 +239,7 @@ namespace MdlSiniestro
         /// <summary>
         /// Depreciación desde la fecha del siniestro hasta hoy, con la tasa anual del ramo en la tabla de depreciaciones.
         /// </summary>
-        private void CalculoDepreciacion(scEntities contexto, SOL_SEGURO_SINIESTRO siniestro)
+        private void CalculoDepreciacion(SOL_SEGURO_SINIESTRO siniestro)
         {
             var fila = new Clases.Consultas(_traerFiltrado).ConsultarDepreciacionSiniestro().AsEnumerable()
                 .FirstOrDefault(r => r["titulo"].ToString() == siniestro.SOL_SEGURO_REF_RAMOS.titulo);
@@ -282,7 +283,7 @@ namespace MdlSiniestro
         /// Indemnización reservada del siniestro y la parte cedida: lo que no retiene el contrato del ramo a la fecha del
         /// siniestro (la retención que lee frmCalculoRasa; sin contrato, nada retenido).
         /// </summary>
-        private void InfoReaseguro(scEntities contexto, SOL_SEGURO_SINIESTRO siniestro)
+        private void InfoReaseguro(SOL_SEGURO_SINIESTRO siniestro)
         {
             var poliza = siniestro.SOL_SEGURO_POLIZAS;
             var retencion = _traerFiltrado("SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO_C", siniestro.ciaId, siniestro.sucursal, poliza.poliza,
