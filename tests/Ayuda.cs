@@ -124,6 +124,21 @@ namespace Tests
             _alAbrirse.Add(una);
         }
 
+        private Exception _errorDialogo;
+
+        /// <summary>
+        /// Como AlAbrirse, pero la acción corre fuera del temporizador (BeginInvoke), para que los mensajes que abra se
+        /// cierren también; un error de la acción cierra el diálogo y se vuelve a lanzar al terminar la prueba.
+        /// </summary>
+        protected void Dialogo<T>(Action<T> accion) where T : Form
+        {
+            AlAbrirse<T>(d => d.BeginInvoke(new Action(() =>
+            {
+                try { accion(d); }
+                catch (Exception ex) { _errorDialogo = _errorDialogo ?? ex; d.Close(); }
+            })));
+        }
+
         private void Vigilar(object sender, EventArgs e)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -146,6 +161,7 @@ namespace Tests
             _vigilante.Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
+            if (_errorDialogo != null) throw new Exception("Error en un diálogo", _errorDialogo);
         }
     }
 }

@@ -23,18 +23,6 @@ namespace Tests
         }
 
         /// <summary>
-        /// Cuando se abra el diálogo, fuera del temporizador (la búsqueda es modal), ejecuta la acción sobre él.
-        /// </summary>
-        private void AlAbrirseFuera<T>(Action<T> accion) where T : Form
-        {
-            AlAbrirse<T>(d => d.BeginInvoke(new Action(() =>
-            {
-                try { accion(d); }
-                catch (Exception ex) { Mensajes.Add(ex.ToString()); d.Close(); }
-            })));
-        }
-
-        /// <summary>
         /// Con el botón de búsqueda del diálogo escoge la entidad de ese nombre.
         /// </summary>
         private void EscogerEntidad(Form dialogo, string boton, string nombre)
@@ -86,7 +74,7 @@ namespace Tests
         [Fact]
         public void ActaDeDesistimientoDevuelveElValorEnLetras()
         {
-            AlAbrirseFuera<frmGenerarActaDesistimiento>(d =>
+            Dialogo<frmGenerarActaDesistimiento>(d =>
             {
                 EscogerEntidad(d, "ubtnBuscarEntidad", "PEREZ LOPEZ JUAN CARLOS");
                 Escribir(d, "uteVehiculoContrario", "PBA-1234 CHEVROLET");
@@ -112,7 +100,7 @@ namespace Tests
         public void OrdenDeCompraDevuelveLosDatosEscritos()
         {
             string cajas = null;
-            AlAbrirseFuera<frmGenerarOrdenCompra>(d =>
+            Dialogo<frmGenerarOrdenCompra>(d =>
             {
                 EscogerEntidad(d, "ubtnBuscarEntidad", "TALLERES EL RAPIDO CIA. LTDA.");
                 EscogerEntidad(d, "ubtnBeneficiacio", "COMERCIAL ANDINA S.A.");
@@ -131,7 +119,7 @@ namespace Tests
         [Fact]
         public void OrdenDeSalidaDevuelveElValor()
         {
-            AlAbrirseFuera<frmGenerarOrdenSalida>(d =>
+            Dialogo<frmGenerarOrdenSalida>(d =>
             {
                 EscogerEntidad(d, "ubtnBuscarEntidad", "TALLERES EL RAPIDO CIA. LTDA.");
                 Escribir(d, "uteProforma", "350.00");
@@ -144,7 +132,7 @@ namespace Tests
         [Fact]
         public void OrdenDeTrabajoDevuelveLosDatosEscritos()
         {
-            AlAbrirseFuera<frmGenerarOrdenTrabajo>(d =>
+            Dialogo<frmGenerarOrdenTrabajo>(d =>
             {
                 EscogerEntidad(d, "ubtnBuscarEntidad", "AJUSTADORES ASOCIADOS S.A.");
                 Escribir(d, "uteProforma", "PRO-80");

@@ -62,20 +62,18 @@ namespace Tests
             frm.ClickBoton("Nuevo");
             var filas = Campo<GridView>(frm, "gvDetalle").RowCount;
             object valor = null;
-            Exception error = null;
-            AlAbrirse<frmNuevaReserva>(d => d.BeginInvoke((Action)(() =>
+            Dialogo<frmNuevaReserva>(d =>
             {
                 var txtValor = Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(d, "txtValor");
                 txtValor.Value = 25000;
                 valor = txtValor.Value;
                 // Vaciar la caja tras el rechazo, para escribir otro valor, no da error.
-                try { txtValor.Text = ""; } catch (Exception ex) { error = ex; }
+                txtValor.Text = "";
                 d.Close();
-            })));
+            });
             Campo<Button>(frm, "btnNuevaReserva").PerformClick();
             Assert.Contains("La reserva no puede ser mayor al monto máximo del objeto seleccionado", Mensajes);
             Assert.Equal(0.0, Convert.ToDouble(valor));
-            Assert.Null(error);
             Assert.Equal(filas, Campo<GridView>(frm, "gvDetalle").RowCount);
         }
 

@@ -359,21 +359,6 @@ namespace Tests
             Campo<SimpleButton>(forma, "btnPoliza").PerformClick();
         }
 
-        private Exception _errorDialogo;
-
-        /// <summary>
-        /// Como AlAbrirse, pero un error de la acción cierra el diálogo y se vuelve a lanzar al terminar la prueba.
-        /// </summary>
-        private void Dialogo<T>(Action<T> accion) where T : Form
-        {
-            // La acción corre fuera del temporizador (BeginInvoke), para que los mensajes que abra se cierren también.
-            AlAbrirse<T>(d => d.BeginInvoke(new Action(() =>
-            {
-                try { accion(d); }
-                catch (Exception ex) { _errorDialogo = _errorDialogo ?? ex; d.Close(); }
-            })));
-        }
-
         /// <summary>El mayor id de siniestro antes de la prueba: los siniestros que la prueba crea se borran al final.</summary>
         private readonly int _ultimoId;
 
@@ -384,7 +369,6 @@ namespace Tests
 
         public override void Dispose()
         {
-            base.Dispose();
             var nuevos = "(select num_reclamo from dbo.\"SOL_SEGURO_SINIESTRO\" where id > " + _ultimoId + ")";
             Datos.EjecutaString(
                 "delete from dbo.\"SOL_SEGURO_SINIESTRO_RESERVA_DETALLE\" where \"id_reservaFK\" in (select id_reserva from dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" where \"num_reclamoFK\" in " + nuevos + ");" +
@@ -392,7 +376,7 @@ namespace Tests
                     "SOL_SEGURO_SINIESTRO_CAUSA_EFECTO:num_reclamoFK", "SOL_SEGURO_SINIESTRO_ACC_CON:num_reclamoFK", "SOL_SEGURO_SINIESTRO_DOCUMENTOS:num_reclamo",
                     "SOL_SEGURO_SINIESTRO_DEDUCIBLES:num_reclamo" }.Select(t => "delete from dbo.\"" + t.Split(':')[0] + "\" where \"" + t.Split(':')[1] + "\" in " + nuevos + ";")) +
                 "delete from dbo.\"SOL_SEGURO_SINIESTRO\" where id > " + _ultimoId);
-            if (_errorDialogo != null) throw new Exception("Error en un diálogo", _errorDialogo);
+            base.Dispose();
         }
 
         /// <summary>Muestra la pestaña del formulario, como al hacer clic en ella.</summary>
