@@ -99,6 +99,17 @@ namespace Tests
             }
         }
 
+        /// <summary>En la búsqueda de siniestros, busca por número y acepta la fila.</summary>
+        protected static void ElegirEnBusquedaDeSiniestros(Form busqueda, string numero)
+        {
+            Campo<Control>(busqueda, "uneReclamo").Text = int.Parse(numero.Substring(5)).ToString();
+            Invocar(busqueda, "ubtnBuscar_Click", busqueda, EventArgs.Empty);
+            var grilla = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(busqueda, "ugResultado");
+            grilla.ActiveRow = grilla.Rows[0];
+            Invocar(busqueda, "bton_seleccionar_Click", busqueda, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
         /// <summary>
         /// El usuario sale del control (su evento Leave).
         /// </summary>

@@ -65,7 +65,7 @@ namespace Tests
                 Escribir(d, "umeValorDepreciar", "10000");
                 Aceptar(d, "ubtnAceptar");
             });
-            SiniestrosTests.ElegirSiniestro(Abrir<Form>("Diálogos", "Cálculo de depreciación"), "2026-000973");
+            ElegirEnBusquedaDeSiniestros(Abrir<Form>("Diálogos", "Cálculo de depreciación"), "2026-000973");
             Assert.Equal((DateTime.Today - new DateTime(2026, 4, 5)).TotalDays, dias);
             Assert.Equal(10.0, anual);
             Assert.Equal("Valor de la depreciación: " + 1000.0.ToString("N2"), Mensajes[0]);

@@ -24,7 +24,7 @@ namespace Tests
         {
             var antes = Lineas("2026-000901").Rows.Count;
             var frm = Abrir<frmReservas>("Movimientos", "Reservas");
-            ElegirSiniestro(frm, "901");
+            ElegirSiniestro(frm, "2026-000901");
             Assert.Equal("2026-000901", Campo<Control>(frm, "uteCodigoReclamo").Text);
             frm.ClickBoton("Nuevo");
             AgregarMovimiento(frm, 1500, "AJUSTE POR INSPECCION");
@@ -58,7 +58,7 @@ namespace Tests
         public void UnValorMayorAlObjetoSiniestradoSeRechaza()
         {
             var frm = Abrir<frmReservas>("Movimientos", "Reservas");
-            ElegirSiniestro(frm, "901");
+            ElegirSiniestro(frm, "2026-000901");
             frm.ClickBoton("Nuevo");
             var filas = Campo<GridView>(frm, "gvDetalle").RowCount;
             object valor = null;
@@ -84,7 +84,7 @@ namespace Tests
             try
             {
                 var frm = Abrir<frmReservas>("Movimientos", "Reservas");
-                ElegirSiniestro(frm, "903");
+                ElegirSiniestro(frm, "2026-000903");
                 frm.ClickBoton("Nuevo");
                 AgregarMovimiento(frm, 400, "AMPLIACION");
                 frm.ClickBoton("Guardar");
@@ -105,7 +105,7 @@ namespace Tests
         public void VerDocumentosMuestraLosDocumentosDelSiniestroDeLaReserva()
         {
             var frm = Abrir<frmReservas>("Movimientos", "Reservas");
-            ElegirSiniestro(frm, "901");
+            ElegirSiniestro(frm, "2026-000901");
             int filas = -1;
             AlAbrirse<frmSiniestroReserva>(d =>
             {
@@ -119,16 +119,11 @@ namespace Tests
         /// <summary>
         /// Pulsa el botón del siniestro, busca el reclamo en la búsqueda de siniestros y acepta la primera fila.
         /// </summary>
-        private void ElegirSiniestro(frmReservas frm, string reclamo)
+        private static void ElegirSiniestro(frmReservas frm, string reclamo)
         {
             Campo<Button>(frm, "btnSiniestro").PerformClick();
             Application.DoEvents();
-            var busqueda = Application.OpenForms.OfType<FrmBusquedaSiniestro>().Last();
-            Campo<Control>(busqueda, "uneReclamo").Text = reclamo;
-            Campo<Button>(busqueda, "ubtnBuscar").PerformClick();
-            var grilla = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(busqueda, "ugResultado");
-            grilla.ActiveRow = grilla.Rows[0];
-            busqueda.Aceptar();
+            ElegirEnBusquedaDeSiniestros(Application.OpenForms.OfType<FrmBusquedaSiniestro>().Last(), reclamo);
         }
 
         /// <summary>

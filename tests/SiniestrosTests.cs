@@ -199,7 +199,7 @@ namespace Tests
                 deducible = d.ProValorDeducible;
                 Campo<Control>(d, "ubtnAceptar").GetType().GetMethod("PerformClick").Invoke(Campo<Control>(d, "ubtnAceptar"), null);
             });
-            ElegirSiniestro(Abrir<Form>("Diálogos", "Cálculo de Deducible"), numero);
+            ElegirEnBusquedaDeSiniestros(Abrir<Form>("Diálogos", "Cálculo de Deducible"), numero);
 
             Assert.Equal(Convert.ToInt32(Sql("select count(*) from dbo.\"SOL_SEGURO_POLIZAS_DEDUCIBLES\" where poliza = 1001").Rows[0][0]), filasPoliza);
             Assert.Equal(2000.0, deducible);
@@ -216,7 +216,7 @@ namespace Tests
                 cesion = Convert.ToString(Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(d, "umeCesion").Value);
                 d.Close();
             });
-            ElegirSiniestro(Abrir<Form>("Diálogos", "Información de Reaseguro"), numero);
+            ElegirEnBusquedaDeSiniestros(Abrir<Form>("Diálogos", "Información de Reaseguro"), numero);
 
             Assert.Equal(5000.0, Convert.ToDouble(valor));
             Assert.Equal(70.0, Convert.ToDouble(cesion));
@@ -277,19 +277,9 @@ namespace Tests
         {
             forma.ClickBoton("Buscar");
             Application.DoEvents();
-            ElegirSiniestro(Application.OpenForms.OfType<MdlSiniestro.Movimientos.BusquedaSiniestro.FrmBusquedaSiniestro>().Last(), numero);
+            ElegirEnBusquedaDeSiniestros(Application.OpenForms.OfType<MdlSiniestro.Movimientos.BusquedaSiniestro.FrmBusquedaSiniestro>().Last(), numero);
         }
 
-        /// <summary>En la búsqueda de siniestros, busca por número y acepta la fila.</summary>
-        internal static void ElegirSiniestro(Form busqueda, string numero)
-        {
-            Campo<Control>(busqueda, "uneReclamo").Text = int.Parse(numero.Substring(5)).ToString();
-            Invocar(busqueda, "ubtnBuscar_Click", busqueda, EventArgs.Empty);
-            var grilla = Campo<UltraGrid>(busqueda, "ugResultado");
-            grilla.ActiveRow = grilla.Rows[0];
-            Invocar(busqueda, "bton_seleccionar_Click", busqueda, EventArgs.Empty);
-            Application.DoEvents();
-        }
 
         private frmSiniestrosV2 AbrirSiniestros() => Abrir<frmSiniestrosV2>("Movimientos", "Siniestros");
 
