@@ -226,8 +226,7 @@ UPDATE "SOL_SEGURO_SINIESTRO_RESERVA_DETALLE" d SET "asiento_reserva" = 'RES-' |
 -- Órdenes de pago y actas de finiquito
 -- ---------------------------------------------------------------------------------------------------
 
--- Usuario de la sesión (App.config) y pie del acta de finiquito por ramo.
-INSERT INTO "SOL_SEGURI_USUARIO" VALUES ('ADMIN', 'ADMINISTRADOR', 'DEL', 'SISTEMA', NULL) ON CONFLICT DO NOTHING;
+-- Pie del acta de finiquito por ramo.
 INSERT INTO "SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS" VALUES
     (901, 1, 'PIE-ACTA-SINIESTRO', '{\rtf1\ansi Con el pago de este valor el reclamante declara a la compañía libre de toda obligación por este siniestro.\par}'),
     (902, 4, 'PIE-ACTA-SINIESTRO', '{\rtf1\ansi Con el pago de este valor el reclamante declara a la compañía libre de toda obligación por este siniestro.\par}')
@@ -357,11 +356,6 @@ INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK"
 -- ---------------------------------------------------------------------------------------------------
 -- Control de documentos y cierre de órdenes
 -- ---------------------------------------------------------------------------------------------------
-
--- Documentos que se piden en cada ramo (los mismos que trae el área de siniestros).
-INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTOS" VALUES (1, 'CARTA DE RECLAMO'), (2, 'INFORME DE BOMBEROS'),
-    (3, 'DENUNCIA POLICIAL'), (4, 'COPIA DE LA MATRICULA') ON CONFLICT DO NOTHING;
-INSERT INTO "SOL_SEGURO_REF_SINIESTRO_DOCUMENTORAMO" VALUES (1, 1), (1, 2), (4, 1), (4, 3), (4, 4) ON CONFLICT DO NOTHING;
 
 -- Dos siniestros abiertos de vehículos: el 51 (sin documentos) y el 52 (con la carta recibida y la denuncia pedida).
 INSERT INTO "SOL_SEGURO_SINIESTRO" ("num_reclamo", "ciaId", "sucursal", "ramoFK", "ejercicio", "id", "polizaFK", "anexoFK",
