@@ -41,7 +41,7 @@ namespace MdlSiniestro.Dialogo
                 System.Windows.Forms.MessageBox.Show("Este item no contiene valores de deducible..",
                   "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                this.Dispose();
+                this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 
                 this.Close();
             }
@@ -220,8 +220,7 @@ namespace MdlSiniestro.Dialogo
                     if (deducibleMax > deducibleNormal && deducibleMax > deducibleMinimo)
                 umeDeducible.Value = deducibleMax;
             else
-                        if (deducibleMax == deducibleNormal && deducibleMax == deducibleMinimo)
-                umeDeducible.Value = deducibleMax;
+                umeDeducible.Value = Math.Max(deducibleNormal, Math.Max(deducibleMinimo, deducibleMax));
 
             // "I" marks a deductible taken from the item grid, and the policy grid sets "P". The
             // value and code are stored now so that Aceptar can tell whether the user edited the
@@ -266,8 +265,7 @@ namespace MdlSiniestro.Dialogo
                     if (deducibleMax > deducibleNormal && deducibleMax > deducibleMinimo)
                 umeDeducible.Value = deducibleMax;
             else
-                        if (deducibleMax == deducibleNormal && deducibleMax == deducibleMinimo)
-                umeDeducible.Value = deducibleMax;
+                umeDeducible.Value = Math.Max(deducibleNormal, Math.Max(deducibleMinimo, deducibleMax));
 
             // Replaces any code and amount chosen earlier from the item grid, because whichever
             // row was activated last wins.
