@@ -47,7 +47,7 @@ namespace MdlSiniestro.Dialogo
             this.umePorcentajeDepreciacion.Value = this.porcentajeDepreciacion;
             // The percentage is converted to a fraction of the value. For example, 3 percent of
             // 1000 is 30.
-            this.umeValorDepreciacion.Value = this.porcentajeDepreciacion * Convert.ToDouble(this.umeValorDepreciar.Value) / 100;
+            this.umeValorDepreciacion.Value = this.porcentajeDepreciacion * Convert.ToDouble(Common.Common.DBNullToNull(this.umeValorDepreciar.Value)) / 100;
         }
 
         #endregion Métodos
@@ -116,6 +116,7 @@ namespace MdlSiniestro.Dialogo
         {
             // Days are shown for reference only; the calculation reads the property.
             this.umeDiasTranscurridos.Value = this.ProDiasTranscurridos;
+            this.umeValorDepreciar.Value = this.ProValorDepreciar;
             // Setting the rate controls raises their ValueChanged handlers, which copy the values
             // back and recalculate.
             this.umeDepreciacionAnual.Value = this.ProDepreciacionAnual;
