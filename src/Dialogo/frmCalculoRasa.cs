@@ -142,6 +142,7 @@ namespace MdlSiniestro.Dialogo
             umeIva.Value = ProValorIva;
             umeRasaTotal.Value = ProTotalRasa;
             
+            if (contratos == null) return;
             
             //LLENAR LA POLIZA
             
