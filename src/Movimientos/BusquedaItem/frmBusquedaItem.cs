@@ -348,6 +348,8 @@ namespace MdlSiniestro.Movimientos.BusquedaItem {
 
         // Cargar de datos automaticos, vehiculo
         private void uceMarca_ValueChanged(object sender, EventArgs e) {
+            carroceria = 0;
+            clase = 0;
             try {
                 proVehiculos.Tables["Modelo"].DefaultView.RowFilter = "marcaId = " + uceMarca.Value?.ToString();
 
