@@ -39,6 +39,11 @@ namespace Tests
             Assert.Equal(2, grilla.Rows.Count);
             Control<UltraButton>(f, "ubtnPaginacionSiguiente").PerformClick();
             Assert.Equal("2026-000901", grilla.Rows[0].Cells["RECLAMO #"].Value);
+            // Final y Siguiente en la última página se quedan en ella.
+            Control<UltraButton>(f, "ubtnPaginacionFinal").PerformClick();
+            Control<UltraButton>(f, "ubtnPaginacionSiguiente").PerformClick();
+            Assert.Equal("2026-000901", grilla.Rows[0].Cells["RECLAMO #"].Value);
+            Assert.Empty(Mensajes);
 
             grilla.ActiveRow = grilla.Rows[0];
             f.Aceptar();

@@ -232,8 +232,8 @@ namespace MdlSiniestro.Movimientos.BusquedaSiniestro
                 // An empty editor converts to 0, which the next line turns into page 1.
                 int pagina = Convert.ToInt32(unePaginacionPagina.Value.DBNullToNull());
                 int paginaFinal = Convert.ToInt32(ubtnPaginacionFinal.Tag);
+                if (pagina > paginaFinal) pagina = paginaFinal;
                 if (pagina <= 0) pagina = 1;
-                if (pagina > paginaFinal + 1) pagina = paginaFinal + 1;
                 unePaginacionPagina.Value = pagina;
                 _numeroPagina = pagina;
                 BuscarSiniestros();
@@ -257,7 +257,7 @@ namespace MdlSiniestro.Movimientos.BusquedaSiniestro
             if (boton == ubtnPaginacionFinal)
             {
                 int paginaFinal = Convert.ToInt32(ubtnPaginacionFinal.Tag);
-                unePaginacionPagina.Value = paginaFinal + 1;
+                unePaginacionPagina.Value = paginaFinal;
                 Paginacion_Click(ubtnPaginacionIr, EventArgs.Empty);
             }
         }
