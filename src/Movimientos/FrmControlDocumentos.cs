@@ -403,6 +403,9 @@ namespace MdlSiniestro.Movimientos
                 {
                     ds.Tables.Add(dtDocumento);
                     _transaction(ds);
+                    _dataGridDocumentosEntrega.AcceptChanges();
+                    _dataGridDocumentosIngreso.AcceptChanges();
+                    _dataGridDocumentosSolicitud.AcceptChanges();
 
                     MessageBox.Show("Documentos Requeridos Registrada con exito", "Informacion...", MessageBoxButtons.OK,
                         MessageBoxIcon.Information);
@@ -592,6 +595,7 @@ namespace MdlSiniestro.Movimientos
             if (dt.Rows.Count > 0)
                 try
                 {
+                    var reclamoAnterior = _reclamo;
                     _reclamo = new MdlComunes.TypeReclamo
                     {
                         ProNumReclamo = int.Parse(dt.Rows[0]["RECLAMO #"].ToString().Trim()),
@@ -609,7 +613,7 @@ namespace MdlSiniestro.Movimientos
                     // If the claim row is missing, the method stops here without clearing the
                     // screen or rebinding the grids, so the header and grids of the previous claim
                     // stay as they were.
-                    if (dtReclamo == null || dtReclamo.Rows.Count == 0) return;
+                    if (dtReclamo == null || dtReclamo.Rows.Count == 0) { _reclamo = reclamoAnterior; return; }
 
 
                     _reclamo.ProAnexoFk = dtReclamo.Rows[0]["anexoFK"].ToString();
@@ -661,7 +665,7 @@ namespace MdlSiniestro.Movimientos
 
                     // If the policy row is missing, the claim data above is kept but the controls
                     // and grids are not refreshed.
-                    if (dtPoliza == null || dtPoliza.Rows.Count == 0) return;
+                    if (dtPoliza == null || dtPoliza.Rows.Count == 0) { _reclamo = reclamoAnterior; return; }
 
 
                     _poliza = new MdlComunes.TypePoliza
