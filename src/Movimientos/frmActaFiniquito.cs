@@ -55,6 +55,12 @@ namespace MdlSiniestro.Movimientos
         private void btnTipoPago_Click(object sender, EventArgs e)
         {
             if (_siniestro == null) return;
+            if (_siniestro.SOL_SEGURO_SINIESTRO_RESERVA.Count == 0)
+            {
+                MessageBox.Show("Debe existir estimaciones de reserva para realizar una orden de pago",
+                    "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // The concept dialog works on the details of the first reserve only.
             frmConceptoPago frm = new frmConceptoPago { ReservaDetalle = _siniestro.SOL_SEGURO_SINIESTRO_RESERVA.First().SOL_SEGURO_SINIESTRO_RESERVA_DETALLE.ToList() };
             frm.ShowDialog();
@@ -67,13 +73,6 @@ namespace MdlSiniestro.Movimientos
                     break;
                 default:
                     return;
-            }
-
-            if (_siniestro.SOL_SEGURO_SINIESTRO_RESERVA.Count == 0)
-            {
-                MessageBox.Show("Debe existir estimaciones de reserva para realizar una orden de pago",
-                    "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
             }
 
             mensaje("Ingresando Orden de Pago...");
@@ -669,7 +668,7 @@ namespace MdlSiniestro.Movimientos
             catch (Exception ex)
             {
                 var message = Excepciones.ManejoExcepcion(ex);
-                transaction.Rollback();
+                if (transaction.UnderlyingTransaction?.Connection != null) transaction.Rollback();
                 MessageBox.Show(message, "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
