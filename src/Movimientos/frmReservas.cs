@@ -215,7 +215,7 @@ namespace MdlSiniestro.Movimientos
                 var tipo = Enumeradores.TipoMovimientoSiniestro.RESERVA.ToString().ToUpper();
                 // Only RESERVA lines are processed here. Other movement types are still saved
                 // through the context, but no accounting entry is generated for them in this loop.
-                foreach (var det in detalle.Where(c=> c.tipo_movimiento==tipo))
+                foreach (var det in detalle.Where(c=> c.tipo_movimiento.Trim()==tipo))
                 {
                     // "L" means the line is pending release and "R" means it is pending reserve.
                     // Any other state posts nothing. A line whose entry field is already filled is
@@ -233,6 +233,7 @@ namespace MdlSiniestro.Movimientos
                                 // through a raw command on the context's connection instead of a
                                 // mapped function. The connection is closed again once the results
                                 // have been read.
+                                try {
                                 _context.Database.Connection.Open(); 
                                 DbCommand cn = _context.Database.Connection.CreateCommand(); 
                                 cn.CommandType = CommandType.StoredProcedure; 
@@ -289,7 +290,7 @@ namespace MdlSiniestro.Movimientos
                                         sendMail.EnvioCorreo(correosDest, body);
                                     }
                                 }
-                                _context.Database.Connection.Close();
+                                } finally { _context.Database.Connection.Close(); }
                             }
                             break;
                         default:
@@ -301,6 +302,8 @@ namespace MdlSiniestro.Movimientos
                     
                     
                 }
+
+                _context.SaveChanges();
 
                 // result holds the outcome of the last line that changed it. The form is cleared
                 // only when that value is 1 or more.
