@@ -151,9 +151,9 @@ namespace MdlSiniestro.Movimientos
                         else max = 1;
 
                         // Claim number is the claim year plus the id padded to six digits, e.g.
-                        // year 2023 and id 42 give "2023-000042". The year comes from the entity's
-                        // claim date, which is only copied from the date picker further down.
-                        var numSiniestro = _siniestro.fecha_siniestro?.Year.ToString().Trim() + "-" + Datos.NumeroConCeros(max.ToString(), 6);
+                        // year 2023 and id 42 give "2023-000042". The year comes from the claim
+                        // date picker, which is also copied to the entity further down.
+                        var numSiniestro = dtpSiniestro.DateTime.Year.ToString().Trim() + "-" + Datos.NumeroConCeros(max.ToString(), 6);
                         uteCodigoReclamo.Text = numSiniestro;
 
                         //* Reserva
@@ -337,8 +337,15 @@ namespace MdlSiniestro.Movimientos
                                 }
                             }
                         }
-                        catch
+                        catch (Exception exAsiento)
                         {
+                            if (intResultado > 0)
+                            {
+                                MessageBox.Show(Excepciones.ManejoExcepcion(exAsiento), "Administrador",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            }
+                            else
+                            {
                             _context.COLA_PROCESOS.Add(new COLA_PROCESOS
                             {
                                 id = 0,
@@ -350,6 +357,7 @@ namespace MdlSiniestro.Movimientos
                                 id_resultado = intResultado.ToString()
                             });
                             _context.SaveChanges();
+                            }
                         }
 
                         break;
