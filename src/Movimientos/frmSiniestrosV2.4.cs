@@ -57,9 +57,9 @@ namespace MdlSiniestro.Movimientos
                 return false;
             }
 
-            // The value is converted with ToString before the check, so a null Value throws here
-            // rather than reaching the warning.
-            if (String.IsNullOrEmpty(cmbEstadoSiniestro.Value.ToString()))
+            // The value is converted with Convert.ToString before the check, so a null Value
+            // becomes an empty string and reaches the warning.
+            if (String.IsNullOrEmpty(Convert.ToString(cmbEstadoSiniestro.Value)))
             {
                 MessageBox.Show("Debe seleccionar un estado del siniestro", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 cmbEstadoSiniestro.Focus();
