@@ -25,7 +25,7 @@ namespace MdlSiniestro.Movimientos
         /// Holds the cause/effect row picked in the grid; null means nothing is selected, and in
         /// that state the add button may be re-enabled.
         /// </summary>
-        private SOL_SEGURO_SINIESTRO_CAUSA_EFECTO _causaEfectoTemp = new SOL_SEGURO_SINIESTRO_CAUSA_EFECTO();
+        private SOL_SEGURO_SINIESTRO_CAUSA_EFECTO _causaEfectoTemp = null;
         private scEntities _context = new scEntities(VariablesGlobales.BaseEntities + VariablesGlobales.ModoConexion);
         private SOL_SEGURO_ITEMS _item = new SOL_SEGURO_ITEMS();
         private SOL_SEGURO_POLIZAS _poliza = new SOL_SEGURO_POLIZAS();
