@@ -117,22 +117,26 @@ namespace MdlSiniestro.Parametros
             var datos = _context.SOL_SEGURO_REF_SINIESTRO_RESERVARAMO.ToList();
             _nuevo = false;
 
-            // Seeding happens only when the table holds no rows at all; a line of business added
-            // after the first save gets no row here.
+            // Every active line of business without a stored row gets a seeded one; _nuevo is set
+            // only when the table holds no rows at all.
             if(datos.Count == 0)
             {
                 _nuevo = true;
-                var ramos =
-                    _context.SOL_SEGURO_REF_RAMOS.Where(o => o.grupo != "FI" && o.estado == "A").ToList();
-                datos.AddRange(ramos.Select(
-                    ramo => new SOL_SEGURO_REF_SINIESTRO_RESERVARAMO()
-                    {
-                        idRamo = ramo.id,
-                        reservaMinima = 0,
-                        SOL_SEGURO_REF_RAMOS = ramo,
-                        USER_INSERTA = _acceso.Usuario + ""
-                    }));
             }
+            var existentes = datos.Select(o => o.idRamo).ToList();
+            var ramos =
+                _context.SOL_SEGURO_REF_RAMOS.Where(o => o.grupo != "FI" && o.estado == "A").ToList()
+                    .Where(o => !existentes.Contains(o.id)).ToList();
+            datos.AddRange(ramos.Select(
+                ramo => new SOL_SEGURO_REF_SINIESTRO_RESERVARAMO()
+                {
+                    idRamo = ramo.id,
+                    reservaMinima = 0,
+                    SOL_SEGURO_REF_RAMOS = ramo,
+                    USER_INSERTA = _acceso.Usuario + "",
+                    DATE_INSERTA = DateTime.Now,
+                    HOST_INSERTA = Datos.HostIp()
+                }));
 
             // The grid is bound to a plain List here, and metGuardarFormaBase casts DataSource
             // back to that List type; binding any other collection type makes that cast yield
