@@ -90,7 +90,7 @@ namespace Tests
         }
 
         [Fact]
-        public void DetalleSiniestro_ReservaSinAsientoOMigradaNoSeImprime()
+        public void DetalleSiniestro_ReservaSinAsientoOMigradaNoSeImprimeYLaLiberadaSi()
         {
             var f = Abrir<FrmDetalleSiniestro>("Reportes", "Detalle de siniestro");
             Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cmbAñoOcurrencia").Value = 2025;
@@ -100,6 +100,8 @@ namespace Tests
             Assert.Equal(new[] { "Reserva no tiene asiento, notificar a Sistemas", "Movimiento migrado no disponible para consulta" },
                 Mensajes);
             Assert.Contains("RESERVA DE SINIESTRO", VistaPrevia());
+            ClicImprimirDetalle(f, "2025-900001", "LIBERACION", "9001-9002");
+            Assert.Contains("LIBERACIÓN DE RESERVA DE SINIESTRO", VistaPrevia());
         }
 
         [Fact]

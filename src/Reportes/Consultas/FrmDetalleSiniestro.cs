@@ -436,6 +436,7 @@ namespace MdlSiniestro.Reportes.Consultas
                     }
                     return true;
                 case "RESERVA":
+                case "LIBERACION":
                     if (string.IsNullOrEmpty(asiento))
                     {
                         MessageBox.Show("Reserva no tiene asiento, notificar a Sistemas", "Administrador",
