@@ -142,7 +142,11 @@ namespace MdlSiniestro.Reportes.Consultas
             catch (Exception exception)
             {
                 MessageBox.Show(exception.Message, "Error...", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return null;
+                var vacio = new DataTable("EstadoSiniestro");
+                vacio.Columns.Add("id", typeof(int));
+                vacio.Columns.Add("titulo", typeof(string));
+                vacio.Columns.Add("estado", typeof(string));
+                return vacio;
             }
         }
 
@@ -320,48 +324,58 @@ namespace MdlSiniestro.Reportes.Consultas
 
             this.MostrarSplash(this);
 
-            rw["estadoSiniestro"] = Convert.ToInt32(uceComboEstado.Value);
-            rw["ciaId"] = _acceso.Empresa;
-            rw["hasta"] = udte_hasta.Value;
-            rw["desde"] = dtpDesde.Value;
-            rw["tipoFecha"] = uosFecha.Value.ToString();
+            UserControls.frmExcel excel = null;
+            try
+            {
+                rw["estadoSiniestro"] = Convert.ToInt32(uceComboEstado.Value);
+                rw["ciaId"] = _acceso.Empresa;
+                rw["hasta"] = udte_hasta.Value;
+                rw["desde"] = dtpDesde.Value;
+                rw["tipoFecha"] = uosFecha.Value.ToString();
 
-            dt.Rows.Add(rw);
-            ds.Tables.Add(dt);
+                dt.Rows.Add(rw);
+                ds.Tables.Add(dt);
 
-            // Same procedure and parameters as the printed "normal" report, but this path has no
-            // try/catch, so a server error reaches the caller.
-            var dsNuevo = _transaction(ds);
+                // Same procedure and parameters as the printed "normal" report; errors are
+                // reported by the catch below.
+                var dsNuevo = _transaction(ds);
 
-            var dtNuevo = dsNuevo.Tables[0].Copy();
+                var dtNuevo = dsNuevo.Tables[0].Copy();
 
-            // These columns are removed before import and are not shown in the spreadsheet. Each
-            // Remove throws if the procedure stops returning that column.
-            dtNuevo.Columns.Remove("sucursal");
-            dtNuevo.Columns.Remove("ciaId");
-            dtNuevo.Columns.Remove("ramoFK");
-            dtNuevo.Columns.Remove("codigoSuper");
-            dtNuevo.Columns.Remove("polizaFK");
-            dtNuevo.Columns.Remove("anexoFK");
-            dtNuevo.Columns.Remove("seguri_descripcion");
+                // These columns are removed before import and are not shown in the spreadsheet. Each
+                // Remove throws if the procedure stops returning that column.
+                dtNuevo.Columns.Remove("sucursal");
+                dtNuevo.Columns.Remove("ciaId");
+                dtNuevo.Columns.Remove("ramoFK");
+                dtNuevo.Columns.Remove("codigoSuper");
+                dtNuevo.Columns.Remove("polizaFK");
+                dtNuevo.Columns.Remove("anexoFK");
+                dtNuevo.Columns.Remove("seguri_descripcion");
 
-            var excel = new UserControls.frmExcel();
-            var hoja = excel.spreadsheetControl1.Document.Worksheets[0];
-            // Imports with column headers into A1. This makes row 0 the header row, which the next
-            // line sets to bold.
-            hoja.Import(dtNuevo, true, 0, 0);
+                excel = new UserControls.frmExcel();
+                var hoja = excel.spreadsheetControl1.Document.Worksheets[0];
+                // Imports with column headers into A1. This makes row 0 the header row, which the next
+                // line sets to bold.
+                hoja.Import(dtNuevo, true, 0, 0);
 
-            hoja.Rows[0].Font.Bold = true;
-            // The timestamp down to the second gives each export its own temp file name, for
-            // example ReporteReservas_05032024143015.xlsx.
-            var archivo =
-                $@"{System.IO.Path.GetTempPath()}/ReporteReservas_{DateTime.Now:ddMMyyyyHHmmss}.xlsx";
+                hoja.Rows[0].Font.Bold = true;
+                // The timestamp down to the second gives each export its own temp file name, for
+                // example ReporteReservas_05032024143015.xlsx.
+                var archivo =
+                    $@"{System.IO.Path.GetTempPath()}/ReporteReservas_{DateTime.Now:ddMMyyyyHHmmss}.xlsx";
 
-            // The file is saved before the form is disposed, and then opened from disk as xlsx.
-            excel.spreadsheetControl1.SaveDocument(archivo);
-            this.OcultarSplash();
-            excel.Dispose();
-            Conversiones.MostrarArchivo("xlsx", archivo);
+                // The file is saved before the form is disposed, and then opened from disk as xlsx.
+                excel.spreadsheetControl1.SaveDocument(archivo);
+                this.OcultarSplash();
+                excel.Dispose();
+                Conversiones.MostrarArchivo("xlsx", archivo);
+            }
+            catch (Exception e)
+            {
+                this.OcultarSplash();
+                excel?.Dispose();
+                MessageBox.Show("Error :" + e.Message, "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void MetGenerearSiniestroPagadosGenerales()
