@@ -275,9 +275,10 @@ namespace MdlSiniestro.Reportes.Consultas
 
         private void MetCargarComboEstado()
         {
-            // MetObtenerEstados returns null on an empty result or an error. NewRow would then
-            // throw here.
+            // MetObtenerEstados returns null on an empty result or an error. The combo is then
+            // left unbound.
             DataTable dataTable = MetObtenerEstados();
+            if (dataTable == null) return;
             DataRow row = dataTable.NewRow();
             row["id"] = 0;
             row["titulo"] = "TODOS";
