@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using MdlSiniestro.Dialogo;
 using MdlSiniestro.Movimientos;
 using ModeloDeDatos;
+using Utilidad_Base;
 using Xunit;
 
 namespace Tests
@@ -160,6 +161,19 @@ namespace Tests
             Assert.Contains("El valor de la orden es superior a la reserva, Desea continuar", Mensajes);
             Assert.Equal(0m, Valor(f, "txtValorOrden"));
             Assert.Equal(0m, Valor(f, "txtTotalTipoPago"));
+        }
+
+        [Fact]
+        public void SiniestroSinReservas_ElTipoDePagoAvisaEnLaOrdenYEnElActa()
+        {
+            foreach (var f in new frm_Base[] { Abrir<frmOrdenPago>("Movimientos", "Órdenes de pago"),
+                                               Abrir<frmActaFiniquito>("Movimientos", "Actas de finiquito") })
+            {
+                Assert.True(f.ClickBoton("Nuevo"));
+                ElegirSiniestro(f, "2026-000051");
+                Campo<SimpleButton>(f, "btnTipoPago").PerformClick();
+            }
+            Assert.Equal(2, Mensajes.Count(m => m == "Debe existir estimaciones de reserva para realizar una orden de pago"));
         }
 
         [Fact]

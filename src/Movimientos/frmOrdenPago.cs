@@ -61,6 +61,13 @@ namespace MdlSiniestro.Movimientos
         {
             // No claim has been chosen yet, so there are no reserves to pick from.
             if (_siniestro == null) return;
+            // Without reserve estimates, the order cannot be filled from the concept dialog.
+            if (_siniestro.SOL_SEGURO_SINIESTRO_RESERVA.Count == 0)
+            {
+                MessageBox.Show(@"Debe existir estimaciones de reserva para realizar una orden de pago", @"Advertencia...",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             var c = new frmConceptoPago
             {
                 ReservaDetalle = _siniestro.SOL_SEGURO_SINIESTRO_RESERVA.First().SOL_SEGURO_SINIESTRO_RESERVA_DETALLE
@@ -79,14 +86,6 @@ namespace MdlSiniestro.Movimientos
                     return;
             }
 
-
-            // Without reserve estimates, the order cannot be filled from the concept dialog.
-            if (_siniestro.SOL_SEGURO_SINIESTRO_RESERVA.Count == 0)
-            {
-                MessageBox.Show(@"Debe existir estimaciones de reserva para realizar una orden de pago", @"Advertencia...",
-                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
 
             mensaje("Ingresando Orden de Pago...");
             _ordenConcepto = c.EnumConcepto;
@@ -1304,7 +1303,7 @@ namespace MdlSiniestro.Movimientos
                 }
 
                 // The alert goes out after the transaction block. A failure while mailing still
-                // reaches the catch and its Rollback, after the data is already committed.
+                // reaches the catch, after the data is already committed.
                 var correos = _traerFiltrado("SEGURI_SEND_CORREOS_GRUPO", "POR", "SINIESTRO OP");
 
                 // Table 0 holds the recipient addresses in column seguri_email. Table 1 is handed
@@ -1341,10 +1340,10 @@ namespace MdlSiniestro.Movimientos
             }
             catch (Exception ex)
             {
-                // Rollback runs for any exception in this method, including ones thrown after the
-                // commit.
+                // Rollback runs only while the transaction is still open, so an exception thrown
+                // after the commit is reported too.
                 var a = Excepciones.ManejoExcepcion(ex);
-                transaction.Rollback();
+                if (transaction.UnderlyingTransaction?.Connection != null) transaction.Rollback();
                 MessageBox.Show(a, @"Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
