@@ -234,62 +234,62 @@ namespace MdlSiniestro.Movimientos
                                 // mapped function. The connection is closed again once the results
                                 // have been read.
                                 try {
-                                _context.Database.Connection.Open(); 
-                                DbCommand cn = _context.Database.Connection.CreateCommand(); 
-                                cn.CommandType = CommandType.StoredProcedure; 
-                                cn.CommandText = "SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA"; 
-                                var parametro = cn.CreateParameter(); 
-                                parametro.ParameterName = "id_reserva"; 
-                                parametro.Value = det.id_reservaFK; 
-                                cn.Parameters.Add(parametro); 
-                                parametro = cn.CreateParameter(); 
-                                parametro.ParameterName = "id_detalle"; 
-                                parametro.Value = det.id_detalle; 
-                                cn.Parameters.Add(parametro); 
-                                DbDataReader dr = cn.ExecuteReader(); 
-                                var ds = new DataSet(); 
-                                // Every result set becomes its own table. The first set is read
-                                // before calling NextResult, so a single-set reply still produces
-                                // one table.
-                                ds.Tables.Add(TranslateResultSet.LoadListFromDbReader(dr)); 
-                                while(dr.NextResult()) 
+                                    _context.Database.Connection.Open(); 
+                                    DbCommand cn = _context.Database.Connection.CreateCommand(); 
+                                    cn.CommandType = CommandType.StoredProcedure; 
+                                    cn.CommandText = "SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA"; 
+                                    var parametro = cn.CreateParameter(); 
+                                    parametro.ParameterName = "id_reserva"; 
+                                    parametro.Value = det.id_reservaFK; 
+                                    cn.Parameters.Add(parametro); 
+                                    parametro = cn.CreateParameter(); 
+                                    parametro.ParameterName = "id_detalle"; 
+                                    parametro.Value = det.id_detalle; 
+                                    cn.Parameters.Add(parametro); 
+                                    DbDataReader dr = cn.ExecuteReader(); 
+                                    var ds = new DataSet(); 
+                                    // Every result set becomes its own table. The first set is read
+                                    // before calling NextResult, so a single-set reply still produces
+                                    // one table.
                                     ds.Tables.Add(TranslateResultSet.LoadListFromDbReader(dr)); 
+                                    while(dr.NextResult()) 
+                                        ds.Tables.Add(TranslateResultSet.LoadListFromDbReader(dr)); 
                                 
-                                var dt = new DataTable(); 
-                                // The first table that has an "Error" column is treated as the
-                                // account-error list. If no table has that column, dt stays empty
-                                // and the save counts as success.
-                                foreach(DataTable tbl in ds.Tables)
-                                    if (tbl.Columns.Contains("Error")) 
-                                    {
-                                        dt = tbl.Copy();
-                                        break;
-                                    } 
+                                    var dt = new DataTable(); 
+                                    // The first table that has an "Error" column is treated as the
+                                    // account-error list. If no table has that column, dt stays empty
+                                    // and the save counts as success.
+                                    foreach(DataTable tbl in ds.Tables)
+                                        if (tbl.Columns.Contains("Error")) 
+                                        {
+                                            dt = tbl.Copy();
+                                            break;
+                                        } 
                                 
-                                if (dt.Rows.Count > 0) 
-                                { 
-                                    // Each error row adds one block with its message and account.
-                                    // For example, two rows produce two "Ocurrio un error..."
-                                    // blocks in a single dialog.
-                                    var message = dt.Rows.Cast<DataRow>().Aggregate("", (current, row) => current + $"Ocurrio un error al generar la reserva:\n {row["Error"]} -> {row["CUENTA"]}\n"); 
-                                    MessageBox.Show(message, "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning); result = -1; 
-                                } else { result = 1;
-                                    // Table 0 holds the recipient addresses and table 1 goes to
-                                    // the sender as dtCorreos. If table 0 has no rows, no mail is
-                                    // sent.
-                                    var correos= _traerFiltrado("SEGURI_SEND_CORREOS_GRUPO", "POR", "SINIESTRO OP");
-                                    if (correos.Tables[0].Rows.Count > 0)
-                                    {
-                                        var sendMail = new EnvioAlertas { tipoAlerta = Enumeradores.TipoAlerta.ALERTA_NORMAL, dtCorreos = correos.Tables[1], isHtml = true, subject = "Reserva Modificada" };
-                                        var correosDest = (from DataRow row in correos.Tables[0].Rows select row["seguri_email"].ToString()).ToList();
+                                    if (dt.Rows.Count > 0) 
+                                    { 
+                                        // Each error row adds one block with its message and account.
+                                        // For example, two rows produce two "Ocurrio un error..."
+                                        // blocks in a single dialog.
+                                        var message = dt.Rows.Cast<DataRow>().Aggregate("", (current, row) => current + $"Ocurrio un error al generar la reserva:\n {row["Error"]} -> {row["CUENTA"]}\n"); 
+                                        MessageBox.Show(message, "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning); result = -1; 
+                                    } else { result = 1;
+                                        // Table 0 holds the recipient addresses and table 1 goes to
+                                        // the sender as dtCorreos. If table 0 has no rows, no mail is
+                                        // sent.
+                                        var correos= _traerFiltrado("SEGURI_SEND_CORREOS_GRUPO", "POR", "SINIESTRO OP");
+                                        if (correos.Tables[0].Rows.Count > 0)
+                                        {
+                                            var sendMail = new EnvioAlertas { tipoAlerta = Enumeradores.TipoAlerta.ALERTA_NORMAL, dtCorreos = correos.Tables[1], isHtml = true, subject = "Reserva Modificada" };
+                                            var correosDest = (from DataRow row in correos.Tables[0].Rows select row["seguri_email"].ToString()).ToList();
 
-                                        var body = sendMail.SeleccionaCuerpoCorreo(Enumeradores.TipoAlerta.ALERTA_NORMAL);
-                                        body = body.Replace("[MailTitle]", "Reserva Modificada");
-                                        body = body.Replace("[MailDate]", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
-                                        body = body.Replace("[Mensaje]", "Se ha modificado una reserva de siniestro desde el módulo de siniestros.\nNo. Siniestro: " + _siniestro.num_reclamo);
-                                        sendMail.EnvioCorreo(correosDest, body);
+                                            var body = sendMail.SeleccionaCuerpoCorreo(Enumeradores.TipoAlerta.ALERTA_NORMAL);
+                                            body = body.Replace("[MailTitle]", "Reserva Modificada");
+                                            body = body.Replace("[MailDate]", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
+                                            body = body.Replace("[Mensaje]", "Se ha modificado una reserva de siniestro desde el módulo de siniestros.\nNo. Siniestro: " + _siniestro.num_reclamo);
+                                            sendMail.EnvioCorreo(correosDest, body);
+                                        }
                                     }
-                                }
                                 } finally { _context.Database.Connection.Close(); }
                             }
                             break;

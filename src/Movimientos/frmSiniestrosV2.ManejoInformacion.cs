@@ -346,17 +346,17 @@ namespace MdlSiniestro.Movimientos
                             }
                             else
                             {
-                            _context.COLA_PROCESOS.Add(new COLA_PROCESOS
-                            {
-                                id = 0,
-                                id_modulo = 10,
-                                id_pantalla = "2.1",
-                                id_proceso = idReserva + "-" + idCuentaPrima,
-                                fecha_insercion = DateTime.Now,
-                                usuario_generador = _acceso.Usuario.ToString(),
-                                id_resultado = intResultado.ToString()
-                            });
-                            _context.SaveChanges();
+                                _context.COLA_PROCESOS.Add(new COLA_PROCESOS
+                                {
+                                    id = 0,
+                                    id_modulo = 10,
+                                    id_pantalla = "2.1",
+                                    id_proceso = idReserva + "-" + idCuentaPrima,
+                                    fecha_insercion = DateTime.Now,
+                                    usuario_generador = _acceso.Usuario.ToString(),
+                                    id_resultado = intResultado.ToString()
+                                });
+                                _context.SaveChanges();
                             }
                         }
 
