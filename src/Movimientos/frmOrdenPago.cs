@@ -1342,9 +1342,9 @@ namespace MdlSiniestro.Movimientos
             {
                 // Rollback runs only while the transaction is still open, so an exception thrown
                 // after the commit is reported too.
-                var a = Excepciones.ManejoExcepcion(ex);
+                var message = Excepciones.ManejoExcepcion(ex);
                 if (transaction.UnderlyingTransaction?.Connection != null) transaction.Rollback();
-                MessageBox.Show(a, @"Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(message, @"Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -1377,8 +1377,8 @@ namespace MdlSiniestro.Movimientos
             }
             catch (Exception ex)
             {
-                var a = Excepciones.ManejoExcepcion(ex);
-                MessageBox.Show(a, @"Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                var message = Excepciones.ManejoExcepcion(ex);
+                MessageBox.Show(message, @"Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -1415,8 +1415,8 @@ namespace MdlSiniestro.Movimientos
             }
             catch (Exception ex)
             {
-                var a = Excepciones.ManejoExcepcion(ex);
-                MessageBox.Show(a, @"Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                var message = Excepciones.ManejoExcepcion(ex);
+                MessageBox.Show(message, @"Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

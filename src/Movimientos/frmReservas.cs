@@ -235,18 +235,18 @@ namespace MdlSiniestro.Movimientos
                                 // have been read.
                                 try {
                                     _context.Database.Connection.Open(); 
-                                    DbCommand cn = _context.Database.Connection.CreateCommand(); 
-                                    cn.CommandType = CommandType.StoredProcedure; 
-                                    cn.CommandText = "SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA"; 
-                                    var parametro = cn.CreateParameter(); 
+                                    DbCommand comando = _context.Database.Connection.CreateCommand(); 
+                                    comando.CommandType = CommandType.StoredProcedure; 
+                                    comando.CommandText = "SOL_SEGURO_SINIESTRO_ASIENTO_RESERVA"; 
+                                    var parametro = comando.CreateParameter(); 
                                     parametro.ParameterName = "id_reserva"; 
                                     parametro.Value = det.id_reservaFK; 
-                                    cn.Parameters.Add(parametro); 
-                                    parametro = cn.CreateParameter(); 
+                                    comando.Parameters.Add(parametro); 
+                                    parametro = comando.CreateParameter(); 
                                     parametro.ParameterName = "id_detalle"; 
                                     parametro.Value = det.id_detalle; 
-                                    cn.Parameters.Add(parametro); 
-                                    DbDataReader dr = cn.ExecuteReader(); 
+                                    comando.Parameters.Add(parametro); 
+                                    DbDataReader dr = comando.ExecuteReader(); 
                                     var ds = new DataSet(); 
                                     // Every result set becomes its own table. The first set is read
                                     // before calling NextResult, so a single-set reply still produces
