@@ -211,16 +211,7 @@ namespace MdlSiniestro.Dialogo
             // Keeps the largest of the normal, minimum and "no menor de" amounts. For example,
             // normal 5% of an insured value of 20000 gives 1000, a constant minimum gives 500 and
             // the floor is 800, so 1000 is shown.
-            if (deducibleNormal > deducibleMinimo && deducibleNormal > deducibleMax)
-                umeDeducible.Value = deducibleNormal;
-            else
-                if (deducibleMinimo > deducibleNormal && deducibleMinimo > deducibleMax)
-                umeDeducible.Value = deducibleMinimo;
-            else
-                    if (deducibleMax > deducibleNormal && deducibleMax > deducibleMinimo)
-                umeDeducible.Value = deducibleMax;
-            else
-                umeDeducible.Value = Math.Max(deducibleNormal, Math.Max(deducibleMinimo, deducibleMax));
+            umeDeducible.Value = Math.Max(deducibleNormal, Math.Max(deducibleMinimo, deducibleMax));
 
             // "I" marks a deductible taken from the item grid, and the policy grid sets "P". The
             // value and code are stored now so that Aceptar can tell whether the user edited the
@@ -256,16 +247,7 @@ namespace MdlSiniestro.Dialogo
             // one handler should be made in both.
             double deducibleMax = Convert.ToDouble(Common.Common.DBNullToNull(e.Row.Cells["noMenorDe"].Value));
 
-            if (deducibleNormal > deducibleMinimo && deducibleNormal > deducibleMax)
-                umeDeducible.Value = deducibleNormal;
-            else
-                if (deducibleMinimo > deducibleNormal && deducibleMinimo > deducibleMax)
-                umeDeducible.Value = deducibleMinimo;
-            else
-                    if (deducibleMax > deducibleNormal && deducibleMax > deducibleMinimo)
-                umeDeducible.Value = deducibleMax;
-            else
-                umeDeducible.Value = Math.Max(deducibleNormal, Math.Max(deducibleMinimo, deducibleMax));
+            umeDeducible.Value = Math.Max(deducibleNormal, Math.Max(deducibleMinimo, deducibleMax));
 
             // Replaces any code and amount chosen earlier from the item grid, because whichever
             // row was activated last wins.
