@@ -115,18 +115,13 @@ namespace MdlSiniestro.Parametros
         private void CargarInformacion()
         {
             var datos = _context.SOL_SEGURO_REF_SINIESTRO_RESERVARAMO.ToList();
-            _nuevo = false;
 
             // Every active line of business without a stored row gets a seeded one; _nuevo is set
             // only when the table holds no rows at all.
-            if(datos.Count == 0)
-            {
-                _nuevo = true;
-            }
+            _nuevo = datos.Count == 0;
             var existentes = datos.Select(o => o.idRamo).ToList();
-            var ramos =
-                _context.SOL_SEGURO_REF_RAMOS.Where(o => o.grupo != "FI" && o.estado == "A").ToList()
-                    .Where(o => !existentes.Contains(o.id)).ToList();
+            var ramos = _context.SOL_SEGURO_REF_RAMOS
+                .Where(o => o.grupo != "FI" && o.estado == "A" && !existentes.Contains(o.id)).ToList();
             datos.AddRange(ramos.Select(
                 ramo => new SOL_SEGURO_REF_SINIESTRO_RESERVARAMO()
                 {
