@@ -99,6 +99,11 @@ namespace Tests
         public void OrdenParcial_DescuentaElDeducibleYDejaElSiniestroPagadoParcial()
         {
             var f = NuevaOrden("2026-000971", null, 4000);
+            // Elegir otra vez el concepto no enlaza dos veces sus líneas de reserva.
+            AceptarConcepto();
+            Campo<SimpleButton>(f, "btnTipoPago").PerformClick();
+            Campo<UltraMaskedEdit>(f, "txtValorOrden").Value = 4000;
+            Invocar(f, "txtValorOrden_Leave", f, EventArgs.Empty);
             // Deducible S: 10 % del valor de la orden (400), sobre el mínimo (100) y el "no menor de" (200).
             Assert.Equal(400m, Valor(f, "txtDeducible"));
             Assert.Equal(3600m, Valor(f, "txtTotalTipoPago"));
@@ -133,8 +138,18 @@ namespace Tests
             // Pago total de indemnización: 10 % de los objetos del siniestro (6000).
             Assert.Equal(600m, Valor(f, "txtDeducible"));
             Assert.Equal(5400m, Valor(f, "txtTotalTipoPago"));
+            // Una RASA calculada y luego quitada no muestra al guardar un endoso que no se emitió.
+            AlAbrirse<frmCalculoRasa>(d =>
+            {
+                d.metRealizarCalculos();
+                Invocar(d, "btnAceptar_Click", d, EventArgs.Empty);
+            });
+            Campo<CheckEdit>(f, "ckbRasa").Checked = true;
+            Campo<CheckEdit>(f, "ckbRasa").Checked = false;
 
             Assert.True(f.ClickBoton("Guardar"));
+            Application.DoEvents();
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), v => v.Text.StartsWith("Vista previa"));
 
             using (var c = Contexto())
             {
@@ -174,6 +189,28 @@ namespace Tests
                 Campo<SimpleButton>(f, "btnTipoPago").PerformClick();
             }
             Assert.Equal(2, Mensajes.Count(m => m == "Debe existir estimaciones de reserva para realizar una orden de pago"));
+        }
+
+        [Fact]
+        public void AntesDelSiniestro_ElTipoDeBeneficiarioYElValorNoFallan_YElActaDaElBeneficiarioDeLasFacturas()
+        {
+            var f = Abrir<frmOrdenPago>("Movimientos", "Órdenes de pago");
+            Assert.True(f.ClickBoton("Nuevo"));
+            Campo<UltraComboEditor>(f, "cmbTipoBeneficiario").Value = 1;
+            Assert.Equal("", Campo<UltraTextEditor>(f, "txtBeneficiario").Text);
+            Campo<UltraMaskedEdit>(f, "txtValorOrden").Value = 500m;
+            Invocar(f, "txtValorOrden_Leave", f, EventArgs.Empty);
+
+            Campo<SimpleButton>(f, "btnActasFiniq").PerformClick();
+            ElegirEnBusqueda("SINIESTRO", "2026-000975");
+            DataTable facturas = null;
+            AlAbrirse<frmFacturaSiniestro>(d =>
+            {
+                facturas = d.ProFacturas;
+                d.Close();
+            });
+            Campo<SimpleButton>(f, "btnNumFactura").PerformClick();
+            Assert.NotNull(facturas);
         }
 
         [Fact]

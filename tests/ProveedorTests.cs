@@ -59,6 +59,20 @@ namespace Tests
             Assert.Equal("E", Datos.TraerFiltrado("SOL_SEGURO_ENTIDAD_CONSULTA", codigo, 1).Tables[0].Rows[0]["status"]);
         }
 
+        [Fact]
+        public void ModificarUnaEntidadSinDireccionNoEscribeEnLaDelProveedorVistoAntes()
+        {
+            var f = Abrir<Proveedor>("Movimientos", "Proveedores");
+            f.cargarentidad(Seleccion(200));
+            f.cargarentidad(Seleccion(300));
+            f.ClickBoton("Modificar");
+            Control<UltraTextEditor>(f, "ute_cprincipal").Text = "AV. DE LOS SHYRIS";
+            f.ClickBoton("Guardar");
+            Assert.Equal("Entidad Registrada con éxito", Mensajes.Last());
+            Assert.Equal("AV. 10 DE AGOSTO", Datos.TraerFiltrado("SOL_SEGURO_REFERENCIAS_ENTIDAD_C", 200).Tables[0].Rows[0]["callePrincipal"]);
+            Assert.Equal("AV. DE LOS SHYRIS", Datos.TraerFiltrado("SOL_SEGURO_REFERENCIAS_ENTIDAD_C", 300).Tables[0].Rows[0]["callePrincipal"]);
+        }
+
         [Theory]
         [InlineData(164, "179001234400", " RUC INCORRECTO ")]
         [InlineData(164, "1790012346001", "RUC INCORRECTO ")]

@@ -78,6 +78,33 @@ namespace Tests
         }
 
         [Fact]
+        public void ConVariosObjetosElValorSeComparaConSuTotal()
+        {
+            Sql("INSERT INTO dbo.\"SOL_SEGURO_SINIESTRO_OBJETOS\" VALUES ('2026-000901', 'POR', 1, 1, '2026', 1001, '0', 1, 2, 0, 5000)");
+            try
+            {
+                var frm = Abrir<frmReservas>("Movimientos", "Reservas");
+                ElegirSiniestro(frm, "2026-000901");
+                frm.ClickBoton("Nuevo");
+                object valor = null;
+                Dialogo<frmNuevaReserva>(d =>
+                {
+                    var txtValor = Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(d, "txtValor");
+                    txtValor.Value = 21000;
+                    valor = txtValor.Value;
+                    d.Close();
+                });
+                Campo<Button>(frm, "btnNuevaReserva").PerformClick();
+                Assert.Empty(Mensajes);
+                Assert.Equal(21000.0, Convert.ToDouble(valor));
+            }
+            finally
+            {
+                Sql("DELETE FROM dbo.\"SOL_SEGURO_SINIESTRO_OBJETOS\" WHERE \"num_reclamo\" = '2026-000901' AND \"objetoId\" = 2");
+            }
+        }
+
+        [Fact]
         public void SinCuentaEnLaPlantillaMuestraElErrorYNoContabiliza()
         {
             Sql("DELETE FROM dbo.\"SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE\" WHERE \"id\" = 2002");

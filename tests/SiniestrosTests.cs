@@ -35,7 +35,7 @@ namespace Tests
             // El objeto con subrubros deja una fila por subrubro, y el otro una sola.
             Assert.Equal(3, Cuenta("SOL_SEGURO_SINIESTRO_OBJETOS", "num_reclamo", numero));
             Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_CAUSA_EFECTO", "num_reclamoFK", numero));
-            Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_ACC_CON", "num_reclamoFK", numero));
+            Assert.Equal("022345678", Sql("select telefono from dbo.\"SOL_SEGURO_SINIESTRO_ACC_CON\" where \"num_reclamoFK\" = @reclamo", numero).Rows[0][0]);
             Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_DOCUMENTOS", "num_reclamo", numero));
             Assert.True(Cuenta("SOL_SEGURO_SINIESTRO_COBERTURAXPOLIZA", "num_reclamoFK", numero) >= 1);
             var reserva = Sql("select d.valor, d.\"tipo_movimiento\", d.\"asiento_reserva\" from dbo.\"SOL_SEGURO_SINIESTRO_RESERVA\" r " +
@@ -319,7 +319,7 @@ namespace Tests
                 Campo<UltraComboEditor>(d, "cmbTipoIdentificacion").Value = (short)1;
                 Campo<UltraTextEditor>(d, "txtIdentificacion").Text = "1712345678";
                 Campo<UltraTextEditor>(d, "txtNombres").Text = "MARIA TORRES";
-                Campo<UltraNumericEditor>(d, "txtTelefono").Value = 22345678;
+                Campo<UltraNumericEditor>(d, "txtTelefono").Text = "022345678";
                 d.ClickBoton("Guardar");
             });
             Pestana(forma, "tpTerceros");

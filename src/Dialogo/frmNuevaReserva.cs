@@ -142,9 +142,9 @@ namespace MdlSiniestro.Dialogo
             {
                 if (objeto.valor == null)
                     continue;
-                // Each object is checked on its own: a value above any single object's valor is
-                // rejected here, even when it is below the sum of all objects used when saving.
-                if (vlr <= (double) objeto.valor.Value) continue;
+                // The value is checked against the sum of the claim's objects, as the claim form and
+                // the save check do.
+                if (vlr <= (double) _siniestro.siniestroObjetos.Sum(o => o.valor ?? 0)) break;
                 MessageBox.Show("La reserva no puede ser mayor al monto máximo del objeto " +
                                 "seleccionado", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtValor.ValueChanged -= txtValor_ValueChanged;

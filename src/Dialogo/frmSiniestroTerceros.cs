@@ -39,9 +39,8 @@ namespace MdlSiniestro.Dialogo
             _interviniente.identificacion = txtIdentificacion.Text;
             _interviniente.nombre = txtNombres.Text;
             _interviniente.direccion = txtDireccion.Text;
-            // txtTelefono is a numeric editor, so its Value is a number; a leading zero typed by
-            // the user is not kept in the stored string.
-            _interviniente.telefono = txtTelefono.Value.ToString();
+            // The typed text is stored, as the load puts it back, so a leading zero is kept.
+            _interviniente.telefono = txtTelefono.Text;
             _interviniente.fechaNacimiento = dtpFechaNac.DateTime;
             // The caller reads _ingreso after the dialog closes to tell a save from a cancel; the
             // passed entity is edited in place.

@@ -162,6 +162,8 @@ namespace MdlSiniestro.Movimientos
                     object[] parametrosDir = { ute_Codigo.Text};
 
                     DataSet dsDireccion = Traer_Filtrado("SOL_SEGURO_REFERENCIAS_ENTIDAD_C", parametrosDir);
+                    // An entity without a stored address gets -1, so guardar sends its address as a new one.
+                    ute_cprincipal.Tag = -1;
                     if (dsDireccion.Tables[0].Rows.Count > 0)
                     {
                         // The address code is kept in the Tag so that guardar can send this

@@ -96,6 +96,8 @@ namespace MdlSiniestro.Movimientos
             if (_ordenPago != null)
             {
                 double totalValor = 0;
+                // A new pick replaces the lines linked by an earlier one.
+                _ordenPago.SOL_SEGURO_SINIESTRO_ORDENPAGO_RESERVA.Clear();
                 foreach (var a in c.ReservaDetalle)
                 {
                     // Each selected reserve line is linked to the order. orden_pagoFK 0 stands
@@ -204,7 +206,7 @@ namespace MdlSiniestro.Movimientos
 
         private void cmbTipoBeneficiario_ValueChanged(object sender, EventArgs e)
         {
-            if (cmbTipoBeneficiario.Value == null) return;
+            if (cmbTipoBeneficiario.Value == null || _siniestro == null) return;
             // Type 1 takes the insured from the claim's policy as beneficiary. Any other type
             // clears the fields so a beneficiary must be searched.
             if (Convert.ToInt32(cmbTipoBeneficiario.Value) == 1)
@@ -466,10 +468,11 @@ namespace MdlSiniestro.Movimientos
             }
             else
             {
-                // Unchecking clears the RASA amount and the dataset. _endosoRasa and _reaseguros
-                // keep their last values.
+                // Unchecking clears the RASA amount, the dataset and the endorsement. _reaseguros
+                // keeps its last value.
                 txtRasa.Value = 0;
                 _dsPoliza = null;
+                _endosoRasa = null;
             }
 
             // The total is recomputed whether RASA was added or removed.
@@ -479,7 +482,7 @@ namespace MdlSiniestro.Movimientos
         private void txtValorOrden_Leave(object sender, EventArgs e)
         {
             MostrarSplash(this);
-            if (txtValorOrden.Value == null || string.IsNullOrEmpty(txtValorOrden.Value.ToString()))
+            if (txtValorOrden.Value == null || string.IsNullOrEmpty(txtValorOrden.Value.ToString()) || _siniestro == null)
             {
                 OcultarSplash();
                 return;
@@ -755,6 +758,7 @@ namespace MdlSiniestro.Movimientos
             // First throws if the stored beneficiary code no longer exists.
             var ent = _context.SOL_SEGURO_ENTIDAD.First(c => c.codigo == _ordenPago.beneficiarioFK);
             txtBeneficiario.Text = ent?.razonSocial;
+            txtBeneficiario.Tag = ent?.codigo;
             txtIdentificacion.Text = ent?.num_Id;
             cmbTipoBeneficiario.ValueChanged += cmbTipoBeneficiario_ValueChanged;
 
@@ -1456,6 +1460,7 @@ namespace MdlSiniestro.Movimientos
             // First throws if the record's beneficiary code is unknown.
             var ent = _context.SOL_SEGURO_ENTIDAD.First(c => c.codigo == _acta.beneficiarioFK);
             txtBeneficiario.Text = ent?.razonSocial;
+            txtBeneficiario.Tag = ent?.codigo;
             txtIdentificacion.Text = ent?.num_Id;
             _ordenPago.beneficiarioFK = ent?.codigo;
             _ordenPago.tipo_entidad = _acta.tipo_entidad;
