@@ -35,6 +35,7 @@ namespace Tests
             // El objeto con subrubros deja una fila por subrubro, y el otro una sola.
             Assert.Equal(3, Cuenta("SOL_SEGURO_SINIESTRO_OBJETOS", "num_reclamo", numero));
             Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_CAUSA_EFECTO", "num_reclamoFK", numero));
+            Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_ACC_CON", "num_reclamoFK", numero));
             Assert.Equal("022345678", Sql("select telefono from dbo.\"SOL_SEGURO_SINIESTRO_ACC_CON\" where \"num_reclamoFK\" = @reclamo", numero).Rows[0][0]);
             Assert.Equal(1, Cuenta("SOL_SEGURO_SINIESTRO_DOCUMENTOS", "num_reclamo", numero));
             Assert.True(Cuenta("SOL_SEGURO_SINIESTRO_COBERTURAXPOLIZA", "num_reclamoFK", numero) >= 1);
